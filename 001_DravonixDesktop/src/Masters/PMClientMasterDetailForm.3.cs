@@ -1,0 +1,463 @@
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using Newtonsoft.Json;
+using Dravonix.Desktop.API;
+using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Repository;
+using Dravonix.Models;
+using Dravonix.Models.Accounting;
+using Dravonix.Models.Common;
+using Dravonix.Models.Masters;
+using Dravonix.Models.MastersValidator;
+using Dravonix.Models.StaticMaster;
+using Dravonix.Utility;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace Dravonix.Desktop.Masters
+{
+    public partial class PMClientMasterDetailForm : XtraForm
+    {
+
+        /// <summary>
+        /// Copies the name column of up to twenty definition rows into Field1..Field20 by list
+        /// position, so row order decides which field gets which value. Rows past the twentieth are
+        /// ignored. An empty list gives a result with only AccountID set.
+        /// </summary>
+        public ClientCustomData CustomData(List<ClientCustomDefData> ccdd)
+        {
+            var result = new ClientCustomData();
+            result.AccountID = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+            for (int i = 0; i < ccdd.Count; i++)
+            {
+                if (i.Equals(0)) result.Field1 = ccdd[0].CustomFieldName.ToDravonixString();
+                else if (i.Equals(1)) result.Field2 = ccdd[1].CustomFieldName.ToDravonixString();
+                else if (i.Equals(2)) result.Field3 = ccdd[2].CustomFieldName.ToDravonixString();
+                else if (i.Equals(3)) result.Field4 = ccdd[3].CustomFieldName.ToDravonixString();
+                else if (i.Equals(4)) result.Field5 = ccdd[4].CustomFieldName.ToDravonixString();
+                else if (i.Equals(5)) result.Field6 = ccdd[5].CustomFieldName.ToDravonixString();
+                else if (i.Equals(6)) result.Field7 = ccdd[6].CustomFieldName.ToDravonixString();
+                else if (i.Equals(7)) result.Field8 = ccdd[7].CustomFieldName.ToDravonixString();
+                else if (i.Equals(8)) result.Field9 = ccdd[8].CustomFieldName.ToDravonixString();
+                else if (i.Equals(9)) result.Field10 = ccdd[9].CustomFieldName.ToDravonixString();
+                else if (i.Equals(10)) result.Field11 = ccdd[10].CustomFieldName.ToDravonixString();
+                else if (i.Equals(11)) result.Field12 = ccdd[11].CustomFieldName.ToDravonixString();
+                else if (i.Equals(12)) result.Field13 = ccdd[12].CustomFieldName.ToDravonixString();
+                else if (i.Equals(13)) result.Field14 = ccdd[13].CustomFieldName.ToDravonixString();
+                else if (i.Equals(14)) result.Field15 = ccdd[14].CustomFieldName.ToDravonixString();
+                else if (i.Equals(15)) result.Field16 = ccdd[15].CustomFieldName.ToDravonixString();
+                else if (i.Equals(16)) result.Field17 = ccdd[16].CustomFieldName.ToDravonixString();
+                else if (i.Equals(17)) result.Field18 = ccdd[17].CustomFieldName.ToDravonixString();
+                else if (i.Equals(18)) result.Field19 = ccdd[18].CustomFieldName.ToDravonixString();
+                else if (i.Equals(19)) result.Field20 = ccdd[19].CustomFieldName.ToDravonixString();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Fills the custom field grid for the account in Value. Loading failures are logged and
+        /// shown, and the grid is left as it was.
+        /// </summary>
+        public void ShowClientCustomFeild(string Value)
+        {
+            try
+            {
+                // Definitions with an empty FieldName are dropped before binding, so they never
+                // show in the grid and are never sent back on save.
+                var dt = Util.ToDataTable(DB.GetClientCustomField().Where(xx => !string.IsNullOrEmpty(xx.FieldName)).ToList());
+                // Marks every loaded row Unchanged, so GetChanges in SaveClientCustomField reports
+                // only rows altered after this point.
+                dt.AcceptChanges();
+
+                // An empty but non-null table matches neither branch. Visibility is left as it
+                // was, and the empty table is still bound to the grid below.
+                if ((DataTable)dt != null && dt.Rows.Count > 0)
+                {
+                    CustomAccordionControlElement.Visible = true;
+                }
+                else if ((DataTable)dt == null)
+                {
+                    // With no definition table, the custom panel is hidden and the KYC control
+                    // shown instead, but only if the custom panel was on screen.
+                    if (oClientCustomField1.Visible)
+                    {
+                        CustomAccordionControlElement.Visible = false;
+                        oClientCustomField1.Visible = false;
+                        okycMasterControl1.Visible = true;
+                    }
+                    return;
+                }
+                // The client's stored values arrive as a single row whose column names are field
+                // IDs. Only row 0 is read below.
+                var ccd = Util.ToDataTable(DB.GetClientCustomData(Value));
+                ccd.AcceptChanges();
+                if (ccd != null && ccd.Rows.Count > 0)
+                {
+                    foreach (DataRow rrow in dt.Rows)
+                    {
+                        foreach(DataColumn dc in ccd.Columns)
+                        {
+                            // Column names are matched to FieldID ignoring case, so a FieldID of
+                            // "field3" fills from a column named "Field3". A definition with no
+                            // matching column keeps its CustomFieldName as loaded.
+                            if(rrow["FieldID"].ToString().Equals(dc.ColumnName,StringComparison.OrdinalIgnoreCase))
+                                rrow["CustomFieldName"] = ccd.Rows[0][dc];
+                        }
+                    }
+                }
+                oClientCustomField1.ClienGridControl.DataSource = dt;
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(ex.Message);
+                DravonixMessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Saves in two steps: changed custom field definitions first, then the client's custom
+        /// values. Each step shows its own count or error. Any exception is logged and shown, not
+        /// rethrown.
+        /// </summary>
+        public void SaveClientCustomField()
+        {
+            try
+            {
+                // Commits any pending grid edit into the bound DataTable first. Without this, a
+                // cell still being edited is missing from both GetChanges and the full list read
+                // below.
+                G.UpdateGrid(oClientCustomField1.ClienGridControl);
+                DataTable data = (oClientCustomField1.ClienGridControl.DataSource as DataTable);
+               
+                // GetChanges returns null when no row changed since the last AcceptChanges, which
+                // the null check below covers. In that case the definition post is skipped.
+                var j_list = Util.ToListof<ClientCustomDefData>(data.GetChanges());
+                // Built from every row, not just the changed ones, so all twenty value slots are
+                // rebuilt from the current grid order on each save.
+                var custom_data = CustomData(Util.ToListof<ClientCustomDefData>(data));
+                 
+               
+                if (j_list != null && j_list.Count > 0)
+                {
+                    var api = new ApiService();
+                    HttpResponseMessage response = api.PostResponse("Masters/ClientCustomDefData/Post", j_list);
+                    if (response.StatusCode == System.Net.HttpStatusCode.OK)
+                    {
+                        // The API returns the affected count as a decimal. Wait blocks the UI
+                        // thread until the body is read, and Convert.ToInt32 rounds it for the
+                        // message, so 2.0 shows as "2".
+                        Task<decimal> Result = response.Content.ReadAsAsync<decimal>();
+                        Result.Wait();
+                        DravonixMessageBox.Show(Convert.ToInt32(Result.Result).ToString() + " Record Added Or Updated in Client Custom Defination.");
+                        // Reloads the saved client so the screen reflects what the server now
+                        // holds.
+                        ShowSavedClientDetail();
+                    }
+                    else
+                        G.ShowError(response.Content.ReadAsAsync<ExceptionModel>().Result);
+                }
+
+                // Below code is Called to Update Client Custon Value.
+                var api_1 = new ApiService();
+                // This post runs whether or not the definition post above ran or succeeded. A
+                // failed definition save does not stop the values from being sent.
+                HttpResponseMessage response_1 = api_1.PostResponse("Masters/ClientCustomData/Post", custom_data);
+                if (response_1.StatusCode == System.Net.HttpStatusCode.OK)
+                {
+                    Task<decimal> Result_1 = response_1.Content.ReadAsAsync<decimal>();
+                    Result_1.Wait();
+                    DravonixMessageBox.Show(Convert.ToInt32(Result_1.Result).ToString() + " Record Added Or Updated in Client Custom Field.");
+                }
+                else
+                    G.ShowError(response_1.Content.ReadAsAsync<ExceptionModel>().Result);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(ex.Message);
+                DravonixMessageBox.Show(ex.Message);
+            }
+        }
+
+
+        /// <summary>
+        /// Reads the back office panel into a detail object for posting. Checkboxes become "Y" or
+        /// "N".
+        /// </summary>
+        public ClientBackOfficeDetail ControlToObjectClientBackOffice()
+        {
+            // An empty CKYC or KYC batch number is sent as null rather than converted to a number.
+            // ClientShare has no such guard and is always converted.
+            var result = new ClientBackOfficeDetail()
+            {
+                AccountID = ClientCodeHelpButtonEdit.EditValue.ToDravonixString(),
+                CKYCRefNo = oClientBrokOfficeDetail1.CKYCRefNo.EditValue.ToDravonixString(),
+                KRAType = oClientBrokOfficeDetail1.KRAType.EditValue.ToDravonixString(),
+                RiskCategory = oClientBrokOfficeDetail1.RiskCategory.EditValue.ToDravonixString(),
+                UIDEnrollmentNo = oClientBrokOfficeDetail1.UIDEnrolled.EditValue.ToDravonixString(),
+                PayoutFlag = oClientBrokOfficeDetail1.PayOut.EditValue.ToDravonixString(),
+                ProtectedAccount = (oClientBrokOfficeDetail1.Protected.Checked ? "Y" : "N").ToDravonixString(),
+                RGESSFlag = (oClientBrokOfficeDetail1.RGESSFlag.Checked ? "Y" : "N").ToDravonixString(),
+                CTCLExport = (oClientBrokOfficeDetail1.CTCLExport.Checked ? "Y" : "N").ToDravonixString(),
+                BuyBackPosting = oClientBrokOfficeDetail1.BuyBackPosting.EditValue.ToDravonixString(),
+                TradingSoftwareType = oClientBrokOfficeDetail1.TradingSoftware.EditValue.ToDravonixString(),
+                SettlementDay = oClientBrokOfficeDetail1.SettlementDay.EditValue.ToDravonixString(),
+                KYCMode = oClientBrokOfficeDetail1.KYCMode.EditValue.ToDravonixString(),
+                ModifyRemark = oClientBrokOfficeDetail1.ModifyRemark.EditValue.ToDravonixString(),
+                CKYCBatchNo = Util.IsNullOrEmpty(oClientBrokOfficeDetail1.CKYCBatchNo.EditValue) ? (double?)null : oClientBrokOfficeDetail1.CKYCBatchNo.EditValue.ToNumberDouble(),
+                KYCBatchNo = Util.IsNullOrEmpty(oClientBrokOfficeDetail1.KYCBatchNo.EditValue) ? (double?)null : oClientBrokOfficeDetail1.KYCBatchNo.EditValue.ToNumberDouble(),
+                KYCExportDate = oClientBrokOfficeDetail1.KYCExportDate.EditValue.ToDravonixDate(),
+                KYCExportBy = oClientBrokOfficeDetail1.KYCExportBy.EditValue.ToDravonixString(),
+                KYCReferenceNo = oClientBrokOfficeDetail1.KYCEReferenceNo.EditValue.ToDravonixString(),
+                PaymentType = oClientBrokOfficeDetail1.PaymentType.EditValue.ToDravonixString(),
+                SettlementDate = oClientBrokOfficeDetail1.SettlementDate.EditValue.ToDravonixDate(),
+                CTCLCategory = oClientBrokOfficeDetail1.CTCLCategory.EditValue.ToDravonixString(),
+                AadharVirtualID = oClientBrokOfficeDetail1.AadharVirtualID.EditValue.ToDravonixString(),
+                UPIID = oClientBrokOfficeDetail1.UPIID.EditValue.ToDravonixString(),
+                GSTRegistrationNo = oClientBrokOfficeDetail1.GSTRegistrationNo.EditValue.ToDravonixString(),
+                GSTRegistrationDate = oClientBrokOfficeDetail1.GSTRegistrationDate.EditValue.ToDravonixDate(),
+                FATCAFlag = oClientBrokOfficeDetail1.FATCAFlag.EditValue.ToDravonixString(),
+                MinorFlag = (oClientBrokOfficeDetail1.MinorFlag.Checked ? "Y" : "N").ToDravonixString(),
+
+                MTFStatus = (oClientBrokOfficeDetail1.MTFStatus.Checked ? "Y" : "N").ToDravonixString(),
+                MTFStatusDate = oClientBrokOfficeDetail1.MTFStatusDate.EditValue.ToDravonixDate(),
+                MTFRemarks = oClientBrokOfficeDetail1.MTFRemarks.EditValue.ToDravonixString(),
+
+                ClientShare = oClientBrokOfficeDetail1.ClientShare.EditValue.ToNumberDouble(),
+                CSC = oClientBrokOfficeDetail1.CSC.EditValue.ToDravonixString(),
+                APPANNo = oClientBrokOfficeDetail1.APPANNo.EditValue.ToDravonixString(),
+                CKYCCategory = oClientBrokOfficeDetail1.CKYCCategory.EditValue.ToDravonixString(),
+                TypeOfDoc = oClientBrokOfficeDetail1.DocumentType.EditValue.ToDravonixString(),
+                UnTracedFlag = oClientBrokOfficeDetail1.UnTracedFlag.EditValue.ToDravonixString()
+            };
+
+
+            return result;
+
+        }
+
+        /// <summary>
+        /// Fills the back office panel from a loaded detail. Flag fields count as checked only when
+        /// exactly "Y", so null, "N" or any other text leaves the box unchecked.
+        /// </summary>
+        public void ObjectToControlClientBackOffice(ClientBackOfficeDetail detail)
+        {
+            oClientBrokOfficeDetail1.CKYCRefNo.EditValue = detail.CKYCRefNo.ToDravonixString();
+            oClientBrokOfficeDetail1.KRAType.EditValue = detail.KRAType.ToDravonixString();
+            oClientBrokOfficeDetail1.RiskCategory.EditValue = detail.RiskCategory.ToDravonixString();
+            oClientBrokOfficeDetail1.UIDEnrolled.EditValue = detail.UIDEnrollmentNo.ToDravonixString();
+            // PayoutFlag is assigned as stored, without the string conversion used for the
+            // neighbouring fields.
+            oClientBrokOfficeDetail1.PayOut.EditValue = detail.PayoutFlag;
+            if (detail.ProtectedAccount.ToDravonixString() == "Y")
+            {
+                oClientBrokOfficeDetail1.Protected.Checked = true;
+            }
+            else { oClientBrokOfficeDetail1.Protected.Checked = false; }
+
+            if (detail.RGESSFlag.ToDravonixString() == "Y")
+            {
+                oClientBrokOfficeDetail1.RGESSFlag.Checked = true;
+            }
+            else { oClientBrokOfficeDetail1.RGESSFlag.Checked = false; }
+
+
+            if (detail.CTCLExport.ToDravonixString() == "Y")
+            {
+                oClientBrokOfficeDetail1.CTCLExport.Checked = true;
+            }
+            else { oClientBrokOfficeDetail1.CTCLExport.Checked = false; }
+
+
+            oClientBrokOfficeDetail1.BuyBackPosting.EditValue = detail.BuyBackPosting.ToDravonixString();
+            oClientBrokOfficeDetail1.TradingSoftware.EditValue = detail.TradingSoftwareType.ToDravonixString();
+            oClientBrokOfficeDetail1.SettlementDay.EditValue = detail.SettlementDay.ToDravonixString();
+            oClientBrokOfficeDetail1.KYCMode.EditValue = detail.KYCMode.ToDravonixString();
+            oClientBrokOfficeDetail1.ModifyRemark.EditValue = detail.ModifyRemark.ToDravonixString();
+            oClientBrokOfficeDetail1.CKYCExportDate.EditValue = detail.CKYCExportDate.ToDravonixDate();
+            oClientBrokOfficeDetail1.CKYCExportBy.EditValue = detail.CKYCExportUser.ToDravonixString();
+            oClientBrokOfficeDetail1.CKYCBatchNo.EditValue = detail.CKYCBatchNo.ToNumberDouble();
+            oClientBrokOfficeDetail1.SettlementDate.EditValue = detail.SettlementDate.ToDravonixDate();
+            oClientBrokOfficeDetail1.CKYCBatchNo.EditValue = detail.CKYCBatchNo.ToNumberDouble();
+            oClientBrokOfficeDetail1.KYCBatchNo.EditValue = detail.KYCBatchNo.ToNumberDouble();
+            oClientBrokOfficeDetail1.KYCExportDate.EditValue = detail.KYCExportDate.ToDravonixDate();
+            oClientBrokOfficeDetail1.KYCExportBy.EditValue = detail.KYCExportBy.ToDravonixString();
+            oClientBrokOfficeDetail1.KYCEReferenceNo.EditValue = detail.KYCReferenceNo.ToDravonixString();
+            oClientBrokOfficeDetail1.PaymentType.EditValue = detail.PaymentType.ToDravonixString();
+            oClientBrokOfficeDetail1.CTCLCategory.EditValue = detail.CTCLCategory.ToDravonixString();
+            oClientBrokOfficeDetail1.AadharVirtualID.EditValue = detail.AadharVirtualID.ToDravonixString();
+            oClientBrokOfficeDetail1.UPIID.EditValue = detail.UPIID.ToDravonixString();
+            oClientBrokOfficeDetail1.GSTRegistrationNo.EditValue = detail.GSTRegistrationNo.ToDravonixString();
+            oClientBrokOfficeDetail1.GSTRegistrationDate.EditValue = detail.GSTRegistrationDate.ToDravonixDate();
+            // A null FATCA flag is displayed as "N".
+            oClientBrokOfficeDetail1.FATCAFlag.EditValue = (detail.FATCAFlag ?? "N").ToDravonixString();
+            if (detail.MinorFlag.ToDravonixString() == "Y")
+            {
+                oClientBrokOfficeDetail1.MinorFlag.Checked = true;
+            }
+            else { oClientBrokOfficeDetail1.MinorFlag.Checked = false; }
+
+            if (detail.MTFStatus.ToDravonixString() == "Y")
+            {
+                oClientBrokOfficeDetail1.MTFStatus.Checked = true;
+            }
+            else { oClientBrokOfficeDetail1.MTFStatus.Checked = false; }
+
+            oClientBrokOfficeDetail1.MTFStatusDate.EditValue = detail.MTFStatusDate.ToDravonixDate();
+            oClientBrokOfficeDetail1.MTFRemarks.EditValue = detail.MTFRemarks;
+            oClientBrokOfficeDetail1.ModifiedBy.EditValue = detail.ModifiedBy;
+            oClientBrokOfficeDetail1.ModifiedDate.EditValue = detail.ModifiedDate;
+            oClientBrokOfficeDetail1.DormateDate.EditValue = detail.DormateUpdateDate;
+            oClientBrokOfficeDetail1.DormateModifiedBy.EditValue = detail.DormateUpdateBy;
+            oClientBrokOfficeDetail1.DormateRemark.EditValue = detail.DormateRemark;
+            oClientBrokOfficeDetail1.ClientShare.EditValue = detail.ClientShare;
+            oClientBrokOfficeDetail1.CSC.EditValue = detail.CSC;
+            oClientBrokOfficeDetail1.APPANNo.EditValue = detail.APPANNo;
+            // The nominee opt flag lives on the back office detail but is shown on the nominee
+            // address control.
+            oNomineeAddress1.OptedSelection.EditValue = detail.NomineeOptFlag;
+            oClientBrokOfficeDetail1.UnTracedFlag.EditValue = detail.UnTracedFlag;
+            // CKYC category and document type are read from the first KYC detail record, not from
+            // the back office detail passed in. That makes the method depend on clientMasterDetail
+            // being loaded with at least one KYC row.
+            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().CKYCCategory;
+            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().TypeOfDoc;
+        }
+
+
+        /// <summary>
+        /// Validates the panel contents before any network call. On failure the validation result
+        /// is shown and nothing is posted.
+        /// </summary>
+        public void SaveClientBackOffice()
+        {
+            try
+            {
+                var Clientbackdetail = ControlToObjectClientBackOffice();
+                var result = new ClientBackOfficeDetailValidation().Validate(Clientbackdetail);
+
+                if (!result.IsValid)
+                {
+                    G.ShowError(new ExceptionModel("Data Validation Failed", result));
+                    return;
+                }
+
+                var api = new ApiService();
+                // Only HTTP 200 counts as success. Any other status has its body read as an
+                // ExceptionModel and shown.
+                HttpResponseMessage response = api.PostResponse("Masters/ClientBackOffice/Post", Clientbackdetail);
+                if (response.StatusCode == System.Net.HttpStatusCode.OK)
+                {
+                    Task<decimal> Result = response.Content.ReadAsAsync<decimal>();
+                    Result.Wait();
+                    DravonixMessageBox.Show(Convert.ToInt32(Result.Result).ToString() + " Record Affected.");
+                    // Resets the panel before reloading the saved client, so the fields are
+                    // refilled from the server copy rather than left as typed.
+                    oClientBrokOfficeDetail1.RefresAction();
+                    ShowSavedClientDetail();
+                }
+                else
+                    G.ShowError(response.Content.ReadAsAsync<ExceptionModel>().Result);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(ex.Message);
+                DravonixMessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Uses the back office detail already held in clientMasterDetail. Value is not read, and
+        /// no request is made here.
+        /// </summary>
+        public void ShowClientBackOffice(string Value)
+        {
+            try
+            {
+                // A null detail list leaves the panel untouched.
+                if (clientMasterDetail.backofficeDetail != null)
+                {
+                    var detail = clientMasterDetail.backofficeDetail.FirstOrDefault();
+                    // An empty list clears the panel, so values from a previously shown client do
+                    // not carry over.
+                    if (detail == null)
+                    {
+                        oClientBrokOfficeDetail1.RefresAction();
+                        return;
+                    }
+                    ObjectToControlClientBackOffice(detail);
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(ex.Message);
+                // Errors here go to a standard MessageBox, unlike the save paths, which use
+                // DravonixMessageBox.
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+
+
+        /// <summary>
+        /// Resets the KYC control to the starting values for an individual client. Any values
+        /// already entered in these fields are overwritten.
+        /// </summary>
+        public void ApplyIndividualSetting()
+        {
+            // Fixed codes preset the relation, gender, marital status, residency, citizenship,
+            // occupation, ID proof and PEP selections. They must match codes held by the bound
+            // lookups to display.
+            okycMasterControl1.FatherSpouse.EditValue = "F";
+            okycMasterControl1.FatherPrefix.Text = string.Empty;
+            okycMasterControl1.FatherName.EditValue = string.Empty;
+            okycMasterControl1.MotherPrefix.Text = string.Empty;
+            okycMasterControl1.MotherName.EditValue = string.Empty;
+            okycMasterControl1.MaidenPrefix.Text = string.Empty;
+            okycMasterControl1.MaidenName.EditValue = string.Empty;
+            okycMasterControl1.Gender.EditValue = "M";
+            okycMasterControl1.MaritalStatus.EditValue = "M";
+            okycMasterControl1.ResidentialStatus.EditValue = "R";
+            okycMasterControl1.Citizenship.EditValue = "IN";
+            okycMasterControl1.Occupation.EditValue = "02";
+            okycMasterControl1.OccupationOther.EditValue = string.Empty;
+            okycMasterControl1.IDProof.EditValue = "03";
+            okycMasterControl1.IDProofRef.EditValue = string.Empty;
+            // The ID proof expiry date and the first IPV date start as today. The second IPV date
+            // and the second ID proof fields start empty.
+            okycMasterControl1.IDProofExpDate.EditValue = DateTime.Now.Date;
+            okycMasterControl1.AadharNo.EditValue = string.Empty;
+            okycMasterControl1.IPVCode.EditValue = string.Empty;
+            okycMasterControl1.IPVDate.EditValue = DateTime.Now.Date;
+            okycMasterControl1.IPVCode2.EditValue = string.Empty;
+            okycMasterControl1.IPVDate2.EditValue = null;
+            okycMasterControl1.PEP.EditValue = "03";
+            okycMasterControl1.IDProof2.EditValue = null;
+            okycMasterControl1.IDProofRef2.EditValue = null;
+            okycMasterControl1.IDProofExpDate2.EditValue = null;
+            okycMasterControl1.DOC.EditValue = null;
+            // Incorporation and registration fields are cleared because they do not apply to an
+            // individual client.
+            okycMasterControl1.IncorporationPlace.EditValue = string.Empty;
+            okycMasterControl1.CINNo.EditValue = string.Empty;
+            okycMasterControl1.RegNo.EditValue = string.Empty;
+            okycMasterControl1.RegnDate.EditValue = null;
+            okycMasterControl1.RegnPlace.EditValue = string.Empty;
+            okycMasterControl1.RegnAuthority.EditValue = string.Empty;
+            // Rebinds the annual income list to static code group "00009".
+            okycMasterControl1.AnnualIncome.Properties.DataSource = G.GetStaticCode("00009");
+
+
+            // Individuals get the nominee section and lose the directory section.
+            NomineeDetailAccordionControlElement.Enabled = true;
+            DirectoryDetailAccordionControlElement.Enabled = false;
+
+        }
+
+    }
+}

@@ -1,0 +1,17 @@
+using FluentValidation;
+using FluentValidation.Attributes;
+using Dravonix.Models.MastersValidator;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Registers no rules, so every BrokerageSlabDetail passes validation.
+    /// </summary>
+    public class BrokerageSlabDetailValidator: AbstractValidator<BrokerageSlabDetail>
+    {
+        public BrokerageSlabDetailValidator()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dravonix.Models.Masters
+{
+	/// <summary>
+	/// A single pincode lookup parameter.
+	/// </summary>
+	public class BulkPincodeParam
+	{
+		public string Pincode { get; set; }
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// No validator is attached, so GST and PAN fields here are not checked through the attribute
+    /// path.
+    /// </summary>
+    public class CDSLGeneralLedger
+    {
+        public string FirmID { get; set; }
+
+        public string ClientCode { get; set; }
+
+        public string Name { get; set; }
+
+        public DateTime? OpenDate { get; set; }
+
+        public string TaxState { get; set; }
+
+        public string BranchID { get; set; }
+
+        public string SubBranchID { get; set; }
+
+        public string GSTRegNo { get; set; }
+
+        /// <summary>
+        /// GSTOpenDate is nullable and independent of GSTRegNo in this class.
+        /// </summary>
+        public DateTime? GSTOpenDate { get; set; }
+
+        public string PANNo { get; set; }
+
+        public string RMCode { get; set; }
+
+        public string MainGroup { get; set; }
+
+        public string AccountCategory { get; set; }
+
+        public string PaymentType { get; set; }
+
+        public string TDSCategory { get; set; }
+
+        public string TDSSection { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Data.SqlClient;
+
+using DravonixException;
+
+using System.Web;
+using Dapper;
+using FluentValidation.Results;
+using FluentValidation;
+using FluentValidation.Attributes;
+using Dravonix.Models.MastersValidator;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Validated through CTCLBranchSettingValidation by the attribute.
+    /// </summary>
+    [Validator(typeof(CTCLBranchSettingValidation))]
+    public class CTCLBranchSetting
+    {
+
+        public string RowDetail { get; set; }
+        public string FirmID { get; set; }
+        public string ProductID { get; set; }
+        public string BranchID { get; set; }
+        public string SubBranchID { get; set; }
+        public string CTCLBranch { get; set; }
+        public string TerminalID { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+
+using FluentValidation.Attributes;
+
+using Dravonix.Models.MastersValidator;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Code and name pair, checked by CodeMasterValidation.
+    /// </summary>
+    [Validator(typeof(CodeMasterValidation))]
+    public class CodeMaster
+    {
+        /// <summary>
+        /// Both members are unconstrained strings here. Any rules live in the validator.
+        /// </summary>
+        public string Code { get; set; }
+        public string Name { get; set; }
+    }
+}

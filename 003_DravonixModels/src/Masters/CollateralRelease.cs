@@ -1,0 +1,13 @@
+using System;
+using Dravonix.Models.ReportOnline;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Adds a single optional date to the fields of OrionRequest.
+    /// </summary>
+    public class CollateralRelease : OrionRequest
+    {
+        public DateTime? Date { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using FluentValidation.Attributes;
+
+using Dravonix.Models.MastersValidator;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Exchange row, checked by ExchangeDetailValidation.
+    /// </summary>
+    [Validator(typeof(ExchangeDetailValidation))]
+    public class ExchangeDetail
+    {
+        public string FirmID { get; set; }
+        public string ExchangeID { get; set; }
+        public string ExchangeName { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Dravonix.Models.ReportOnline;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Adds an optional start date to the fields of OrionRequest.
+    /// </summary>
+    public class GetClearReq : OrionRequest
+    {
+        public DateTime? FromDate { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using Dravonix.Models.MastersValidator;
+using FluentValidation.Attributes;
+using System;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// FluentValidation runs NSDLIntroSlabDetailValidation on this model through the attribute.
+    /// </summary>
+    [Validator(typeof(NSDLIntroSlabDetailValidation))]
+    public class NSDLIntroSlabDetail
+    {
+        public string FirmID { get; set; }
+        public string SlabID { get; set; }
+        public string ExpenseCode { get; set; }
+        public string ExpenseName { get; set; }
+        /// <summary>
+        /// Percent, minimum, maximum and DP charges are nullable; validation decides which are
+        /// required.
+        /// </summary>
+        public double? ChargesPercent { get; set; }
+        public double? ChargesMinimum { get; set; }
+        public double? ChargesMaximum { get; set; }
+        public double? ChargesDP { get; set; }
+        public string UpdateBy { get; set; }
+        public DateTime? UpdateDate { get; set; }
+    }
+}

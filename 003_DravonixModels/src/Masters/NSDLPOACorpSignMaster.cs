@@ -1,0 +1,89 @@
+using System;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// POA corporate signatory record with minimum and total signer counts and HoldIND.
+    /// </summary>
+    public class NSDLPOACorpSignMaster
+    {
+        public string? FirmID
+        {
+            get;
+            set;
+        }
+        public string? RecordType
+        {
+            get;
+            set;
+        }
+        public string? SignID
+        {
+            get;
+            set;
+        }
+        public string? AuthSignID
+        {
+            get;
+            set;
+        }
+        public string? SignType
+        {
+            get;
+            set;
+        }
+        public string? SignName
+        {
+            get;
+            set;
+        }
+        public string? SignShortName
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// MinSign and TotalSign are doubles; nothing here keeps MinSign at or below TotalSign.
+        /// </summary>
+        public double? MinSign
+        {
+            get;
+            set;
+        }
+        public double? TotalSign
+        {
+            get;
+            set;
+        }
+        public string? Status
+        {
+            get;
+            set;
+        }
+        public DateTime? ActiveDate
+        {
+            get;
+            set;
+        }
+        public DateTime? InactiveDate
+        {
+            get;
+            set;
+        }
+        public string? STSChangeReason
+        {
+            get;
+            set;
+        }
+        public string? MODOpeartion
+        {
+            get;
+            set;
+        }
+        public string? HoldIND
+        {
+            get;
+            set;
+        }
+    }
+}

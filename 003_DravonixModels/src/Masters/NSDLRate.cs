@@ -1,0 +1,21 @@
+using System;
+using System.Data.SqlClient;
+using DravonixException;
+
+
+using System.Web;
+using Dapper;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Rate of an ISIN on a given date for a firm. Both date and rate are nullable.
+    /// </summary>
+    public class NSDLRate
+    {
+        public string FirmID { get; set; }
+        public DateTime? RDate { get; set; }
+        public string ISIN { get; set; }
+        public double? Rate { get; set; }
+    }
+}

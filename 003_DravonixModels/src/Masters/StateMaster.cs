@@ -1,0 +1,20 @@
+using FluentValidation.Attributes;
+using Dravonix.Models.MastersValidator;
+using System.ComponentModel.DataAnnotations;
+
+namespace Dravonix.Models.Masters
+{
+    /// <summary>
+    /// Checked by StateMasterValidation; the Required attributes below are DataAnnotations rules.
+    /// </summary>
+    [Validator(typeof(StateMasterValidation))]
+    public class StateMaster
+    {
+
+        [Required]
+        public string Code { get; set; }
+
+        [Required]
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Dravonix.Models.Masters;
+using FluentValidation;
+
+namespace Dravonix.Models.MastersValidator
+{
+    /// <summary>
+    /// No rules, so every instance passes validation.
+    /// </summary>
+    public class CDSLAddressMasterAOValidation : AbstractValidator<CDSLAddressMasterAO>
+    {
+        public CDSLAddressMasterAOValidation()
+        { }
+    }
+}

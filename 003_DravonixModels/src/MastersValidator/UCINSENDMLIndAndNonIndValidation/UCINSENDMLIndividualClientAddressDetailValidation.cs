@@ -1,0 +1,61 @@
+using FluentValidation;
+using Dravonix.Models.Masters.UCINSENDML;
+using Dravonix.Models.MastersValidator.UCC;
+using System;
+
+namespace Dravonix.Models.MastersValidator.UCINSENDMLIndAndNonIndValidation
+{
+    public class UCINSENDMLIndividualClientAddressDetailValidation : AbstractValidator<UCINSENDMLClientAddressDetail>
+    {
+        public UCINSENDMLIndividualClientAddressDetailValidation()
+        {
+            // The length limits are skipped for null or empty values, so a missing value gets only
+            // the "Can't Be Empty" message. Address Line 2, Address Line 3 and City have no
+            // presence rule and may be left blank.
+            RuleFor(xx => xx.AddressLine1).MaximumLength(36).When(xx => !string.IsNullOrEmpty(xx.AddressLine1)).WithMessage("Addrss Line 1 Can Have Max 36 Charater's");
+            RuleFor(xx => xx.AddressLine1).NotEmpty().WithMessage("Address Line 1 Can't Be Empty");
+
+            RuleFor(xx => xx.AddressLine2).MaximumLength(36).When(xx => !string.IsNullOrEmpty(xx.AddressLine2)).WithMessage("Addrss Line 2 Can Have Max 36 Charater's");
+
+            RuleFor(xx => xx.AddressLine3).MaximumLength(36).When(xx => !string.IsNullOrEmpty(xx.AddressLine3)).WithMessage("Addrss Line 3 Can Have Max 36 Charater's");
+
+            RuleFor(xx => xx.City).MaximumLength(36).When(xx => !string.IsNullOrEmpty(xx.City)).WithMessage("City Can Have Max 36 Charater's");
+
+            RuleFor(xx => xx.PINCode).MaximumLength(36).When(xx => !string.IsNullOrEmpty(xx.PINCode)).WithMessage("PIN Can Have Max 10 Charater's");
+            RuleFor(xx => xx.PINCode).NotEmpty().WithMessage("PIN Can't Be Empty");
+
+            RuleFor(xx => xx.StateCode).MaximumLength(2).When(xx => !string.IsNullOrEmpty(xx.StateCode)).WithMessage("State Can Have Max 2 Charater's");
+            RuleFor(xx => xx.StateCode).NotEmpty().WithMessage("State Can't Be Empty");
+
+            RuleFor(xx => xx.StateOther).MaximumLength(75).When(xx => !string.IsNullOrEmpty(xx.StateOther)).WithMessage("Other State Can Have Max 75 Charater's");
+            
+            // A custom rule on the whole object is used because the check reads two properties
+            // together.
+            RuleFor(xx=> xx).Custom((data,context) =>
+            {
+                // A state code of exactly "99" makes StateOther required. A null or empty code
+                // skips this check, and the NotEmpty rule on StateCode reports it instead.
+                if (!string.IsNullOrEmpty(data.StateCode) && data.StateCode.Equals("99") && string.IsNullOrEmpty(data.StateOther))
+                {
+                    // The failure is recorded under the name "StateOther", so callers see it
+                    // against that property and not against the whole object.
+                    context.AddFailure("StateOther", "Other State can't Be Empty if State Code is 99"); ;
+                }
+            });
+
+            RuleFor(xx => xx.Country).MaximumLength(3).When(xx => !string.IsNullOrEmpty(xx.Country)).WithMessage("Country Can Have Max 3 Charater's");
+            RuleFor(xx => xx.Country).NotEmpty().WithMessage("Country Can't Be Empty");
+
+            RuleFor(xx => xx.AddressProof).MaximumLength(2).When(xx => !string.IsNullOrEmpty(xx.AddressProof)).WithMessage("Address Proof Can Have Max 2 Charater's");
+            RuleFor(xx => xx.AddressProof).NotEmpty().WithMessage("Address Proof Can't Be Empty");
+
+            RuleFor(xx => xx.AddressProofOther).MaximumLength(75).When(xx => !string.IsNullOrEmpty(xx.AddressProofOther)).WithMessage("Other Address Proof Can Have Max 75 Charater's");
+
+            RuleFor(xx => xx.AddressProofOther).NotEmpty().When(xx => string.IsNullOrEmpty(xx.AddressProof)).WithMessage("Other Address Proof Can't Be Empty");
+
+            // NotEmpty fails on the type's default value, so the flag must be explicitly set.
+            RuleFor(xx => xx.CPSame).NotEmpty().WithMessage("Correspondence Same As Permanent Address");
+
+        }
+    }
+}

@@ -1,0 +1,359 @@
+using System;
+
+namespace Dravonix.Models.Reports
+{
+    using MastersValidator;
+
+    public partial class ChequeIssused
+    {
+        /// <summary>
+        /// This row holds every field of the deposited row plus DebitAccount, Cash, Bank, Narration
+        /// and NPCTransporter, none of which has a validation rule.
+        /// </summary>
+        private int? _orgID;
+
+        private string _debitAccount;
+
+        private decimal? _cash;
+
+        private decimal? _bank;
+
+        private string _narration;
+
+        private string _npcTransporter;
+
+        private string _finYear;
+
+        private DateTime? _finDate;
+
+        private string _vouNo;
+
+        private DateTime? _vouDate;
+
+        private string _clientCode;
+
+        private string _bankCode;
+
+        private string _bankRefNo;
+
+        private decimal? _amount;
+
+        private string _cr;
+
+        private string _status;
+
+        private string _checkLeafId;
+
+        public int? OrgID
+        {
+            get
+            {
+                return this._orgID;
+            }
+            set
+            {
+                // Setter order: the changing hook and notification see the old value, validation
+                // sees the new value before it is stored, and the changed notification and hook
+                // come after the write.
+                this.OnOrgIDChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("OrgID", value);
+                this._orgID = value;
+                this.SendPropertyChanged("OrgID");
+                this.OnOrgIDChanged();
+            }
+        }
+        public string DebitAccount
+        {
+            get
+            {
+                return this._debitAccount;
+            }
+            set
+            {
+                this.OnDebitAccountChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("DebitAccount", value);
+                this._debitAccount = value;
+                this.SendPropertyChanged("DebitAccount");
+                this.OnDebitAccountChanged();
+            }
+        }
+        /// <summary>
+        /// Cash and Bank are separate nullable amounts alongside Amount; the code does not require
+        /// any of them to be set or to agree.
+        /// </summary>
+        public decimal? Cash
+        {
+            get
+            {
+                return this._cash;
+            }
+            set
+            {
+                this.OnCashChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("Cash", value);
+                this._cash = value;
+                this.SendPropertyChanged("Cash");
+                this.OnCashChanged();
+            }
+        }
+        public decimal? Bank
+        {
+            get
+            {
+                return this._bank;
+            }
+            set
+            {
+                this.OnBankChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("Bank", value);
+                this._bank = value;
+                this.SendPropertyChanged("Bank");
+                this.OnBankChanged();
+            }
+        }
+        public string Narration
+        {
+            get
+            {
+                return this._narration;
+            }
+            set
+            {
+                this.OnNarrationChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("Narration", value);
+                this._narration = value;
+                this.SendPropertyChanged("Narration");
+                this.OnNarrationChanged();
+            }
+        }
+        public string NPCTransporter
+        {
+            get
+            {
+                return this._npcTransporter;
+            }
+            set
+            {
+                this.OnNPCTransporterChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("NPCTransporter", value);
+                this._npcTransporter = value;
+                this.SendPropertyChanged("NPCTransporter");
+                this.OnNPCTransporterChanged();
+            }
+        }
+        public string FinYear
+        {
+            get
+            {
+                return this._finYear;
+            }
+            set
+            {
+                this.OnFinYearChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("FinYear", value);
+                this._finYear = value;
+                this.SendPropertyChanged("FinYear");
+                this.OnFinYearChanged();
+            }
+        }
+        public DateTime? FinDate
+        {
+            get
+            {
+                return this._finDate;
+            }
+            set
+            {
+                this.OnFinDateChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("FinDate", value);
+                this._finDate = value;
+                this.SendPropertyChanged("FinDate");
+                this.OnFinDateChanged();
+            }
+        }
+        public string VouNo
+        {
+            get
+            {
+                return this._vouNo;
+            }
+            set
+            {
+                this.OnVouNoChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("VouNo", value);
+                this._vouNo = value;
+                this.SendPropertyChanged("VouNo");
+                this.OnVouNoChanged();
+            }
+        }
+        public DateTime? VouDate
+        {
+            get
+            {
+                return this._vouDate;
+            }
+            set
+            {
+                this.OnVouDateChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("VouDate", value);
+                this._vouDate = value;
+                this.SendPropertyChanged("VouDate");
+                this.OnVouDateChanged();
+            }
+        }
+        public string ClientCode
+        {
+            get
+            {
+                return this._clientCode;
+            }
+            set
+            {
+                this.OnClientCodeChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("ClientCode", value);
+                this._clientCode = value;
+                this.SendPropertyChanged("ClientCode");
+                this.OnClientCodeChanged();
+            }
+        }
+        public string BankCode
+        {
+            get
+            {
+                return this._bankCode;
+            }
+            set
+            {
+                this.OnBankCodeChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("BankCode", value);
+                this._bankCode = value;
+                this.SendPropertyChanged("BankCode");
+                this.OnBankCodeChanged();
+            }
+        }
+        public string BankRefNo
+        {
+            get
+            {
+                return this._bankRefNo;
+            }
+            set
+            {
+                this.OnBankRefNoChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("BankRefNo", value);
+                this._bankRefNo = value;
+                this.SendPropertyChanged("BankRefNo");
+                this.OnBankRefNoChanged();
+            }
+        }
+        public decimal? Amount
+        {
+            get
+            {
+                return this._amount;
+            }
+            set
+            {
+                this.OnAmountChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("Amount", value);
+                this._amount = value;
+                this.SendPropertyChanged("Amount");
+                this.OnAmountChanged();
+            }
+        }
+        public string Cr
+        {
+            get
+            {
+                return this._cr;
+            }
+            set
+            {
+                this.OnCrChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("Cr", value);
+                this._cr = value;
+                this.SendPropertyChanged("Cr");
+                this.OnCrChanged();
+            }
+        }
+        public string Status
+        {
+            get
+            {
+                return this._status;
+            }
+            set
+            {
+                this.OnStatusChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("Status", value);
+                this._status = value;
+                this.SendPropertyChanged("Status");
+                this.OnStatusChanged();
+            }
+        }
+        public string CheckLeafId
+        {
+            get
+            {
+                return this._checkLeafId;
+            }
+            set
+            {
+                this.OnCheckLeafIdChanging(value);
+                this.SendPropertyChanging();
+                this.ValidateProperty("CheckLeafId", value);
+                this._checkLeafId = value;
+                this.SendPropertyChanged("CheckLeafId");
+                this.OnCheckLeafIdChanged();
+            }
+        }
+    }
+}
+
+namespace Dravonix.Models.MastersValidator
+{
+    using FluentValidation;
+
+    /// <summary>
+    /// The rules are identical to the deposited validator, so a change to one set of limits
+    /// probably needs the same change in the other.
+    /// </summary>
+    public class ChequeIssusedValidation : AbstractValidator<Reports.ChequeIssused>
+    {
+        public ChequeIssusedValidation()
+        {
+            // NotNull accepts an empty string, so a blank financial year or client code still
+            // passes.
+            RuleFor(xx => xx.FinYear).NotNull().WithMessage("Financial Year Can't Be Empty");
+            RuleFor(xx => xx.FinYear).MaximumLength(20).WithMessage("Financail Year Can't Exceed the Limit of 20 Character's");
+            RuleFor(xx => xx.FinDate).NotNull().WithMessage("Financail Date Can't Be Empty");
+            RuleFor(xx => xx.VouDate).NotNull().WithMessage("Voucher Date Can't Be Empty");
+            RuleFor(xx => xx.VouNo).NotNull().WithMessage("Voucher Number Can't Be Empty");
+            RuleFor(xx => xx.VouNo).MaximumLength(18).WithMessage("Voucher Can't Exceed the Limit of 18 Character's");
+            RuleFor(xx => xx.ClientCode).NotNull().WithMessage("Client Code Can't Be Empty");
+            RuleFor(xx => xx.ClientCode).MaximumLength(20).WithMessage("Client Code Can't Exceed the Limit of 20 Character's");
+            RuleFor(xx => xx.BankCode).NotNull().WithMessage("Bank Code Can't Be Empty");
+            RuleFor(xx => xx.BankCode).MaximumLength(20).WithMessage("Bank Code Can't Exceed the Limit of 20 Character's");
+            RuleFor(xx => xx.BankRefNo).MaximumLength(30).WithMessage("Bank Ref. No Can't Exceed the Limit of 30 Character's");
+            // Cr is required to be non-null but is not limited in length.
+            RuleFor(xx => xx.Cr).NotNull().WithMessage("DC Flag Can't Be Empty");
+            RuleFor(xx => xx.Status).MaximumLength(20).WithMessage("Status Can't Exceed the Limit of 20 Character's");
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+
+namespace Dravonix.Models.Reports.Trade
+{
+    /// <summary>
+    /// Realized P&amp;L per lot. TotalPL is stored beside the long-term, short-term and intraday
+    /// parts, and nothing here keeps it equal to their sum.
+    /// </summary>
+    public class EquityRealizedPLDetail
+    {
+        public string FirmID { get; set; }
+        public string ScripName { get; set; }
+        public string ISINCode { get; set; }
+        public Double? Quantity { get; set; }
+        public DateTime? BuyDate { get; set; }
+        public Double? BuyRate { get; set; }
+        public Double? BuyValue { get; set; }
+        public DateTime? SaleDate { get; set; }
+        public Double? SaleRate { get; set; }
+        public Double? SaleValue { get; set; }
+        public Double? LongTermPL { get; set; }
+        public Double? ShortTermPL { get; set; }
+        public Double? IntraDayPL { get; set; }
+        public Double? TotalPL { get; set; }
+    }
+}

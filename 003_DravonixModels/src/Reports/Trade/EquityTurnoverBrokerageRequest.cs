@@ -1,0 +1,19 @@
+using FluentValidation.Attributes;
+using System;
+
+namespace Dravonix.Models.Reports.Trade
+{
+    /// <summary>
+    /// FluentValidation runs this validator when the model binds, so any new field needing a check
+    /// must be added there.
+    /// </summary>
+    [Validator(typeof(MastersValidator.EquityTurnoverBrokerageValidation))]
+    public class EquityTurnoverBrokerageRequest : OrionRequest
+    {
+        public DateTime? FromDate { get; set; }
+        public DateTime? ToDate { get; set; }
+        public string Exchange { get; set; }
+        public string Segment { get; set; }
+        public string ReportType { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dravonix.Models.Response;
+
+
+/// <summary>
+/// Empty base for response types; it has no members of its own.
+/// </summary>
+public class OrionResponse
+{
+}

@@ -1,0 +1,7 @@
+namespace Dravonix.Models.Utilities
+{
+    public class QuickMenuSettings
+    {
+        public string Key { get; set; }
+    }
+}

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dravonix.Models.Masters;
 
 namespace Dravonix.Desktop
 {

@@ -10,6 +10,7 @@ using Dravonix.Desktop.Secutity;
 using Dravonix.Desktop.Securities;
 using Dravonix.Desktop.Utilities;
 using System.Collections.Generic;
+using MenuItem = Dravonix.Models.Masters.MenuItem;
 using System.Windows.Forms;
 using System;
 using Dravonix.Desktop.Financial;

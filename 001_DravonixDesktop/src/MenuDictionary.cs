@@ -16,6 +16,7 @@ namespace Dravonix.Desktop
     using Dravonix.Desktop.Reports.Financial;
     using Dravonix.Desktop.Secutity;
     using Dravonix.Desktop.Utilities;
+    using Dravonix.Models.Masters;
 
     #endregion
 
@@ -25,6 +26,21 @@ namespace Dravonix.Desktop
     /// </summary>
     public static partial class MenuDictionary
     {
+        /// <summary>
+        /// The menu trees by software type (CDSL, NSDL, PMS), filled once by the static constructor.
+        /// </summary>
+        public static Dictionary<string, List<MenuItem>> menu = new Dictionary<string, List<MenuItem>>();
+
+        static MenuDictionary()
+        {
+            menu.Add("CDSL", new List<MenuItem>());
+            menu.Add("NSDL", new List<MenuItem>());
+            menu.Add("PMS", new List<MenuItem>());
+            SetCDSL();
+            SetNSDL();
+            SetPMS();
+        }
+
         #region  SetCDSL
         /// <summary>
         /// Appends the depository-participant menu groups to the "CDSL" entry of the menu

@@ -5,6 +5,7 @@ using Dravonix.Desktop.Masters;
 using Dravonix.Desktop.Secutity;
 using System;
 using System.Collections.Generic;
+using MenuItem = Dravonix.Models.Masters.MenuItem;
 using Dravonix.Desktop.Properties;
 using System.Windows.Forms;
 

@@ -3,12 +3,10 @@ using DevExpress.XtraEditors.Controls;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Repository;
-using Dravonix.Models.Accounts;
 using Dravonix.Models.Financial;
 using Dravonix.Models.Interest;
 using Dravonix.Models.KYC;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Nominee;
 using Dravonix.Models.Reports.Masters;
 using Dravonix.Utility;
 using System;
@@ -194,9 +192,9 @@ namespace Dravonix.Desktop.Controls
             // pattern test fails.
             if (_HelpType != HelpTypeEnum.ExpenseSlab && _HelpType != HelpTypeEnum.BrokerageSlab && _HelpType != HelpTypeEnum.BrokerageTypeSlab && _HelpType != HelpTypeEnum.ExpenseCode && _HelpType != HelpTypeEnum.ContractMaster && _HelpType != HelpTypeEnum.FamilyGroup && _HelpType != HelpTypeEnum.FinancialGroup && _HelpType != HelpTypeEnum.BankIFSC && _HelpType != HelpTypeEnum.BuyBackMaster && _HelpType != HelpTypeEnum.MSMSlab && _HelpType != HelpTypeEnum.ScSLABDetail && _HelpType != HelpTypeEnum.ScSLABMaster && _HelpType != HelpTypeEnum.RefSlabMaster && _HelpType != HelpTypeEnum.RefSlabDetail && _HelpType != HelpTypeEnum.CustomCharges && _HelpType != HelpTypeEnum.ProductID && _HelpType != HelpTypeEnum.ALShortSlab && _HelpType != HelpTypeEnum.AdvanceBrokSlab)
             {
-                if (!G.PatternTesting(this.EditValue.ToDravonixString()))
+                if (!G.PatternTesting(this.EditValue.ToOrionString()))
                 {
-                    DravonixMessageBox.Show("Can't Have Special and Small Character's");
+                    OrionMessageBox.Show("Can't Have Special and Small Character's");
                     e.Cancel = true;
                     return;
                 }
@@ -278,7 +276,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Scrip Code");
+                            OrionMessageBox.Show("Invalid Scrip Code");
                             e.Cancel = true;
                         }
                     }
@@ -299,7 +297,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Bank Code");
+                            OrionMessageBox.Show("Invalid Bank Code");
                             e.Cancel = true;
                         }
                     }
@@ -324,7 +322,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid DP Code");
+                            OrionMessageBox.Show("Invalid DP Code");
                             e.Cancel = true;
                         }
                     }
@@ -345,7 +343,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid ISIN Code");
+                            OrionMessageBox.Show("Invalid ISIN Code");
                             e.Cancel = true;
                         }
                     }
@@ -370,7 +368,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Branch Code");
+                            OrionMessageBox.Show("Invalid Branch Code");
                             e.Cancel = true;
                         }
                     }
@@ -391,7 +389,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Sub Branch Code");
+                            OrionMessageBox.Show("Invalid Sub Branch Code");
                             e.Cancel = true;
                         }
                     }
@@ -416,7 +414,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Client Code");
+                            OrionMessageBox.Show("Invalid Client Code");
                             e.Cancel = true;
                         }
                     }
@@ -470,7 +468,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Token No");
+                            OrionMessageBox.Show("Invalid Token No");
                             e.Cancel = true;
                         }
                     }
@@ -490,7 +488,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Region Code");
+                            OrionMessageBox.Show("Invalid Region Code");
                             e.Cancel = true;
                         }
                     }
@@ -511,7 +509,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Zone Code");
+                            OrionMessageBox.Show("Invalid Zone Code");
                             e.Cancel = true;
                         }
                     }
@@ -532,7 +530,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid RM Code");
+                            OrionMessageBox.Show("Invalid RM Code");
                             e.Cancel = true;
                         }
                     }
@@ -553,7 +551,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Dealer Code");
+                            OrionMessageBox.Show("Invalid Dealer Code");
                             e.Cancel = true;
                         }
                     }
@@ -574,7 +572,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Introducer Code");
+                            OrionMessageBox.Show("Invalid Introducer Code");
                             e.Cancel = true;
                         }
                     }
@@ -595,7 +593,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Family Group Code");
+                            OrionMessageBox.Show("Invalid Family Group Code");
                             e.Cancel = true;
                         }
                     }
@@ -616,7 +614,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Brokerage Slab ID");
+                            OrionMessageBox.Show("Invalid Brokerage Slab ID");
                             e.Cancel = true;
                         }
                     }
@@ -637,7 +635,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Advance Brokerage Slab ID");
+                            OrionMessageBox.Show("Invalid Advance Brokerage Slab ID");
                             e.Cancel = true;
                         }
                     }
@@ -658,7 +656,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Brokerage Slab ID");
+                            OrionMessageBox.Show("Invalid Brokerage Slab ID");
                             e.Cancel = true;
                         }
                     }
@@ -679,7 +677,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Expenditure ID");
+                            OrionMessageBox.Show("Invalid Expenditure ID");
                             e.Cancel = true;
                         }
                     }
@@ -700,7 +698,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Expenditure Code");
+                            OrionMessageBox.Show("Invalid Expenditure Code");
                             e.Cancel = true;
                         }
                     }
@@ -721,7 +719,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Symbol");
+                            OrionMessageBox.Show("Invalid Symbol");
                             e.Cancel = true;
                         }
                     }
@@ -742,7 +740,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Code");
+                            OrionMessageBox.Show("Invalid Code");
                             e.Cancel = true;
                         }
                     }
@@ -762,7 +760,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Contract ID");
+                            OrionMessageBox.Show("Invalid Contract ID");
                             e.Cancel = true;
                         }
                     }
@@ -781,7 +779,7 @@ namespace Dravonix.Desktop.Controls
                     {
                         if (ShowErrorOnDatabaseValidation)
                         {
-                            DravonixMessageBox.Show("Invalid State Code");
+                            OrionMessageBox.Show("Invalid State Code");
                             e.Cancel = true;
                         }
                     }
@@ -798,7 +796,7 @@ namespace Dravonix.Desktop.Controls
                     {
                         if (ShowErrorOnDatabaseValidation)
                         {
-                            DravonixMessageBox.Show("Invalid Country Code");
+                            OrionMessageBox.Show("Invalid Country Code");
                             e.Cancel = true;
                         }
                     }
@@ -814,7 +812,7 @@ namespace Dravonix.Desktop.Controls
                     // database errors are switched off.
                     if (!string.IsNullOrEmpty(SearchKey) && SearchKey.ToString().Length != 7)
                     {
-                        DravonixMessageBox.Show("Length Should Be 7", "Validate");
+                        OrionMessageBox.Show("Length Should Be 7", "Validate");
                         e.Cancel = true;
                         return;
                     }
@@ -827,7 +825,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Settlement No.");
+                            OrionMessageBox.Show("Invalid Settlement No.");
                             e.Cancel = true;
                         }
                     }
@@ -847,7 +845,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid KYC Registration No.");
+                            OrionMessageBox.Show("Invalid KYC Registration No.");
                             e.Cancel = true;
                         }
                     }
@@ -868,7 +866,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Interst Cycle Code");
+                            OrionMessageBox.Show("Invalid Interst Cycle Code");
                             e.Cancel = true;
                         }
                     }
@@ -889,7 +887,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Interst Cycle Code");
+                            OrionMessageBox.Show("Invalid Interst Cycle Code");
                             e.Cancel = true;
                         }
                     }
@@ -910,7 +908,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Interst Cycle Code");
+                            OrionMessageBox.Show("Invalid Interst Cycle Code");
                             e.Cancel = true;
                         }
                     }
@@ -932,7 +930,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Client Code");
+                            OrionMessageBox.Show("Invalid Client Code");
                             e.Cancel = true;
                         }
                     }
@@ -956,7 +954,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Client Code");
+                            OrionMessageBox.Show("Invalid Client Code");
                             e.Cancel = true;
                         }
                     }
@@ -976,7 +974,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Month Scheme Master Help");
+                            OrionMessageBox.Show("Invalid Month Scheme Master Help");
                             e.Cancel = true;
                         }
                     }
@@ -997,7 +995,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("ISIN Not Present in IPO Master");
+                            OrionMessageBox.Show("ISIN Not Present in IPO Master");
                             e.Cancel = true;
                         }
                     }
@@ -1018,7 +1016,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Scheme Slab Detail Help");
+                            OrionMessageBox.Show("Invalid Scheme Slab Detail Help");
                             e.Cancel = true;
                         }
                     }
@@ -1038,7 +1036,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Scheme Slab Master Help");
+                            OrionMessageBox.Show("Invalid Scheme Slab Master Help");
                             e.Cancel = true;
                         }
                     }
@@ -1058,7 +1056,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Scheme Slab Master Help");
+                            OrionMessageBox.Show("Invalid Scheme Slab Master Help");
                             e.Cancel = true;
                         }
                     }
@@ -1079,7 +1077,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Scheme Slab Master Help");
+                            OrionMessageBox.Show("Invalid Scheme Slab Master Help");
                             e.Cancel = true;
                         }
                     }
@@ -1099,7 +1097,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Scheme AP Master Help");
+                            OrionMessageBox.Show("Invalid Scheme AP Master Help");
                             e.Cancel = true;
                         }
                     }
@@ -1121,7 +1119,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Client Code");
+                            OrionMessageBox.Show("Invalid Client Code");
                             e.Cancel = true;
                         }
                     }
@@ -1172,7 +1170,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Custom Code");
+                            OrionMessageBox.Show("Invalid Custom Code");
                             e.Cancel = true;
                         }
                     }
@@ -1193,7 +1191,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Product ID");
+                            OrionMessageBox.Show("Invalid Product ID");
                             e.Cancel = true;
                         }
                     }
@@ -1214,7 +1212,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Scrip Code");
+                            OrionMessageBox.Show("Invalid Scrip Code");
                             e.Cancel = true;
                         }
                     }
@@ -1235,7 +1233,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Interst Cycle Code");
+                            OrionMessageBox.Show("Invalid Interst Cycle Code");
                             e.Cancel = true;
                         }
                     }
@@ -1256,7 +1254,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("Invalid Charge Cycle Code");
+                            OrionMessageBox.Show("Invalid Charge Cycle Code");
                             e.Cancel = true;
                         }
                     }
@@ -1277,7 +1275,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("ISIN Not Present in Corporate Action Master");
+                            OrionMessageBox.Show("ISIN Not Present in Corporate Action Master");
                             e.Cancel = true;
                         }
                     }
@@ -1298,7 +1296,7 @@ namespace Dravonix.Desktop.Controls
                             {
                                 TextEditData.EditValue = string.Empty;
                             }
-                            DravonixMessageBox.Show("SlabID Not Present in TM Interest Slab");
+                            OrionMessageBox.Show("SlabID Not Present in TM Interest Slab");
                             e.Cancel = true;
                         }
                     }
@@ -1312,7 +1310,7 @@ namespace Dravonix.Desktop.Controls
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
             // The buffered value follows the outcome. It is empty after a cancelled validation and
             // holds the accepted text otherwise.
@@ -1322,7 +1320,7 @@ namespace Dravonix.Desktop.Controls
             }
             else
             {
-                _BuffredValue = EditValue.ToDravonixString();
+                _BuffredValue = EditValue.ToOrionString();
             }
         }
         /// <summary>
@@ -1415,11 +1413,11 @@ namespace Dravonix.Desktop.Controls
                     {
                         ADVProductCodeData = _ADVProductCodeName as LookUpEdit;
                         // This path is not gated on this box holding a value, unlike the branch
-                        // and product paths. The product code is read through ToDravonixString
+                        // and product paths. The product code is read through ToOrionString
                         // rather than a string cast.
                         if (!Util.IsNullOrEmpty(ADVProductCodeData))
                         {
-                            ADVProductCode = ADVProductCodeData.EditValue.ToDravonixString();
+                            ADVProductCode = ADVProductCodeData.EditValue.ToOrionString();
                         }
                     }
                 }
@@ -1549,7 +1547,7 @@ namespace Dravonix.Desktop.Controls
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }        
         /// <summary>
@@ -1600,7 +1598,7 @@ namespace Dravonix.Desktop.Controls
             catch (Exception ex)
             {
                 // Errors here are shown but not logged, unlike the other handlers.
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -1753,7 +1751,7 @@ namespace Dravonix.Desktop.Controls
                     ScripMaster objScripMaster = HelpObject as ScripMaster;
                     if (objScripMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Scrip Code");
+                        OrionMessageBox.Show("Invalid Scrip Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1769,7 +1767,7 @@ namespace Dravonix.Desktop.Controls
                     APMasterHelp objAPM = HelpObject as APMasterHelp;
                     if (objAPM == null)
                     {
-                        DravonixMessageBox.Show("Invalid Pan No");
+                        OrionMessageBox.Show("Invalid Pan No");
                         e.Cancel = true;
                         return;
                     }
@@ -1783,7 +1781,7 @@ namespace Dravonix.Desktop.Controls
                     ReferralSlabidMasterHelp rm = HelpObject as ReferralSlabidMasterHelp;
                     if (rm == null)
                     {
-                        DravonixMessageBox.Show("Invalid Code");
+                        OrionMessageBox.Show("Invalid Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1797,7 +1795,7 @@ namespace Dravonix.Desktop.Controls
                     BankMaster objBankMaster = HelpObject as BankMaster;
                     if (objBankMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Bank Code");
+                        OrionMessageBox.Show("Invalid Bank Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1811,7 +1809,7 @@ namespace Dravonix.Desktop.Controls
                     DepositoryMaster objDepository = HelpObject as DepositoryMaster;
                     if (objDepository == null)
                     {
-                        DravonixMessageBox.Show("Invalid Depository Code");
+                        OrionMessageBox.Show("Invalid Depository Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1825,7 +1823,7 @@ namespace Dravonix.Desktop.Controls
                     FinancialGroupHelp objFG = HelpObject as FinancialGroupHelp;
                     if (objFG == null)
                     {
-                        DravonixMessageBox.Show("Invalid Financial Group Code");
+                        OrionMessageBox.Show("Invalid Financial Group Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1839,7 +1837,7 @@ namespace Dravonix.Desktop.Controls
                     ScripMaster objISINMaster = HelpObject as ScripMaster;
                     if (objISINMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid ISIN Code");
+                        OrionMessageBox.Show("Invalid ISIN Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1853,7 +1851,7 @@ namespace Dravonix.Desktop.Controls
                     BranchMaster objBranch = HelpObject as BranchMaster;
                     if (objBranch == null)
                     {
-                        DravonixMessageBox.Show("Invalid Branch Code");
+                        OrionMessageBox.Show("Invalid Branch Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1867,7 +1865,7 @@ namespace Dravonix.Desktop.Controls
                     MonthSchemeMaster objMSM = HelpObject as MonthSchemeMaster;
                     if (objMSM == null)
                     {
-                        DravonixMessageBox.Show("Invalid Slab Code");
+                        OrionMessageBox.Show("Invalid Slab Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1881,7 +1879,7 @@ namespace Dravonix.Desktop.Controls
                     BranchMaster objSubBranch = HelpObject as BranchMaster;
                     if (objSubBranch == null)
                     {
-                        DravonixMessageBox.Show("Invalid Sub Branch Code");
+                        OrionMessageBox.Show("Invalid Sub Branch Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1895,7 +1893,7 @@ namespace Dravonix.Desktop.Controls
                     ClientMasterHelp objClientMaster = HelpObject as ClientMasterHelp;
                     if (objClientMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Client Code");
+                        OrionMessageBox.Show("Invalid Client Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1909,7 +1907,7 @@ namespace Dravonix.Desktop.Controls
                     ClientMasterHelp objClientMaster = HelpObject as ClientMasterHelp;
                     if (objClientMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Client Code");
+                        OrionMessageBox.Show("Invalid Client Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1923,7 +1921,7 @@ namespace Dravonix.Desktop.Controls
                     RegionMaster objRegion = HelpObject as RegionMaster;
                     if (objRegion == null)
                     {
-                        DravonixMessageBox.Show("Invalid Region Code");
+                        OrionMessageBox.Show("Invalid Region Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1937,7 +1935,7 @@ namespace Dravonix.Desktop.Controls
                     ZoneMaster objZone = HelpObject as ZoneMaster;
                     if (objZone == null)
                     {
-                        DravonixMessageBox.Show("Invalid Zone Code");
+                        OrionMessageBox.Show("Invalid Zone Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1951,7 +1949,7 @@ namespace Dravonix.Desktop.Controls
                     RMMasterHelp objRM = HelpObject as RMMasterHelp;
                     if (objRM == null)
                     {
-                        DravonixMessageBox.Show("Invalid RM Code");
+                        OrionMessageBox.Show("Invalid RM Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1965,7 +1963,7 @@ namespace Dravonix.Desktop.Controls
                     DealerMaster objDealer = HelpObject as DealerMaster;
                     if (objDealer == null)
                     {
-                        DravonixMessageBox.Show("Invalid Dealer Code");
+                        OrionMessageBox.Show("Invalid Dealer Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1979,7 +1977,7 @@ namespace Dravonix.Desktop.Controls
                     FamilyGroupMaster objFamily = HelpObject as FamilyGroupMaster;
                     if (objFamily == null)
                     {
-                        DravonixMessageBox.Show("Invalid Family Group Code");
+                        OrionMessageBox.Show("Invalid Family Group Code");
                         e.Cancel = true;
                         return;
                     }
@@ -1993,7 +1991,7 @@ namespace Dravonix.Desktop.Controls
                     BrokerageSlabMaster objBrokerage = HelpObject as BrokerageSlabMaster;
                     if (objBrokerage == null)
                     {
-                        DravonixMessageBox.Show("Invalid Brokerage Slab ID");
+                        OrionMessageBox.Show("Invalid Brokerage Slab ID");
                         e.Cancel = true;
                         return;
                     }
@@ -2007,7 +2005,7 @@ namespace Dravonix.Desktop.Controls
                     BrokerageSlabMaster objBrokerage = HelpObject as BrokerageSlabMaster;
                     if (objBrokerage == null)
                     {
-                        DravonixMessageBox.Show("Invalid Brokerage Slab ID");
+                        OrionMessageBox.Show("Invalid Brokerage Slab ID");
                         e.Cancel = true;
                         return;
                     }
@@ -2021,7 +2019,7 @@ namespace Dravonix.Desktop.Controls
                     ExpenseSlabMaster objExpenditureType = HelpObject as ExpenseSlabMaster;
                     if (objExpenditureType == null)
                     {
-                        DravonixMessageBox.Show("Invalid Expenditure ID");
+                        OrionMessageBox.Show("Invalid Expenditure ID");
                         e.Cancel = true;
                         return;
                     }
@@ -2035,7 +2033,7 @@ namespace Dravonix.Desktop.Controls
                     ExpenseMasterHelp objExpenseType = HelpObject as ExpenseMasterHelp;
                     if (objExpenseType == null)
                     {
-                        DravonixMessageBox.Show("Invalid Expense ID");
+                        OrionMessageBox.Show("Invalid Expense ID");
                         e.Cancel = true;
                         return;
                     }
@@ -2049,7 +2047,7 @@ namespace Dravonix.Desktop.Controls
                     SymbolHelp objSymbol = HelpObject as SymbolHelp;
                     if (objSymbol == null)
                     {
-                        DravonixMessageBox.Show("Invalid Symbol ID");
+                        OrionMessageBox.Show("Invalid Symbol ID");
                         e.Cancel = true;
                         return;
                     }
@@ -2065,7 +2063,7 @@ namespace Dravonix.Desktop.Controls
                     ContractMasterHelp objContractMaster = HelpObject as ContractMasterHelp;
                     if (objContractMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Contract ID");
+                        OrionMessageBox.Show("Invalid Contract ID");
                         e.Cancel = true;
                         return;
                     }
@@ -2079,7 +2077,7 @@ namespace Dravonix.Desktop.Controls
                     KYCRegistrationData objKyc = HelpObject as KYCRegistrationData;
                     if (objKyc == null)
                     {
-                        DravonixMessageBox.Show("Invalid Client Code");
+                        OrionMessageBox.Show("Invalid Client Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2093,7 +2091,7 @@ namespace Dravonix.Desktop.Controls
                     InterestCycle objInterestCycle = HelpObject as InterestCycle;
                     if (objInterestCycle == null)
                     {
-                        DravonixMessageBox.Show("Invalid Interest Cycle Code");
+                        OrionMessageBox.Show("Invalid Interest Cycle Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2109,7 +2107,7 @@ namespace Dravonix.Desktop.Controls
                     ClientMaster objClientMaster = HelpObject as ClientMaster;
                     if (objClientMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Client Code");
+                        OrionMessageBox.Show("Invalid Client Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2123,7 +2121,7 @@ namespace Dravonix.Desktop.Controls
                     IPOMaster objIPOMaster = HelpObject as IPOMaster;
                     if (objIPOMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Code");
+                        OrionMessageBox.Show("Invalid Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2138,7 +2136,7 @@ namespace Dravonix.Desktop.Controls
                     CustomMapping objCustomMapping = HelpObject as CustomMapping;
                     if (objCustomMapping == null)
                     {
-                        DravonixMessageBox.Show("Invalid Code");
+                        OrionMessageBox.Show("Invalid Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2153,7 +2151,7 @@ namespace Dravonix.Desktop.Controls
                     PMProductMaster objPMProductMaster = HelpObject as PMProductMaster;
                     if (objPMProductMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid Code");
+                        OrionMessageBox.Show("Invalid Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2168,7 +2166,7 @@ namespace Dravonix.Desktop.Controls
                     PMProductScrip objPMProductScrip = HelpObject as PMProductScrip;
                     if (objPMProductScrip == null)
                     {
-                        DravonixMessageBox.Show("Invalid Code");
+                        OrionMessageBox.Show("Invalid Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2184,7 +2182,7 @@ namespace Dravonix.Desktop.Controls
                     ADVInterestCycle objAdvInterestCycle = HelpObject as ADVInterestCycle;
                     if (objAdvInterestCycle == null)
                     {
-                        DravonixMessageBox.Show("Invalid Code");
+                        OrionMessageBox.Show("Invalid Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2197,7 +2195,7 @@ namespace Dravonix.Desktop.Controls
                     IntroducerMasterHelp objIntroducer = HelpObject as IntroducerMasterHelp;
                     if (objIntroducer == null)
                     {
-                        DravonixMessageBox.Show("Invalid Introducer Code");
+                        OrionMessageBox.Show("Invalid Introducer Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2211,7 +2209,7 @@ namespace Dravonix.Desktop.Controls
                     ALInterestCycle objInterestCycle = HelpObject as ALInterestCycle;
                     if (objInterestCycle == null)
                     {
-                        DravonixMessageBox.Show("Invalid Interest Cycle Code");
+                        OrionMessageBox.Show("Invalid Interest Cycle Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2225,7 +2223,7 @@ namespace Dravonix.Desktop.Controls
                     TMChargeCycle objChargeCycle = HelpObject as TMChargeCycle;
                     if (objChargeCycle == null)
                     {
-                        DravonixMessageBox.Show("Invalid Charge Cycle Code");
+                        OrionMessageBox.Show("Invalid Charge Cycle Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2239,7 +2237,7 @@ namespace Dravonix.Desktop.Controls
                     CorporateAction objRightMaster = HelpObject as CorporateAction;
                     if (objRightMaster == null)
                     {
-                        DravonixMessageBox.Show("Invalid  Code");
+                        OrionMessageBox.Show("Invalid  Code");
                         e.Cancel = true;
                         return;
                     }
@@ -2253,7 +2251,7 @@ namespace Dravonix.Desktop.Controls
                     Dravonix.Models.TM.TMInterestSlab objTMInterestSlab = HelpObject as Dravonix.Models.TM.TMInterestSlab;
                     if (objTMInterestSlab == null)
                     {
-                        DravonixMessageBox.Show("Invalid  Slab ID");
+                        OrionMessageBox.Show("Invalid  Slab ID");
                         e.Cancel = true;
                         return;
                     }

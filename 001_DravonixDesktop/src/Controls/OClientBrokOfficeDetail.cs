@@ -1,7 +1,3 @@
-using Orion.Client.Shared;
-using Orion.Client.Shared.Utility;
-using Orion.Client.Shared.Validations;
-using Dravonix.Models.BOModels;
 using Dravonix.Models.Masters;
 using System.Windows.Forms;
 namespace Dravonix.Desktop.Controls

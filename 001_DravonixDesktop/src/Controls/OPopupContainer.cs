@@ -14,7 +14,7 @@ namespace Dravonix.Desktop.Controls
     public class OPopupContainer : PopupContainerEdit
     {
         private System.ComponentModel.IContainer components;
-        private RepositoryItemPopupContainerEdit oProperties;
+        private RepositoryItemPopupContainerEdit fProperties;
         private OClinetInformation oClinetInformation1;
         public OPopupContainer()
         {

@@ -63,7 +63,7 @@ namespace Dravonix.Desktop.DISPunching
                     return;
                 }
 
-                this.G.UpdateGrid(gridControl1);
+                G.UpdateGrid(gridControl1);
                 DataTable dt = gridControl1.DataSource as DataTable;
                 // This reads the first row before the null check on dt below. In "V" and "DV"
                 // modes the Maker or Checker of that row is compared with the logged-in user, so
@@ -222,7 +222,7 @@ namespace Dravonix.Desktop.DISPunching
                         // on the same day overwrites that day's file.
                         if (ErrorList.Count > 0)
                         {
-                            string dir = this.G.AppPath + "ErrorFiles";
+                            string dir = G.AppPath + "ErrorFiles";
 
                             if (!Directory.Exists(dir))
                                 Directory.CreateDirectory(dir);
@@ -250,7 +250,7 @@ namespace Dravonix.Desktop.DISPunching
                     {
                         // This reads the error body synchronously through Result.
                         var taskRes = response.Content.ReadAsAsync<ExceptionModel>();
-                        this.G.ShowError(taskRes.Result);
+                        G.ShowError(taskRes.Result);
                     }
                 }
             }

@@ -72,7 +72,7 @@ namespace Dravonix.Desktop.Financial
 			catch (Exception Ex)
 			{
 				Logger.Log(Ex);
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		private void RoundAmountCheckEdit_CheckedChanged(object sender, EventArgs e)
@@ -81,9 +81,9 @@ namespace Dravonix.Desktop.Financial
 			{
 				// Rounding needs a round-off account in the firm parameters. Without one, the
 				// check is turned back to "N", which raises this handler again with "N".
-				if (Util.ToDravonixString(RoundAmountCheckEdit.EditValue).Equals("Y") && Util.IsNullOrEmpty(G.GetFirmParameters("PV_ROUND_OFF_ACCOUNT")))
+				if (Util.ToOrionString(RoundAmountCheckEdit.EditValue).Equals("Y") && Util.IsNullOrEmpty(G.GetFirmParameters("PV_ROUND_OFF_ACCOUNT")))
 				{
-					DravonixMessageBox.Show("Round Off control account {PV_ROUND_OFF_ACCOUNT} not defined in Firm Parameters.");
+					OrionMessageBox.Show("Round Off control account {PV_ROUND_OFF_ACCOUNT} not defined in Firm Parameters.");
 					RoundAmountCheckEdit.EditValue = "N";
 				}
 			}
@@ -101,7 +101,7 @@ namespace Dravonix.Desktop.Financial
 			}
 			catch (Exception Ex)
 			{
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		private void BranchGSTGridLookUpEdit_EditValueChanged(object sender, EventArgs e)
@@ -112,7 +112,7 @@ namespace Dravonix.Desktop.Financial
 			}
 			catch (Exception Ex)
 			{
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		private void ClientGSTGridLookUpEdit_EditValueChanged(object sender, EventArgs e)
@@ -123,7 +123,7 @@ namespace Dravonix.Desktop.Financial
 			}
 			catch (Exception Ex)
 			{
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		private void InvoiceNoTextEdit_EditValueChanged(object sender, EventArgs e)
@@ -148,7 +148,7 @@ namespace Dravonix.Desktop.Financial
 			{
 				// Takes the percent and control account from the first TDS section that matches.
 				// If nothing matches, the earlier values stay.
-				List<TDSSection> tdsMaster = Util.ToListof<TDSSection>(tblTDS).Where(x => x.Section == Util.ToDravonixString(TDSSectionLookUpEdit.EditValue)).ToList();
+				List<TDSSection> tdsMaster = Util.ToListof<TDSSection>(tblTDS).Where(x => x.Section == Util.ToOrionString(TDSSectionLookUpEdit.EditValue)).ToList();
 				if (tdsMaster != null && tdsMaster.Count > 0)
 				{
 					TDSPercentNumberEdit.EditValue = tdsMaster.FirstOrDefault().Percentage;
@@ -157,7 +157,7 @@ namespace Dravonix.Desktop.Financial
 			}
 			catch (Exception Ex)
 			{
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		/// <summary>
@@ -169,7 +169,7 @@ namespace Dravonix.Desktop.Financial
 		{
 			try
 			{
-				string VoucherType = Util.ToDravonixString(VoucherTypeLookUpEdit.EditValue);
+				string VoucherType = Util.ToOrionString(VoucherTypeLookUpEdit.EditValue);
 				if (gridView1.FocusedColumn.FieldName.Equals("AccountID", StringComparison.OrdinalIgnoreCase))
 				{
 					// The name is cleared before the checks, so a rejected code does not leave a
@@ -204,9 +204,9 @@ namespace Dravonix.Desktop.Financial
 					// A blank HSN code is filled in. Sales use the client's first general-ledger
 					// HSN code. Other types use PVHSNCode, or the firm's GST service code when
 					// that is empty. An HSN code the user has already entered is kept.
-					if (Util.ToDravonixString(VoucherTypeLookUpEdit.EditValue).Equals("SV"))
+					if (Util.ToOrionString(VoucherTypeLookUpEdit.EditValue).Equals("SV"))
 					{
-						if (string.IsNullOrEmpty(Util.ToDravonixString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "HSNCode"))))
+						if (string.IsNullOrEmpty(Util.ToOrionString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "HSNCode"))))
 						{
 							List<GeneralLedger> lstGeneral = DB.GetGeneralLedger(selectedClient.ClientCode);
 							if (lstGeneral != null && lstGeneral.Count > 0)
@@ -217,7 +217,7 @@ namespace Dravonix.Desktop.Financial
 					}
 					else
 					{
-						if (string.IsNullOrEmpty(Util.ToDravonixString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "HSNCode"))))
+						if (string.IsNullOrEmpty(Util.ToOrionString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "HSNCode"))))
 						{
 							if (string.IsNullOrEmpty(PVHSNCode))
 							{
@@ -276,7 +276,7 @@ namespace Dravonix.Desktop.Financial
 					}
 					// Only purchase vouchers carry TDS. For other types, the TDS amount and
 					// taxable value are forced to 0, which matches the TDS column rule below.
-					if (Util.ToDravonixString(VoucherTypeLookUpEdit.EditValue).Equals("PV"))
+					if (Util.ToOrionString(VoucherTypeLookUpEdit.EditValue).Equals("PV"))
 					{
 						double TDSPer = Util.ToNumberDouble(TDSPercentNumberEdit.EditValue) ?? 0;
 						// TDS is rounded up to a whole unit, not to two decimals. Example: 1005 at
@@ -336,7 +336,7 @@ namespace Dravonix.Desktop.Financial
 				{
 					if (e.Value == null) return;
 					double? amt = Util.ToNumberDouble(e.Value);
-					if (Util.ToDravonixString(VoucherTypeLookUpEdit.EditValue).Equals("PV"))
+					if (Util.ToOrionString(VoucherTypeLookUpEdit.EditValue).Equals("PV"))
 					{
 						if (!amt.HasValue || amt < 0)
 						{
@@ -362,7 +362,7 @@ namespace Dravonix.Desktop.Financial
 			catch (Exception ex)
 			{
 				Logger.Log(ex);
-				DravonixMessageBox.Show(ex.Message);
+				OrionMessageBox.Show(ex.Message);
 			}
 		}
 		private void Tbl_RowChanged(object sender, DataRowChangeEventArgs e) { TotalDebitCredit(); }
@@ -380,7 +380,7 @@ namespace Dravonix.Desktop.Financial
 			}
 			catch (Exception Ex)
 			{
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		/// <summary>
@@ -403,7 +403,7 @@ namespace Dravonix.Desktop.Financial
 			catch (Exception Ex)
 			{
 				Logger.Log(Ex);
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		#region Changed Voucher Date
@@ -416,7 +416,7 @@ namespace Dravonix.Desktop.Financial
 			}
 			catch (Exception Ex)
 			{
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		#endregion
@@ -448,10 +448,10 @@ namespace Dravonix.Desktop.Financial
 						GlobalImage = new VoucherImage()
 						{
 							DeleteFlag = "N",
-							TokenNo = Util.ToDravonixString(GlobalVoucher.TokenNo),
+							TokenNo = Util.ToOrionString(GlobalVoucher.TokenNo),
 							UploadData = formData,
 							VoucherType = GlobalVoucher.VoucherType,
-							VoucherNo = Util.ToDravonixString(GlobalVoucher.VoucherNo),
+							VoucherNo = Util.ToOrionString(GlobalVoucher.VoucherNo),
 							UploadFileName = fileName
 						};
 					}
@@ -460,12 +460,12 @@ namespace Dravonix.Desktop.Financial
 			catch (Exception Ex)
 			{
 				Logger.Log(Ex);
-				DravonixMessageBox.Show(Ex.Message);
+				OrionMessageBox.Show(Ex.Message);
 			}
 		}
 		private void DeleteDocSimpleButton_Click(object sender, EventArgs e)
 		{
-			if (DravonixMessageBox.Show("Are You Sure You Want to Delete This Document?",
+			if (OrionMessageBox.Show("Are You Sure You Want to Delete This Document?",
 				"Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 			{
 				if (GlobalImage != null)
@@ -474,7 +474,7 @@ namespace Dravonix.Desktop.Financial
 					// Clearing GlobalImage afterwards makes the next scan create a new record.
 					GlobalImage.DeleteFlag = "Y";
 					decimal docID = DB.InsertUpdateVoucherImage(GlobalImage);
-					DravonixMessageBox.Show(string.Format("{0:0} Document Deleted Successfully.", Convert.ToInt32(docID)));
+					OrionMessageBox.Show(string.Format("{0:0} Document Deleted Successfully.", Convert.ToInt32(docID)));
 					GlobalImage = null;
 					DeleteDocSimpleButton.Enabled = false;
 				}
@@ -488,10 +488,10 @@ namespace Dravonix.Desktop.Financial
 		private void ResetGSTValue()
 		{
 			DataTable tbl = gridControl1.DataSource as DataTable;
-			string ISDInvoice = Util.ToDravonixString(ISDInvoiceComboBoxEdit.EditValue);
+			string ISDInvoice = Util.ToOrionString(ISDInvoiceComboBoxEdit.EditValue);
 			#region DataBind
-			ClientState = Util.ToDravonixString(ClientGSTGridLookUpEdit.EditValue);
-			BranchState = Util.ToDravonixString(BranchGSTGridLookUpEdit.EditValue);
+			ClientState = Util.ToOrionString(ClientGSTGridLookUpEdit.EditValue);
+			BranchState = Util.ToOrionString(BranchGSTGridLookUpEdit.EditValue);
 			BranchStateType = string.Empty;
 			foreach (DataRow dr in tblBranchState.Rows)
 			{
@@ -501,19 +501,19 @@ namespace Dravonix.Desktop.Financial
 					// the combo is reset to "N" and the method returns before any tax is
 					// recomputed. That reset raises the ISD change handler again, which reruns
 					// this method with "N".
-					if (ISDInvoice != null && ISDInvoice == "Y" && string.IsNullOrEmpty(Util.ToDravonixString(dr["ISDRegistrationNo"])))
+					if (ISDInvoice != null && ISDInvoice == "Y" && string.IsNullOrEmpty(Util.ToOrionString(dr["ISDRegistrationNo"])))
 					{
 						ISDInvoiceComboBoxEdit.EditValue = "N";
-						DravonixMessageBox.Show("ISD Registration number is not defined.");
+						OrionMessageBox.Show("ISD Registration number is not defined.");
 						return;
 					}
-					if (ISDInvoice != null && ISDInvoice == "Y" && !string.IsNullOrEmpty(Util.ToDravonixString(dr["ISDRegistrationNo"])))
+					if (ISDInvoice != null && ISDInvoice == "Y" && !string.IsNullOrEmpty(Util.ToOrionString(dr["ISDRegistrationNo"])))
 					{
-						BrGSTISDRegistrationNoTextEdit.EditValue = Util.ToDravonixString(dr["ISDRegistrationNo"]);
+						BrGSTISDRegistrationNoTextEdit.EditValue = Util.ToOrionString(dr["ISDRegistrationNo"]);
 					}
-					else if (ISDInvoice == "N" && !string.IsNullOrEmpty(Util.ToDravonixString(dr["RegistrationNo"])))
+					else if (ISDInvoice == "N" && !string.IsNullOrEmpty(Util.ToOrionString(dr["RegistrationNo"])))
 					{
-						BrGSTISDRegistrationNoTextEdit.EditValue = Util.ToDravonixString(dr["RegistrationNo"]);
+						BrGSTISDRegistrationNoTextEdit.EditValue = Util.ToOrionString(dr["RegistrationNo"]);
 					}
 					BranchStateType = dr["StateType"].ToString();
 				}

@@ -85,7 +85,7 @@ namespace Dravonix.Desktop.Financial
             // was and nothing below runs.
             if (tbl == null || tbl.Rows.Count <= 0)
             {
-                DravonixMessageBox.Show("No Voucher Found For Display");
+                OrionMessageBox.Show("No Voucher Found For Display");
                 return;
             }
             GlobalVoucher = new SPVoucher();
@@ -181,7 +181,7 @@ namespace Dravonix.Desktop.Financial
             catch (Exception e)
             {
                 Logger.Log(e);
-                DravonixMessageBox.Show(e.Message);
+                OrionMessageBox.Show(e.Message);
             }
         }
 
@@ -197,8 +197,8 @@ namespace Dravonix.Desktop.Financial
                 tblGST = null;
                 Dravonix.Desktop.API.ApiService web = new Dravonix.Desktop.API.ApiService();
                 var response = web.GetResponse("Vouchers/SPVoucherGSTParam/Get?" +
-                    "BranchCode=" + Util.DravonixUrlEncode(Util.ToDravonixString(BranchHelpButtonEdit.EditValue)) +
-                    "&ClientCode=" + Util.DravonixUrlEncode(Util.ToDravonixString(AccountIdHelpButtonEdit.EditValue)));
+                    "BranchCode=" + Util.OrionUrlEncode(Util.ToOrionString(BranchHelpButtonEdit.EditValue)) +
+                    "&ClientCode=" + Util.OrionUrlEncode(Util.ToOrionString(AccountIdHelpButtonEdit.EditValue)));
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     var task = response.Content.ReadAsAsync<DataTable>();
@@ -215,8 +215,8 @@ namespace Dravonix.Desktop.Financial
                     }
                     if (tblGST != null && tblGST.Rows.Count > 0)
                     {
-                        String ClientSt = Util.ToDravonixString(ClientGSTGridLookUpEdit.EditValue);
-                        String BranchSt = Util.ToDravonixString(BranchGSTGridLookUpEdit.EditValue);
+                        String ClientSt = Util.ToOrionString(ClientGSTGridLookUpEdit.EditValue);
+                        String BranchSt = Util.ToOrionString(BranchGSTGridLookUpEdit.EditValue);
                         String BranchStateType = tblGST.Rows[0]["BranchStateType"].ToString();
                         // When both states match, the tax splits into CGST plus a second part. The
                         // branch state type decides that part: "S" allows SGST, anything else
@@ -247,12 +247,12 @@ namespace Dravonix.Desktop.Financial
                 }
                 else
                 {
-                    DravonixMessageBox.Show("Error in fetching GST Parameters");
+                    OrionMessageBox.Show("Error in fetching GST Parameters");
                 }
             }
             catch (Exception e)
             {
-                DravonixMessageBox.Show(e.Message);
+                OrionMessageBox.Show(e.Message);
             }
         }
 
@@ -265,11 +265,11 @@ namespace Dravonix.Desktop.Financial
             try
             {
                 if (String.IsNullOrEmpty(
-                    Util.ToDravonixString(VoucherTypeLookUpEdit.EditValue)))
+                    Util.ToOrionString(VoucherTypeLookUpEdit.EditValue)))
                 {
                     return;
                 }
-                if (!Util.ToDravonixString(VoucherTypeLookUpEdit.EditValue).Equals("PV"))
+                if (!Util.ToOrionString(VoucherTypeLookUpEdit.EditValue).Equals("PV"))
                 {
                     return;
                 }
@@ -279,13 +279,13 @@ namespace Dravonix.Desktop.Financial
                 }
                 tblTDS = Util.ToDataTable<TDSSection>(
                     Dravonix.Desktop.Repository.DB.GetClientTDSSection(
-                    Util.ToDravonixString(AccountIdHelpButtonEdit.EditValue),
-                    Util.ToDravonixDate(VoucherDateEdit.EditValue)));
+                    Util.ToOrionString(AccountIdHelpButtonEdit.EditValue),
+                    Util.ToOrionDate(VoucherDateEdit.EditValue)));
                 TDSSectionLookUpEdit.Properties.DataSource = tblTDS;
             }
             catch (Exception e)
             {
-                DravonixMessageBox.Show(e.Message);
+                OrionMessageBox.Show(e.Message);
             }
         }
 
@@ -311,10 +311,10 @@ namespace Dravonix.Desktop.Financial
             {
                 GlobalImage = new VoucherImage();
                 GlobalImage = Dravonix.Desktop.Repository.DB.GetVoucherImage(GlobalVoucher.VoucherType, 
-                    GlobalVoucher.VoucherNo.ToDravonixString(), String.Format("{0:0}",GlobalVoucher.TokenNo)).FirstOrDefault();
+                    GlobalVoucher.VoucherNo.ToOrionString(), String.Format("{0:0}",GlobalVoucher.TokenNo)).FirstOrDefault();
                 if (GlobalImage == null)
                 {
-                    DravonixMessageBox.Show("No Voucher Image Uploaded");
+                    OrionMessageBox.Show("No Voucher Image Uploaded");
                     scanner = new Scanner();
                     scanner.Show();
                 }
@@ -351,63 +351,63 @@ namespace Dravonix.Desktop.Financial
                 DataTable tbl = gridControl1.DataSource as DataTable;
                 if (tbl == null)
                 {
-                    DravonixMessageBox.Show("Invalid Datasource");
+                    OrionMessageBox.Show("Invalid Datasource");
                     return;
                 }
                 // An empty grid returns without asking and without saving any deletions.
                 if (tbl.Rows.Count == 0 ||
-                    DravonixMessageBox.Show("Are you sure save changes?", "Confirmation",
+                    OrionMessageBox.Show("Are you sure save changes?", "Confirmation",
                     MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     return;
                 }
                 // Each listed segment needs its own edit role. Any other segment, or none, needs
                 // no role check.
-                if (Util.ToDravonixString(SegmentComboBoxEdit.EditValue).Equals("CAP"))
+                if (Util.ToOrionString(SegmentComboBoxEdit.EditValue).Equals("CAP"))
                 {
                     if (!G.IsInRole("SellPurchaseVoucherEntryCapEntryEdit", false))
                     {
-                        DravonixMessageBox.Show("Access Denied.");
+                        OrionMessageBox.Show("Access Denied.");
                         return;
                     }
                 }
-                else if (Util.ToDravonixString(SegmentComboBoxEdit.EditValue).Equals("COM"))
+                else if (Util.ToOrionString(SegmentComboBoxEdit.EditValue).Equals("COM"))
                 {
                     if (!G.IsInRole("SellPurchaseVoucherEntryComEntryEdit", false))
                     {
-                        DravonixMessageBox.Show("Access Denied.");
+                        OrionMessageBox.Show("Access Denied.");
                         return;
                     }
                 }
-                else if (Util.ToDravonixString(SegmentComboBoxEdit.EditValue).Equals("CUR"))
+                else if (Util.ToOrionString(SegmentComboBoxEdit.EditValue).Equals("CUR"))
                 {
                     if (!G.IsInRole("SellPurchaseVoucherEntryCurEntryEdit", false))
                     {
-                        DravonixMessageBox.Show("Access Denied.");
+                        OrionMessageBox.Show("Access Denied.");
                         return;
                     }
                 }
-                else if (Util.ToDravonixString(SegmentComboBoxEdit.EditValue).Equals("FNO"))
+                else if (Util.ToOrionString(SegmentComboBoxEdit.EditValue).Equals("FNO"))
                 {
                     if (!G.IsInRole("SellPurchaseVoucherEntryFnoEntryEdit", false))
                     {
-                        DravonixMessageBox.Show("Access Denied.");
+                        OrionMessageBox.Show("Access Denied.");
                         return;
                     }
                 }
-                else if (Util.ToDravonixString(SegmentComboBoxEdit.EditValue).Equals("MF"))
+                else if (Util.ToOrionString(SegmentComboBoxEdit.EditValue).Equals("MF"))
                 {
                     if (!G.IsInRole("SellPurchaseEntryMFEntryEdit", false))
                     {
-                        DravonixMessageBox.Show("Access Denied.");
+                        OrionMessageBox.Show("Access Denied.");
                         return;
                     }
                 }
-                else if (Util.ToDravonixString(SegmentComboBoxEdit.EditValue).Equals("SLB"))
+                else if (Util.ToOrionString(SegmentComboBoxEdit.EditValue).Equals("SLB"))
                 {
                     if (!G.IsInRole("SellPurchaseEntrySLBEntryEdit", false))
                     {
-                        DravonixMessageBox.Show("Access Denied.");
+                        OrionMessageBox.Show("Access Denied.");
                         return;
                     }
                 }
@@ -434,7 +434,7 @@ namespace Dravonix.Desktop.Financial
                         }
                         else
                         {
-                            row["InvoiceDate"] = Util.ToDravonixDate(InvoiceDateEdit.EditValue);
+                            row["InvoiceDate"] = Util.ToOrionDate(InvoiceDateEdit.EditValue);
                         }
                         row["BranchCode"] = BranchHelpButtonEdit.EditValue;
                         row["Narration"] = NarrationTextEdit.EditValue;
@@ -476,7 +476,7 @@ namespace Dravonix.Desktop.Financial
                         // Every line is sent with that single final Status, whatever each row
                         // held.
                         v.Status = Status;
-                        v.RoundoffInvoice = RoundAmountCheckEdit.EditValue.ToDravonixString();
+                        v.RoundoffInvoice = RoundAmountCheckEdit.EditValue.ToOrionString();
                     }
 
                     // The image is written before the lines. If the line save throws, the image
@@ -518,7 +518,7 @@ namespace Dravonix.Desktop.Financial
                         }
                         else
                         {
-                            row["InvoiceDate"] = Util.ToDravonixDate(InvoiceDateEdit.EditValue);
+                            row["InvoiceDate"] = Util.ToOrionDate(InvoiceDateEdit.EditValue);
                         }
                         row["BranchCode"] = BranchHelpButtonEdit.EditValue;
 
@@ -562,7 +562,7 @@ namespace Dravonix.Desktop.Financial
                     // a retry.
                     deleteTable = null;
                 }
-                DravonixMessageBox.Show("Voucher Inserted or Updated Successfully");
+                OrionMessageBox.Show("Voucher Inserted or Updated Successfully");
                 // The form is reset only after both calls succeed. An exception keeps the entered
                 // data on screen.
                 RefreshControl();
@@ -570,7 +570,7 @@ namespace Dravonix.Desktop.Financial
             catch (Exception ed)
             {
                 Logger.Log(ed);
-                DravonixMessageBox.Show(ed.Message);
+                OrionMessageBox.Show(ed.Message);
             }
         }
     }

@@ -160,7 +160,7 @@ namespace Dravonix.Desktop.Financial
             // nothing is deleted.
             if ((PresentListBoxControl.SelectedItem).IsNullOrEmpty())
             {
-                DravonixMessageBox.Show("Select Template You Want To Delete.");
+                OrionMessageBox.Show("Select Template You Want To Delete.");
                 return;
             }
             // TemplateFlag is set to "Y" just before DeleteDetail runs, telling it that this
@@ -186,7 +186,7 @@ namespace Dravonix.Desktop.Financial
                 if (VoucherTypeLookUpEdit.EditValue.IsNullOrEmpty())
                     return;
 
-                string voucherType = VoucherTypeLookUpEdit.EditValue.ToDravonixString();
+                string voucherType = VoucherTypeLookUpEdit.EditValue.ToOrionString();
 
                 // The TDS section, percentage and taxable value columns are shown only for JV.
                 if (voucherType.Equals("JV"))
@@ -262,8 +262,8 @@ namespace Dravonix.Desktop.Financial
                 // loaded for one date may not apply to another.
                 VoucherPrefixGridLookUpEdit.Properties.DataSource =
                 Util.ToDataTable<PrefixMaster>(DB.GetPrefixMaster(
-                    VoucherTypeLookUpEdit.EditValue.ToDravonixString(),
-                    VoucherDateEdit.EditValue.ToDravonixDate()));
+                    VoucherTypeLookUpEdit.EditValue.ToOrionString(),
+                    VoucherDateEdit.EditValue.ToOrionDate()));
 
                 // "DEF" is chosen straight away. If it is not in the loaded list, the lookup has
                 // no matching row to show.
@@ -272,7 +272,7 @@ namespace Dravonix.Desktop.Financial
                 // Narrations are reloaded for each voucher type, so lines entered under the
                 // previous type may show narrations that are not in the current list.
                 NarrationRepositoryItemLookUpEdit.DataSource
-                    = DB.GetNarrationMaster(VoucherTypeLookUpEdit.EditValue.ToDravonixString(), "N");
+                    = DB.GetNarrationMaster(VoucherTypeLookUpEdit.EditValue.ToOrionString(), "N");
 
                 // The template list depends on the voucher type chosen, so it is reloaded here.
                 GetTemplateName();
@@ -280,7 +280,7 @@ namespace Dravonix.Desktop.Financial
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -295,7 +295,7 @@ namespace Dravonix.Desktop.Financial
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -305,13 +305,13 @@ namespace Dravonix.Desktop.Financial
             {
                 // Changing the exchange reloads the segment list, which in turn runs the segment
                 // handler that resets the settlement fields.
-                G.LoadSegmentOnControl(SegmentComboBoxEdit, ExchangeComboBoxEdit.EditValue.ToDravonixString(), "A", false);
-                SettlementHelpButtonEdit.Exchange = ExchangeComboBoxEdit.EditValue.ToDravonixString();
+                G.LoadSegmentOnControl(SegmentComboBoxEdit, ExchangeComboBoxEdit.EditValue.ToOrionString(), "A", false);
+                SettlementHelpButtonEdit.Exchange = ExchangeComboBoxEdit.EditValue.ToOrionString();
             }
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -328,11 +328,11 @@ namespace Dravonix.Desktop.Financial
 
                 if (SegmentComboBoxEdit.EditValue.IsNullOrEmpty()) { return; }
 
-                if (SegmentComboBoxEdit.EditValue.ToDravonixString().Equals("CAP"))
+                if (SegmentComboBoxEdit.EditValue.ToOrionString().Equals("CAP"))
                 {
                     SettlementTypeLookUpEdit.Enabled = true;
                     SettlementHelpButtonEdit.Enabled = true;
-                    var list = DB.GetSettlementType(ExchangeComboBoxEdit.EditValue.ToDravonixString());
+                    var list = DB.GetSettlementType(ExchangeComboBoxEdit.EditValue.ToOrionString());
                     // A blank entry is added so the user can leave the settlement type empty; the
                     // lookup then starts on that blank entry.
                     list.Add(new SettlementTypeMaster { SettlementType = String.Empty, SettlementDescription = string.Empty });
@@ -343,7 +343,7 @@ namespace Dravonix.Desktop.Financial
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -353,12 +353,12 @@ namespace Dravonix.Desktop.Financial
             {
                 // The settlement help editor is given the settlement type chosen here, so its
                 // search uses that type.
-                SettlementHelpButtonEdit.SettlementType = SettlementTypeLookUpEdit.EditValue.ToDravonixString();
+                SettlementHelpButtonEdit.SettlementType = SettlementTypeLookUpEdit.EditValue.ToOrionString();
             }
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -380,8 +380,8 @@ namespace Dravonix.Desktop.Financial
                 double totalDiff = 0;
                 DataRow row;
 
-                if (VoucherTypeLookUpEdit.EditValue.ToDravonixString().Equals("JV")
-                    || VoucherTypeLookUpEdit.EditValue.ToDravonixString().Equals("CV"))
+                if (VoucherTypeLookUpEdit.EditValue.ToOrionString().Equals("JV")
+                    || VoucherTypeLookUpEdit.EditValue.ToOrionString().Equals("CV"))
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
@@ -428,15 +428,15 @@ namespace Dravonix.Desktop.Financial
                     row["DCFlag"] = LastValidatedRow["DCFlag"];
                     row["Narration"] = LastValidatedRow["Narration"];
                     // The reference number is carried over only for CV.
-                    if (VoucherTypeLookUpEdit.EditValue.ToDravonixString().Equals("CV"))
+                    if (VoucherTypeLookUpEdit.EditValue.ToOrionString().Equals("CV"))
                     {
                         row["ReferenceNo"] = LastValidatedRow["ReferenceNo"];
                     }
                 }
                 // For JV and CV the flag set here replaces the one copied above, so the copied
                 // DCFlag only stays for the other voucher types.
-                if (VoucherTypeLookUpEdit.EditValue.ToDravonixString().Equals("JV")
-                   || VoucherTypeLookUpEdit.EditValue.ToDravonixString().Equals("CV"))
+                if (VoucherTypeLookUpEdit.EditValue.ToOrionString().Equals("JV")
+                   || VoucherTypeLookUpEdit.EditValue.ToOrionString().Equals("CV"))
                 {
                     // When the lines already balance (or there are none), the new line defaults to
                     // debit and Amount is left empty for the user.
@@ -459,7 +459,7 @@ namespace Dravonix.Desktop.Financial
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -496,7 +496,7 @@ namespace Dravonix.Desktop.Financial
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 

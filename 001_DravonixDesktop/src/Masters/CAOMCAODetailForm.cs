@@ -67,7 +67,7 @@ namespace Dravonix.Desktop.Masters
                         // typed in the client box.
                         foreach (var item in depositoryDetails)
                         {
-                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
                         }
                     }
                     ApiService apiService = new ApiService();
@@ -83,7 +83,7 @@ namespace Dravonix.Desktop.Masters
                         {
                             // Convert.ToInt32 rounds to the nearest even number on a half, so 2.5
                             // becomes 2 and 3.5 becomes 4.
-                            DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
+                            OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
                             // The grid is refreshed before the saved client is reloaded, so both
                             // show the server's state.
                             oDepositoryDynamic1.RefreshAction();
@@ -109,7 +109,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace Dravonix.Desktop.Masters
                     {
                         foreach (var item in directorDetail)
                         {
-                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
                         }
                     }
                     ApiService apiService = new ApiService();
@@ -155,7 +155,7 @@ namespace Dravonix.Desktop.Masters
                         responseOut.Wait();
                         if (CAOMCAOComboBoxEdit.EditValue.Equals("CAO"))
                         {
-                            DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
+                            OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
                             oDirectorDynamic1.RefreshAction();
                             ShowSavedClientDetail();
                         }
@@ -176,7 +176,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -197,7 +197,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -230,7 +230,7 @@ namespace Dravonix.Desktop.Masters
                     {
                         foreach (var item in contactDetail)
                         {
-                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
                         }
                     }
                     ApiService apiService = new ApiService();
@@ -241,7 +241,7 @@ namespace Dravonix.Desktop.Masters
                         responseOut.Wait();
                         if (CAOMCAOComboBoxEdit.EditValue.Equals("CAO"))
                         {
-                            DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
+                            OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
                             oContactDynamic1.RefreshAction();
                             ShowSavedClientDetail();
                         }
@@ -262,7 +262,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -291,7 +291,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -322,7 +322,7 @@ namespace Dravonix.Desktop.Masters
                     {
                         foreach (var item in nominee)
                         {
-                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+                            item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
                         }
                     }
 
@@ -332,8 +332,8 @@ namespace Dravonix.Desktop.Masters
                     ClientNomineePost clientNomineePost = new ClientNomineePost
                     {
                         NomineeDetail = nominee,
-                        NomineeOptFlag = oNomineeAddress1.OptedSelection.EditValue.ToDravonixString(),
-                        ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString()
+                        NomineeOptFlag = oNomineeAddress1.OptedSelection.EditValue.ToOrionString(),
+                        ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString()
                     };
                     ApiService apiService = new ApiService();
                     var responseMessage = apiService.PostResponse("Masters/CAOMCAONomineesDetail/Post", clientNomineePost);
@@ -343,7 +343,7 @@ namespace Dravonix.Desktop.Masters
                         responseOut.Wait();
                         if (CAOMCAOComboBoxEdit.EditValue.Equals("CAO"))
                         {
-                            DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
+                            OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
                             oNomineeAddress1.RefreshAction();
                             ShowSavedClientDetail();
                         }
@@ -365,8 +365,8 @@ namespace Dravonix.Desktop.Masters
                     ClientNomineePost clientNomineePost = new ClientNomineePost
                     {
 
-                        NomineeOptFlag = oNomineeAddress1.OptedSelection.EditValue.ToDravonixString(),
-                        ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString()
+                        NomineeOptFlag = oNomineeAddress1.OptedSelection.EditValue.ToOrionString(),
+                        ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString()
                     };
                     ApiService apiService = new ApiService();
                     var responseMessage = apiService.PostResponse("Masters/CAOMCAONomineesDetail/Post", clientNomineePost);
@@ -376,7 +376,7 @@ namespace Dravonix.Desktop.Masters
                         responseOut.Wait();
                         if (CAOMCAOComboBoxEdit.EditValue.Equals("CAO"))
                         {
-                            DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
+                            OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
                             oNomineeAddress1.RefreshAction();
                             ShowSavedClientDetail();
                         }
@@ -396,7 +396,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         public void ShowNomineeDetail()
@@ -412,7 +412,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -425,14 +425,14 @@ namespace Dravonix.Desktop.Masters
             var obj = new ClientBrokerageMapping
             {
                 FirmID = G.FirmID,
-                AccountID = ClientCodeHelpButtonEdit.EditValue.ToDravonixString(),
+                AccountID = ClientCodeHelpButtonEdit.EditValue.ToOrionString(),
                 ExchangeID = "ALL",
-                SegmentID = oClientBrokerageMappingDynamic1.SegmentIDText.EditValue.ToDravonixString(),
-                SlabID = oClientBrokerageMappingDynamic1.SlabIDText.EditValue.ToDravonixString(),
-                StartDate = oClientBrokerageMappingDynamic1.StartDateText.EditValue.ToDravonixDate(),
+                SegmentID = oClientBrokerageMappingDynamic1.SegmentIDText.EditValue.ToOrionString(),
+                SlabID = oClientBrokerageMappingDynamic1.SlabIDText.EditValue.ToOrionString(),
+                StartDate = oClientBrokerageMappingDynamic1.StartDateText.EditValue.ToOrionDate(),
                 UpToDec = oClientBrokerageMappingDynamic1.UpToDescText.EditValue.ToNumberDouble(),
-                RoundTruncFlag = oClientBrokerageMappingDynamic1.RoundFlagText.EditValue.ToDravonixString(),
-                OptionBrokMethod = oClientBrokerageMappingDynamic1.OptionBrokMethodText.EditValue.ToDravonixString()
+                RoundTruncFlag = oClientBrokerageMappingDynamic1.RoundFlagText.EditValue.ToOrionString(),
+                OptionBrokMethod = oClientBrokerageMappingDynamic1.OptionBrokMethodText.EditValue.ToOrionString()
             };
             return obj;
         }
@@ -454,7 +454,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -481,7 +481,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     Task<decimal> responseOut = responseMessage.Content.ReadAsAsync<decimal>();
                     responseOut.Wait();
-                    DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
+                    OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Record Affected.");
                     oClientBrokerageMappingDynamic1.RefreshAction();
                     ShowSavedClientDetail();
                 }
@@ -496,7 +496,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -522,8 +522,8 @@ namespace Dravonix.Desktop.Masters
                 {
                     // Only row 0 of the exchange table is read. If there are segments but no
                     // exchange rows, this throws, and the catch shows the message.
-                    segments = allSegments.Where(xx => xx.ExchangeID == Util.ToDravonixString(tbl.Rows[0]["ExchangeID"])).ToList();
-                    if (Util.ToDravonixString(tbl.Rows[0]["ActiveFlag"]) == "Y")
+                    segments = allSegments.Where(xx => xx.ExchangeID == Util.ToOrionString(tbl.Rows[0]["ExchangeID"])).ToList();
+                    if (Util.ToOrionString(tbl.Rows[0]["ActiveFlag"]) == "Y")
                     {
                         temptbl = Util.ToDataTable(segments);
                         oClientExchange1.GridControl2.DataSource = temptbl;
@@ -591,7 +591,7 @@ namespace Dravonix.Desktop.Masters
                             {
                                 foreach (var item in clientExchangeDetail)
                                 {
-                                    item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+                                    item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
                                 }
                             }
                             ApiService apiService = new ApiService();
@@ -602,7 +602,7 @@ namespace Dravonix.Desktop.Masters
                                 responseOut.Wait();
                                 if (CAOMCAOComboBoxEdit.EditValue.Equals("CAO"))
                                 {
-                                    DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Exchange Record Added Or Updated.");
+                                    OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Exchange Record Added Or Updated.");
                                 }
                                 else
                                 {
@@ -642,7 +642,7 @@ namespace Dravonix.Desktop.Masters
                         {
                             foreach (var item in clientSegmentMaster)
                             {
-                                item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+                                item.ClientCode = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
                             }
                         }
                         ApiService apiService = new ApiService();
@@ -653,7 +653,7 @@ namespace Dravonix.Desktop.Masters
                             responseOut.Wait();
                             if (CAOMCAOComboBoxEdit.EditValue.Equals("CAO"))
                             {
-                                DravonixMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Segment Record Added Or Updated.");
+                                OrionMessageBox.Show($"{Convert.ToInt32(responseOut.Result)} Segment Record Added Or Updated.");
                             }
                             else
                             {
@@ -680,7 +680,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
 
             // This sits outside the try block, so the grids are rebuilt from clientMasterDetail
@@ -701,7 +701,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -738,7 +738,7 @@ namespace Dravonix.Desktop.Masters
                         }
                     }
                     // AccountID is overwritten on every document with the current client code.
-                    item.AccountID = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+                    item.AccountID = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
                 }
 
                 List<ClientDocument> cItemIUD = Util.ToListof<ClientDocument>(sourceTable);
@@ -761,7 +761,7 @@ namespace Dravonix.Desktop.Masters
                 }
                 if (CAOMCAOComboBoxEdit.EditValue.Equals("CAO"))
                 {
-                    DravonixMessageBox.Show($"{Convert.ToInt32(response)} Record Affected.");
+                    OrionMessageBox.Show($"{Convert.ToInt32(response)} Record Affected.");
                     ShowSavedClientDetail();
                     // After a CAO save the director document grid is unbound.
                     oDirectorDocument1.DocumentGridControl.DataSource = null;
@@ -774,7 +774,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
     }

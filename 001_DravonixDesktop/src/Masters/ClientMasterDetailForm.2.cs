@@ -35,7 +35,7 @@ namespace Dravonix.Desktop.Masters
                 Models.Reports.Masters.ClientMasterHelp helpObj = new Models.Reports.Masters.ClientMasterHelp();
                 if (Type.Equals("VIEW"))
                 {
-                    helpObj = this.G.HelpObject as Models.Reports.Masters.ClientMasterHelp;
+                    helpObj = G.HelpObject as Models.Reports.Masters.ClientMasterHelp;
                 }
                 else if (Type.Equals("TAB"))
                 {
@@ -61,7 +61,7 @@ namespace Dravonix.Desktop.Masters
                         Models.Reports.Masters.ClientMasterHelp helpObjects = new Models.Reports.Masters.ClientMasterHelp();
                         if (Type.Equals("VIEW"))
                         {
-                            helpObjects = this.G.HelpObject as Models.Reports.Masters.ClientMasterHelp;
+                            helpObjects = G.HelpObject as Models.Reports.Masters.ClientMasterHelp;
                         }
                         else if (Type.Equals("TAB"))
                         {
@@ -95,7 +95,7 @@ namespace Dravonix.Desktop.Masters
                     Models.Reports.Masters.ClientMasterHelp helpObjects = new Models.Reports.Masters.ClientMasterHelp();
                     if (Type.Equals("VIEW"))
                     {
-                        helpObjects = this.G.HelpObject as Models.Reports.Masters.ClientMasterHelp;
+                        helpObjects = G.HelpObject as Models.Reports.Masters.ClientMasterHelp;
                     }
                     else if (Type.Equals("TAB"))
                     {

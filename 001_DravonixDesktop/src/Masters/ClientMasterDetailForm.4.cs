@@ -44,7 +44,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
 
         }   
@@ -74,7 +74,7 @@ namespace Dravonix.Desktop.Masters
                     // Wait blocks the UI thread until the body is read. The else branch uses
                     // .Result, which blocks the same way.
                     result.Wait();
-                    DravonixMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Record Affected.");
+                    OrionMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Record Affected.");
 
                     // The refresh runs only after a 200 response, so a failed post leaves the
                     // user's edits in the grid.
@@ -90,7 +90,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         
@@ -114,10 +114,10 @@ namespace Dravonix.Desktop.Masters
                     // Segments are filtered to the exchange in the first exchange row only. The
                     // segment grid is filled only when that exchange is active ("Y"). Otherwise it
                     // keeps whatever DataSource it had before.
-                    List<Dravonix.Models.Masters.ClientSegmentMaster> lcsm1 = lcsm.Where(xx => xx.ExchangeID == Util.ToDravonixString(dtExchData.Rows[0]["ExchangeID"])).ToList<Dravonix.Models.Masters.ClientSegmentMaster>();
+                    List<Dravonix.Models.Masters.ClientSegmentMaster> lcsm1 = lcsm.Where(xx => xx.ExchangeID == Util.ToOrionString(dtExchData.Rows[0]["ExchangeID"])).ToList<Dravonix.Models.Masters.ClientSegmentMaster>();
                     DataTable dtClient;
 
-                    if (Util.ToDravonixString(dtExchData.Rows[0]["ActiveFlag"]) == "Y")
+                    if (Util.ToOrionString(dtExchData.Rows[0]["ActiveFlag"]) == "Y")
                     {
                         dtClient = Util.ToDataTable(lcsm1);
                         this.oClientExchange1.GridControl2.DataSource = dtClient;
@@ -200,7 +200,7 @@ namespace Dravonix.Desktop.Masters
                             {
                                 Task<decimal> result = msg.Content.ReadAsAsync<decimal>();
                                 result.Wait();
-                                DravonixMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Exchange Record Added Or Updated.");
+                                OrionMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Exchange Record Added Or Updated.");
                             }
                             else
                             {
@@ -253,7 +253,7 @@ namespace Dravonix.Desktop.Masters
                             // refresh.
                             if (mandatory.Equals("Y") && cpcodeflag.Equals(false))
                             {
-                                DravonixMessageBox.Show("If Any Active Segment Have CP Code then All Active Segment Should Have CP Code");
+                                OrionMessageBox.Show("If Any Active Segment Have CP Code then All Active Segment Should Have CP Code");
                                 return;
                             }
                             CClientSegmentMasterValidation validator = new CClientSegmentMasterValidation();
@@ -270,7 +270,7 @@ namespace Dravonix.Desktop.Masters
                             {
                                 Task<decimal> result = msg.Content.ReadAsAsync<decimal>();
                                 result.Wait();
-                                DravonixMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Segment Record Added Or Updated.");
+                                OrionMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Segment Record Added Or Updated.");
                             }
                             else
                             {
@@ -289,11 +289,11 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
             // This sits outside the try block, so the exchange grids are reloaded on success, on a
             // failed validation that returned early, and after a caught exception.
-            ShowClientExchange(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue));
+            ShowClientExchange(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue));
         }
 
 
@@ -307,169 +307,169 @@ namespace Dravonix.Desktop.Masters
             ClientCustomData ccd = new ClientCustomData();
             // The account comes from the client code editor, not from the list, so the editor must
             // hold the client being saved.
-            ccd.AccountID = Util.ToDravonixString(ClientCodeHelpButtonEdit.EditValue);
+            ccd.AccountID = Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue);
 
             for (int i = 0; i < ccdd.Count; i++)
             {
                 if (i.Equals(0))
                 {
-                    ccd.Field1 = Util.ToDravonixString(ccdd[0].CustomFieldName);
+                    ccd.Field1 = Util.ToOrionString(ccdd[0].CustomFieldName);
                 }
                 else if (i.Equals(1))
                 {
-                    ccd.Field2 = Util.ToDravonixString(ccdd[1].CustomFieldName);
+                    ccd.Field2 = Util.ToOrionString(ccdd[1].CustomFieldName);
                 }
                 else if (i.Equals(2))
                 {
-                    ccd.Field3 = Util.ToDravonixString(ccdd[2].CustomFieldName);
+                    ccd.Field3 = Util.ToOrionString(ccdd[2].CustomFieldName);
                 }
                 else if (i.Equals(3))
                 {
-                    ccd.Field4 = Util.ToDravonixString(ccdd[3].CustomFieldName);
+                    ccd.Field4 = Util.ToOrionString(ccdd[3].CustomFieldName);
                 }
                 else if (i.Equals(4))
                 {
-                    ccd.Field5 = Util.ToDravonixString(ccdd[4].CustomFieldName);
+                    ccd.Field5 = Util.ToOrionString(ccdd[4].CustomFieldName);
                 }
                 else if (i.Equals(5))
                 {
-                    ccd.Field6 = Util.ToDravonixString(ccdd[5].CustomFieldName);
+                    ccd.Field6 = Util.ToOrionString(ccdd[5].CustomFieldName);
                 }
                 else if (i.Equals(6))
                 {
-                    ccd.Field7 = Util.ToDravonixString(ccdd[6].CustomFieldName);
+                    ccd.Field7 = Util.ToOrionString(ccdd[6].CustomFieldName);
                 }
                 else if (i.Equals(7))
                 {
-                    ccd.Field8 = Util.ToDravonixString(ccdd[7].CustomFieldName);
+                    ccd.Field8 = Util.ToOrionString(ccdd[7].CustomFieldName);
                 }
                 else if (i.Equals(8))
                 {
-                    ccd.Field9 = Util.ToDravonixString(ccdd[8].CustomFieldName);
+                    ccd.Field9 = Util.ToOrionString(ccdd[8].CustomFieldName);
                 }
                 else if (i.Equals(9))
                 {
-                    ccd.Field10 = Util.ToDravonixString(ccdd[9].CustomFieldName);
+                    ccd.Field10 = Util.ToOrionString(ccdd[9].CustomFieldName);
                 }
                 else if (i.Equals(10))
                 {
-                    ccd.Field11 = Util.ToDravonixString(ccdd[10].CustomFieldName);
+                    ccd.Field11 = Util.ToOrionString(ccdd[10].CustomFieldName);
                 }
                 else if (i.Equals(11))
                 {
-                    ccd.Field12 = Util.ToDravonixString(ccdd[11].CustomFieldName);
+                    ccd.Field12 = Util.ToOrionString(ccdd[11].CustomFieldName);
                 }
                 else if (i.Equals(12))
                 {
-                    ccd.Field13 = Util.ToDravonixString(ccdd[12].CustomFieldName);
+                    ccd.Field13 = Util.ToOrionString(ccdd[12].CustomFieldName);
                 }
                 else if (i.Equals(13))
                 {
-                    ccd.Field14 = Util.ToDravonixString(ccdd[13].CustomFieldName);
+                    ccd.Field14 = Util.ToOrionString(ccdd[13].CustomFieldName);
                 }
                 else if (i.Equals(14))
                 {
-                    ccd.Field15 = Util.ToDravonixString(ccdd[14].CustomFieldName);
+                    ccd.Field15 = Util.ToOrionString(ccdd[14].CustomFieldName);
                 }
                 else if (i.Equals(15))
                 {
-                    ccd.Field16 = Util.ToDravonixString(ccdd[15].CustomFieldName);
+                    ccd.Field16 = Util.ToOrionString(ccdd[15].CustomFieldName);
                 }
                 else if (i.Equals(16))
                 {
-                    ccd.Field17 = Util.ToDravonixString(ccdd[16].CustomFieldName);
+                    ccd.Field17 = Util.ToOrionString(ccdd[16].CustomFieldName);
                 }
                 else if (i.Equals(17))
                 {
-                    ccd.Field18 = Util.ToDravonixString(ccdd[17].CustomFieldName);
+                    ccd.Field18 = Util.ToOrionString(ccdd[17].CustomFieldName);
                 }
                 else if (i.Equals(18))
                 {
-                    ccd.Field19 = Util.ToDravonixString(ccdd[18].CustomFieldName);
+                    ccd.Field19 = Util.ToOrionString(ccdd[18].CustomFieldName);
                 }
                 else if (i.Equals(19))
                 {
-                    ccd.Field20 = Util.ToDravonixString(ccdd[19].CustomFieldName);
+                    ccd.Field20 = Util.ToOrionString(ccdd[19].CustomFieldName);
                 }
                 else if (i.Equals(20))
                 {
-                    ccd.Field21 = Util.ToDravonixString(ccdd[20].CustomFieldName);
+                    ccd.Field21 = Util.ToOrionString(ccdd[20].CustomFieldName);
                 }
                 else if (i.Equals(21))
                 {
-                    ccd.Field22 = Util.ToDravonixString(ccdd[21].CustomFieldName);
+                    ccd.Field22 = Util.ToOrionString(ccdd[21].CustomFieldName);
                 }
                 else if (i.Equals(22))
                 {
-                    ccd.Field23 = Util.ToDravonixString(ccdd[22].CustomFieldName);
+                    ccd.Field23 = Util.ToOrionString(ccdd[22].CustomFieldName);
                 }
                 else if (i.Equals(23))
                 {
-                    ccd.Field24 = Util.ToDravonixString(ccdd[23].CustomFieldName);
+                    ccd.Field24 = Util.ToOrionString(ccdd[23].CustomFieldName);
                 }
                 else if (i.Equals(24))
                 {
-                    ccd.Field25 = Util.ToDravonixString(ccdd[24].CustomFieldName);
+                    ccd.Field25 = Util.ToOrionString(ccdd[24].CustomFieldName);
                 }
                 else if (i.Equals(25))
                 {
-                    ccd.Field26 = Util.ToDravonixString(ccdd[25].CustomFieldName);
+                    ccd.Field26 = Util.ToOrionString(ccdd[25].CustomFieldName);
                 }
                 else if (i.Equals(26))
                 {
-                    ccd.Field27 = Util.ToDravonixString(ccdd[26].CustomFieldName);
+                    ccd.Field27 = Util.ToOrionString(ccdd[26].CustomFieldName);
                 }
                 else if (i.Equals(27))
                 {
-                    ccd.Field28 = Util.ToDravonixString(ccdd[27].CustomFieldName);
+                    ccd.Field28 = Util.ToOrionString(ccdd[27].CustomFieldName);
                 }
                 else if (i.Equals(28))
                 {
-                    ccd.Field29 = Util.ToDravonixString(ccdd[28].CustomFieldName);
+                    ccd.Field29 = Util.ToOrionString(ccdd[28].CustomFieldName);
                 }
                 else if (i.Equals(29))
                 {
-                    ccd.Field30 = Util.ToDravonixString(ccdd[29].CustomFieldName);
+                    ccd.Field30 = Util.ToOrionString(ccdd[29].CustomFieldName);
                 }
                 else if (i.Equals(30))
                 {
-                    ccd.Field31 = Util.ToDravonixString(ccdd[30].CustomFieldName);
+                    ccd.Field31 = Util.ToOrionString(ccdd[30].CustomFieldName);
                 }
                 else if (i.Equals(31))
                 {
-                    ccd.Field32 = Util.ToDravonixString(ccdd[31].CustomFieldName);
+                    ccd.Field32 = Util.ToOrionString(ccdd[31].CustomFieldName);
                 }
                 else if (i.Equals(32))
                 {
-                    ccd.Field33 = Util.ToDravonixString(ccdd[32].CustomFieldName);
+                    ccd.Field33 = Util.ToOrionString(ccdd[32].CustomFieldName);
                 }
                 else if (i.Equals(33))
                 {
-                    ccd.Field34 = Util.ToDravonixString(ccdd[33].CustomFieldName);
+                    ccd.Field34 = Util.ToOrionString(ccdd[33].CustomFieldName);
                 }
                 else if (i.Equals(34))
                 {
-                    ccd.Field35 = Util.ToDravonixString(ccdd[34].CustomFieldName);
+                    ccd.Field35 = Util.ToOrionString(ccdd[34].CustomFieldName);
                 }
                 else if (i.Equals(35))
                 {
-                    ccd.Field36 = Util.ToDravonixString(ccdd[35].CustomFieldName);
+                    ccd.Field36 = Util.ToOrionString(ccdd[35].CustomFieldName);
                 }
                 else if (i.Equals(36))
                 {
-                    ccd.Field37 = Util.ToDravonixString(ccdd[36].CustomFieldName);
+                    ccd.Field37 = Util.ToOrionString(ccdd[36].CustomFieldName);
                 }
                 else if (i.Equals(37))
                 {
-                    ccd.Field38 = Util.ToDravonixString(ccdd[37].CustomFieldName);
+                    ccd.Field38 = Util.ToOrionString(ccdd[37].CustomFieldName);
                 }
                 else if (i.Equals(38))
                 {
-                    ccd.Field39 = Util.ToDravonixString(ccdd[38].CustomFieldName);
+                    ccd.Field39 = Util.ToOrionString(ccdd[38].CustomFieldName);
                 }
                 else if (i.Equals(39))
                 {
-                    ccd.Field40 = Util.ToDravonixString(ccdd[39].CustomFieldName);
+                    ccd.Field40 = Util.ToOrionString(ccdd[39].CustomFieldName);
                 }
             }
 
@@ -526,7 +526,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
         public void SaveClientCustomField()
@@ -554,7 +554,7 @@ namespace Dravonix.Desktop.Masters
                     {
                         Task<decimal> result = msg.Content.ReadAsAsync<decimal>();
                         result.Wait();
-                        DravonixMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Record Added Or Updated in Client Custom Defination.");
+                        OrionMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Record Added Or Updated in Client Custom Defination.");
                         // Only the definition post reloads the client detail. The custom data post
                         // below does not.
                         this.ShowSavedClientDetail();
@@ -573,7 +573,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     Task<decimal> result = msg1.Content.ReadAsAsync<decimal>();
                     result.Wait();
-                    DravonixMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Record Added Or Updated in Client Custom Field.");
+                    OrionMessageBox.Show(Convert.ToInt32(result.Result).ToString() + " Record Added Or Updated in Client Custom Field.");
                 }
                 else
                 {
@@ -583,7 +583,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
     }

@@ -34,7 +34,7 @@ namespace Dravonix.Desktop.Masters
                 // values back, so the save is blocked.
                 if (G.IsInRole("MaskedInfoInClientMaster", false))
                 {
-                    DravonixMessageBox.Show("Masked Information Found.Can Not Save.");
+                    OrionMessageBox.Show("Masked Information Found.Can Not Save.");
                     return;
                 }
 
@@ -43,7 +43,7 @@ namespace Dravonix.Desktop.Masters
                 // first so the record loads before saving.
                 if (this.FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
                 {
-                    DravonixMessageBox.Show("First Press Tab then Save Data");
+                    OrionMessageBox.Show("First Press Tab then Save Data");
                     return;
                 }
 
@@ -54,29 +54,29 @@ namespace Dravonix.Desktop.Masters
                 {
                     // A client whose loaded status is 05 cannot be saved in any section, even if
                     // the status box has since been changed.
-                    if (Util.ToDravonixString(this.StatusLookUpEdit.Tag).Equals("05"))
+                    if (Util.ToOrionString(this.StatusLookUpEdit.Tag).Equals("05"))
                     {
-                        DravonixMessageBox.Show("Closed Account Can Not Modify");
+                        OrionMessageBox.Show("Closed Account Can Not Modify");
                         return;
                     }
 
                     // Tag holds the status as it was loaded and EditValue holds the status now
                     // chosen. Moving any non-registered client (not 07) back to 07 is refused,
                     // while a client already at 07 may stay there.
-                    if ((!Util.ToDravonixString(this.StatusLookUpEdit.Tag).Equals("07")) && Util.ToDravonixString(this.StatusLookUpEdit.EditValue).Equals("07"))
+                    if ((!Util.ToOrionString(this.StatusLookUpEdit.Tag).Equals("07")) && Util.ToOrionString(this.StatusLookUpEdit.EditValue).Equals("07"))
                     {
-                        DravonixMessageBox.Show("Client Status Can Not Change Back to Registered.");
+                        OrionMessageBox.Show("Client Status Can Not Change Back to Registered.");
                         return;
                     }
 
                     // A client that is no longer registered (status other than 07) needs the extra
                     // ActiveClientDetailEdit role before any section is saved.
-                    if (!Util.ToDravonixString(this.StatusLookUpEdit.EditValue).Equals("07") && !G.IsInRole("ActiveClientDetailEdit", true))
+                    if (!Util.ToOrionString(this.StatusLookUpEdit.EditValue).Equals("07") && !G.IsInRole("ActiveClientDetailEdit", true))
                     {
                         return;
                     }
 
-                    if (Util.ToDravonixString(this.StatusLookUpEdit.EditValue).Equals("05"))
+                    if (Util.ToOrionString(this.StatusLookUpEdit.EditValue).Equals("05"))
                     {
                         // Closing to status 05 is checked against the balance at the end of the
                         // current financial year for this client code. If the call returns null
@@ -84,7 +84,7 @@ namespace Dravonix.Desktop.Masters
                         List<FinancialBalanceData> balanceList = DB.GetFinancialBalance(new FinancialBalanceRequest
                         {
                             AsOnDate = G.FinancialYearDetail.EndDate,
-                            AccountID = Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue),
+                            AccountID = Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue),
                         });
 
                         if (balanceList != null)
@@ -103,7 +103,7 @@ namespace Dravonix.Desktop.Masters
 
                             if (totalDebitAmount != 0)
                             {
-                                DravonixMessageBox.Show("Financial Balance Exist Can Not Close This Account");
+                                OrionMessageBox.Show("Financial Balance Exist Can Not Close This Account");
                                 return;
                             }
                         }
@@ -116,19 +116,19 @@ namespace Dravonix.Desktop.Masters
                 // sections skip it.
                 if (this.ActiveElement.Name.Equals(this.KYCDetailAccordionControlElement.Name))
                 {
-                    if (this.CheckCodeStatus(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue)))
+                    if (this.CheckCodeStatus(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue)))
                         return;
                     this.SaveClientMaster();
                 }
                 else if (this.ActiveElement.Name.Equals(this.AddressDetailAccordionControlElement.Name))
                 {
-                    if (this.CheckCodeStatus(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue)))
+                    if (this.CheckCodeStatus(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue)))
                         return;
                     this.SaveAddressDetail();
                 }
                 else if (this.ActiveElement.Name.Equals(this.BankDetailAccordionControlElement.Name))
                 {
-                    if (this.CheckCodeStatus(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue)))
+                    if (this.CheckCodeStatus(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue)))
                         return;
                     this.SaveBankDetail();
                 }
@@ -150,7 +150,7 @@ namespace Dravonix.Desktop.Masters
                 }
                 else if (this.ActiveElement.Name.Equals(this.ContactDetailAccordionControlElement.Name))
                 {
-                    if (this.CheckCodeStatus(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue)))
+                    if (this.CheckCodeStatus(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue)))
                         return;
                     this.SaveContactDetail();
                 }
@@ -193,14 +193,14 @@ namespace Dravonix.Desktop.Masters
                 else if (this.ActiveElement.Name.Equals(this.ExpenseAccordionControlElement.Name))
                 {
                     // The expense section is read-only here, so it has no save call.
-                    DravonixMessageBox.Show("Nothing To Save");
+                    OrionMessageBox.Show("Nothing To Save");
                 }
             }
             catch (Exception ex)
             {
                 // Failures from any section save are shown to the user but are not logged, unlike
                 // DeleteAction.
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -213,24 +213,24 @@ namespace Dravonix.Desktop.Masters
                     return;
                 }
 
-                if (DravonixMessageBox.Show("Are you sure you want to delete " + Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
+                if (OrionMessageBox.Show("Are you sure you want to delete " + Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
                 {
                     return;
                 }
 
                 // Only a client whose loaded status is 07 (registered) can be deleted. This uses
                 // Tag, not the edited status, so changing the status box does not allow a delete.
-                if (Util.ToDravonixString(this.StatusLookUpEdit.Tag).Equals("07"))
+                if (Util.ToOrionString(this.StatusLookUpEdit.Tag).Equals("07"))
                 {
                     ApiService obj = new ApiService();
 
-                    var response = obj.DeleteResponse("Masters/AccountMaster/Delete?Code=" + Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue));
+                    var response = obj.DeleteResponse("Masters/AccountMaster/Delete?Code=" + Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue));
                     if (response.StatusCode == System.Net.HttpStatusCode.OK)
                     {
                         // The server returns the number of deleted rows as a decimal, and the
                         // format shows it with no decimals, for example 1 Record Deleted.
                         decimal result = response.Content.ReadAsAsync<decimal>().Result;
-                        DravonixMessageBox.Show(string.Format("{0:0} Record Deleted.", result));
+                        OrionMessageBox.Show(string.Format("{0:0} Record Deleted.", result));
                         // After a delete the header and the KYC control are cleared, but the
                         // section grids keep their old data until the next RefreshControl.
                         this.RefreshMainControl();
@@ -241,18 +241,18 @@ namespace Dravonix.Desktop.Masters
                         // On a status other than 200 the response body is written to the log, and
                         // the user gets a short message.
                         Logger.Log(response.Content.ReadAsStringAsync().Result);
-                        DravonixMessageBox.Show("Error On Request.Please Check Log");
+                        OrionMessageBox.Show("Error On Request.Please Check Log");
                     }
                 }
                 else
                 {
-                    DravonixMessageBox.Show("Only Registered Account Can Be Deleted.");
+                    OrionMessageBox.Show("Only Registered Account Can Be Deleted.");
                 }
             }
             catch (Exception ex)
             {
                 Logger.Log(ex);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -366,7 +366,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     // Only a registered client (status 07) asks for confirmation before closing;
                     // for any other status, or with no client code, the form closes at once.
-                    if (Util.ToDravonixString(StatusLookUpEdit.EditValue).Equals("07"))
+                    if (Util.ToOrionString(StatusLookUpEdit.EditValue).Equals("07"))
                     {
                         if (G.OnFormClosing().Equals(true))
                         {
@@ -390,7 +390,7 @@ namespace Dravonix.Desktop.Masters
         }
         public void ShowDetail()
         {
-            if (string.IsNullOrEmpty(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue)))
+            if (string.IsNullOrEmpty(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue)))
             {
                 RefreshAction();
                 return;
@@ -408,12 +408,12 @@ namespace Dravonix.Desktop.Masters
 
             // When the code equals the one already loaded (kept in Tag), nothing is reloaded. This
             // stops a repeat Validating from wiping unsaved edits.
-            if (Util.ToDravonixString(ClientCodeHelpButtonEdit.Tag) == Util.ToDravonixString(ClientCodeHelpButtonEdit.EditValue))
+            if (Util.ToOrionString(ClientCodeHelpButtonEdit.Tag) == Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue))
             {
                 return;
             }
 
-            if (Util.ToDravonixString(ClientCodeHelpButtonEdit.Tag) != Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue))
+            if (Util.ToOrionString(ClientCodeHelpButtonEdit.Tag) != Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue))
             {
                 if (objHelp != null)
                 {
@@ -422,16 +422,16 @@ namespace Dravonix.Desktop.Masters
 
                 // The code shown is replaced with the code from the loaded detail, so a value
                 // picked through the help list is normalized.
-                this.ClientCodeHelpButtonEdit.EditValue = Util.ToDravonixString(this.detail.ClientCode);
+                this.ClientCodeHelpButtonEdit.EditValue = Util.ToOrionString(this.detail.ClientCode);
             }
 
-            ClientCodeHelpButtonEdit.Tag = Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue);
+            ClientCodeHelpButtonEdit.Tag = Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue);
 
             // Tag is set before this check, so an invalid code is still marked as loaded and will
             // not reload until the value changes.
-            if (!G.PatternTesting(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue)))
+            if (!G.PatternTesting(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue)))
             {
-                DravonixMessageBox.Show("Invalid Charecter Or Blank Code!");
+                OrionMessageBox.Show("Invalid Charecter Or Blank Code!");
                 return;
             }
 
@@ -444,7 +444,7 @@ namespace Dravonix.Desktop.Masters
                 this.DepositoryDetailAccordionControlElement.Enabled = true;
                 // Director and UBO sections apply only to non-individual clients (type other than
                 // I). Nominee and other-holder sections are turned off only for type NI.
-                if (!(Util.ToDravonixString(this.ClientTypeLookUpEdit.EditValue) == "I"))
+                if (!(Util.ToOrionString(this.ClientTypeLookUpEdit.EditValue) == "I"))
                 {
                     this.DirectoryDetailAccordionControlElement.Enabled = true;
                     this.UBOAccordionControlElement.Enabled = true;
@@ -456,7 +456,7 @@ namespace Dravonix.Desktop.Masters
 
                 }
                 this.ContactDetailAccordionControlElement.Enabled = true;
-                if (!(Util.ToDravonixString(this.ClientTypeLookUpEdit.EditValue) == "NI"))
+                if (!(Util.ToOrionString(this.ClientTypeLookUpEdit.EditValue) == "NI"))
                 {
                     this.NomineeDetailAccordionControlElement.Enabled = true;
                     this.OtherHolderAccordionControlElement.Enabled = true;
@@ -489,7 +489,7 @@ namespace Dravonix.Desktop.Masters
         }
         public void ViewAction()
         {
-            DataTable dtClient = Util.ToDataTable(DB.GetClientHelp(string.Empty, Util.ToDravonixString(ClientCodeHelpButtonEdit.EditValue), AccountType.Client));
+            DataTable dtClient = Util.ToDataTable(DB.GetClientHelp(string.Empty, Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue), AccountType.Client));
             if (dtClient != null && dtClient.Rows.Count > 0)
             {
                 G.SetHelpObject(this, HelpTypeEnum.Client, dtClient.Rows[0]);
@@ -522,7 +522,7 @@ namespace Dravonix.Desktop.Masters
                 }
 
                 ApiService obj = new ApiService();
-                var response = obj.GetResponse("Masters/UCCLinkinhDetail/Get?AccountID=" + Util.ToDravonixString(ClientCodeHelpButtonEdit.EditValue));
+                var response = obj.GetResponse("Masters/UCCLinkinhDetail/Get?AccountID=" + Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue));
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     DataTable dtResponse = response.Content.ReadAsAsync<DataTable>().Result;
@@ -539,12 +539,12 @@ namespace Dravonix.Desktop.Masters
                 else
                 {
                     Logger.Log(response.Content.ReadAsStringAsync().Result);
-                    DravonixMessageBox.Show("Error On Getting UCC Linking Detail");
+                    OrionMessageBox.Show("Error On Getting UCC Linking Detail");
                 }
             }
             catch (Exception ex)
             {
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -553,13 +553,13 @@ namespace Dravonix.Desktop.Masters
 
             // The custodian dialog opens for the exchange row that has focus, and only when that
             // row has a CP code.
-            string strSelectedCPCode = Util.ToDravonixString(oClientExchange1.GridView3.GetFocusedRowCellValue("CPCode"));
+            string strSelectedCPCode = Util.ToOrionString(oClientExchange1.GridView3.GetFocusedRowCellValue("CPCode"));
             if (!string.IsNullOrEmpty(strSelectedCPCode))
             {
                 this.detail.CustCode = strSelectedCPCode;
                 var dd = new AccountCustodianForm();
                 dd.OCustodianDetailControl.MainDetail = this.detail;
-                dd.OCustodianDetailControl.ShowCustodianDetail(Util.ToDravonixString(ClientCodeHelpButtonEdit.EditValue), string.Empty, strSelectedCPCode, string.Empty);
+                dd.OCustodianDetailControl.ShowCustodianDetail(Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue), string.Empty, strSelectedCPCode, string.Empty);
                 dd.StartPosition = FormStartPosition.CenterScreen;
                 dd.ShowDialog();
             }
@@ -574,7 +574,7 @@ namespace Dravonix.Desktop.Masters
             {
                 if (!Util.IsNullOrEmpty(this.ClientCodeHelpButtonEdit.EditValue))
                 {
-                    DataTable dt = DB.GetIncomeDetailHistory(Util.ToDravonixString(this.ClientCodeHelpButtonEdit.EditValue));
+                    DataTable dt = DB.GetIncomeDetailHistory(Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue));
                     gc.DataSource = dt;
                 }
                 else
@@ -584,7 +584,7 @@ namespace Dravonix.Desktop.Masters
             }
             catch (Exception ex)
             {
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
                 Logger.Log(ex);
             }
         }
@@ -592,7 +592,7 @@ namespace Dravonix.Desktop.Masters
         {
             if (!Util.IsNullOrEmpty(this.StatusLookUpEdit.EditValue))
             {
-                if (Util.ToDravonixString(this.StatusLookUpEdit.EditValue).Equals("07"))
+                if (Util.ToOrionString(this.StatusLookUpEdit.EditValue).Equals("07"))
                 {
                     // The open date can be edited only while the client is registered (status 07).
                     this.OpenDateEdit.Enabled = true;

@@ -19,7 +19,7 @@ namespace Dravonix.Desktop.Masters
         public void SouthAsianShowData()
         {
             GlobalList = new List<ImportClientDetail>();
-            var lines = File.ReadAllLines(FilePathTextEdit.EditValue.ToDravonixString()).ToList();
+            var lines = File.ReadAllLines(FilePathTextEdit.EditValue.ToOrionString()).ToList();
             if (lines.Count > 0)
                 lines.RemoveAt(0);
             if (lines.Count() > 0)
@@ -33,13 +33,13 @@ namespace Dravonix.Desktop.Masters
                     {
                         // Only codes with no active ("A") client are listed, so re-importing the
                         // same file omits already-registered clients.
-                        if (!items[4].IsNullOrEmpty() && DB.GetClient(items[4].ToDravonixString(), "A") == null)
+                        if (!items[4].IsNullOrEmpty() && DB.GetClient(items[4].ToOrionString(), "A") == null)
                         {
                             GlobalList.Add(new ImportClientDetail
                             {
                                 Selection = "Y",
-                                ClientCode = items[4].ToDravonixString(),
-                                ClientName = items[6].ToDravonixString(),
+                                ClientCode = items[4].ToOrionString(),
+                                ClientName = items[6].ToOrionString(),
                                 FileDetail = item
                             });
                         }

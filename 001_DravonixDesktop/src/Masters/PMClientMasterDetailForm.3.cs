@@ -33,29 +33,29 @@ namespace Dravonix.Desktop.Masters
         public ClientCustomData CustomData(List<ClientCustomDefData> ccdd)
         {
             var result = new ClientCustomData();
-            result.AccountID = ClientCodeHelpButtonEdit.EditValue.ToDravonixString();
+            result.AccountID = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
             for (int i = 0; i < ccdd.Count; i++)
             {
-                if (i.Equals(0)) result.Field1 = ccdd[0].CustomFieldName.ToDravonixString();
-                else if (i.Equals(1)) result.Field2 = ccdd[1].CustomFieldName.ToDravonixString();
-                else if (i.Equals(2)) result.Field3 = ccdd[2].CustomFieldName.ToDravonixString();
-                else if (i.Equals(3)) result.Field4 = ccdd[3].CustomFieldName.ToDravonixString();
-                else if (i.Equals(4)) result.Field5 = ccdd[4].CustomFieldName.ToDravonixString();
-                else if (i.Equals(5)) result.Field6 = ccdd[5].CustomFieldName.ToDravonixString();
-                else if (i.Equals(6)) result.Field7 = ccdd[6].CustomFieldName.ToDravonixString();
-                else if (i.Equals(7)) result.Field8 = ccdd[7].CustomFieldName.ToDravonixString();
-                else if (i.Equals(8)) result.Field9 = ccdd[8].CustomFieldName.ToDravonixString();
-                else if (i.Equals(9)) result.Field10 = ccdd[9].CustomFieldName.ToDravonixString();
-                else if (i.Equals(10)) result.Field11 = ccdd[10].CustomFieldName.ToDravonixString();
-                else if (i.Equals(11)) result.Field12 = ccdd[11].CustomFieldName.ToDravonixString();
-                else if (i.Equals(12)) result.Field13 = ccdd[12].CustomFieldName.ToDravonixString();
-                else if (i.Equals(13)) result.Field14 = ccdd[13].CustomFieldName.ToDravonixString();
-                else if (i.Equals(14)) result.Field15 = ccdd[14].CustomFieldName.ToDravonixString();
-                else if (i.Equals(15)) result.Field16 = ccdd[15].CustomFieldName.ToDravonixString();
-                else if (i.Equals(16)) result.Field17 = ccdd[16].CustomFieldName.ToDravonixString();
-                else if (i.Equals(17)) result.Field18 = ccdd[17].CustomFieldName.ToDravonixString();
-                else if (i.Equals(18)) result.Field19 = ccdd[18].CustomFieldName.ToDravonixString();
-                else if (i.Equals(19)) result.Field20 = ccdd[19].CustomFieldName.ToDravonixString();
+                if (i.Equals(0)) result.Field1 = ccdd[0].CustomFieldName.ToOrionString();
+                else if (i.Equals(1)) result.Field2 = ccdd[1].CustomFieldName.ToOrionString();
+                else if (i.Equals(2)) result.Field3 = ccdd[2].CustomFieldName.ToOrionString();
+                else if (i.Equals(3)) result.Field4 = ccdd[3].CustomFieldName.ToOrionString();
+                else if (i.Equals(4)) result.Field5 = ccdd[4].CustomFieldName.ToOrionString();
+                else if (i.Equals(5)) result.Field6 = ccdd[5].CustomFieldName.ToOrionString();
+                else if (i.Equals(6)) result.Field7 = ccdd[6].CustomFieldName.ToOrionString();
+                else if (i.Equals(7)) result.Field8 = ccdd[7].CustomFieldName.ToOrionString();
+                else if (i.Equals(8)) result.Field9 = ccdd[8].CustomFieldName.ToOrionString();
+                else if (i.Equals(9)) result.Field10 = ccdd[9].CustomFieldName.ToOrionString();
+                else if (i.Equals(10)) result.Field11 = ccdd[10].CustomFieldName.ToOrionString();
+                else if (i.Equals(11)) result.Field12 = ccdd[11].CustomFieldName.ToOrionString();
+                else if (i.Equals(12)) result.Field13 = ccdd[12].CustomFieldName.ToOrionString();
+                else if (i.Equals(13)) result.Field14 = ccdd[13].CustomFieldName.ToOrionString();
+                else if (i.Equals(14)) result.Field15 = ccdd[14].CustomFieldName.ToOrionString();
+                else if (i.Equals(15)) result.Field16 = ccdd[15].CustomFieldName.ToOrionString();
+                else if (i.Equals(16)) result.Field17 = ccdd[16].CustomFieldName.ToOrionString();
+                else if (i.Equals(17)) result.Field18 = ccdd[17].CustomFieldName.ToOrionString();
+                else if (i.Equals(18)) result.Field19 = ccdd[18].CustomFieldName.ToOrionString();
+                else if (i.Equals(19)) result.Field20 = ccdd[19].CustomFieldName.ToOrionString();
             }
             return result;
         }
@@ -116,7 +116,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -154,7 +154,7 @@ namespace Dravonix.Desktop.Masters
                         // message, so 2.0 shows as "2".
                         Task<decimal> Result = response.Content.ReadAsAsync<decimal>();
                         Result.Wait();
-                        DravonixMessageBox.Show(Convert.ToInt32(Result.Result).ToString() + " Record Added Or Updated in Client Custom Defination.");
+                        OrionMessageBox.Show(Convert.ToInt32(Result.Result).ToString() + " Record Added Or Updated in Client Custom Defination.");
                         // Reloads the saved client so the screen reflects what the server now
                         // holds.
                         ShowSavedClientDetail();
@@ -172,7 +172,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     Task<decimal> Result_1 = response_1.Content.ReadAsAsync<decimal>();
                     Result_1.Wait();
-                    DravonixMessageBox.Show(Convert.ToInt32(Result_1.Result).ToString() + " Record Added Or Updated in Client Custom Field.");
+                    OrionMessageBox.Show(Convert.ToInt32(Result_1.Result).ToString() + " Record Added Or Updated in Client Custom Field.");
                 }
                 else
                     G.ShowError(response_1.Content.ReadAsAsync<ExceptionModel>().Result);
@@ -180,7 +180,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -195,45 +195,45 @@ namespace Dravonix.Desktop.Masters
             // ClientShare has no such guard and is always converted.
             var result = new ClientBackOfficeDetail()
             {
-                AccountID = ClientCodeHelpButtonEdit.EditValue.ToDravonixString(),
-                CKYCRefNo = oClientBrokOfficeDetail1.CKYCRefNo.EditValue.ToDravonixString(),
-                KRAType = oClientBrokOfficeDetail1.KRAType.EditValue.ToDravonixString(),
-                RiskCategory = oClientBrokOfficeDetail1.RiskCategory.EditValue.ToDravonixString(),
-                UIDEnrollmentNo = oClientBrokOfficeDetail1.UIDEnrolled.EditValue.ToDravonixString(),
-                PayoutFlag = oClientBrokOfficeDetail1.PayOut.EditValue.ToDravonixString(),
-                ProtectedAccount = (oClientBrokOfficeDetail1.Protected.Checked ? "Y" : "N").ToDravonixString(),
-                RGESSFlag = (oClientBrokOfficeDetail1.RGESSFlag.Checked ? "Y" : "N").ToDravonixString(),
-                CTCLExport = (oClientBrokOfficeDetail1.CTCLExport.Checked ? "Y" : "N").ToDravonixString(),
-                BuyBackPosting = oClientBrokOfficeDetail1.BuyBackPosting.EditValue.ToDravonixString(),
-                TradingSoftwareType = oClientBrokOfficeDetail1.TradingSoftware.EditValue.ToDravonixString(),
-                SettlementDay = oClientBrokOfficeDetail1.SettlementDay.EditValue.ToDravonixString(),
-                KYCMode = oClientBrokOfficeDetail1.KYCMode.EditValue.ToDravonixString(),
-                ModifyRemark = oClientBrokOfficeDetail1.ModifyRemark.EditValue.ToDravonixString(),
+                AccountID = ClientCodeHelpButtonEdit.EditValue.ToOrionString(),
+                CKYCRefNo = oClientBrokOfficeDetail1.CKYCRefNo.EditValue.ToOrionString(),
+                KRAType = oClientBrokOfficeDetail1.KRAType.EditValue.ToOrionString(),
+                RiskCategory = oClientBrokOfficeDetail1.RiskCategory.EditValue.ToOrionString(),
+                UIDEnrollmentNo = oClientBrokOfficeDetail1.UIDEnrolled.EditValue.ToOrionString(),
+                PayoutFlag = oClientBrokOfficeDetail1.PayOut.EditValue.ToOrionString(),
+                ProtectedAccount = (oClientBrokOfficeDetail1.Protected.Checked ? "Y" : "N").ToOrionString(),
+                RGESSFlag = (oClientBrokOfficeDetail1.RGESSFlag.Checked ? "Y" : "N").ToOrionString(),
+                CTCLExport = (oClientBrokOfficeDetail1.CTCLExport.Checked ? "Y" : "N").ToOrionString(),
+                BuyBackPosting = oClientBrokOfficeDetail1.BuyBackPosting.EditValue.ToOrionString(),
+                TradingSoftwareType = oClientBrokOfficeDetail1.TradingSoftware.EditValue.ToOrionString(),
+                SettlementDay = oClientBrokOfficeDetail1.SettlementDay.EditValue.ToOrionString(),
+                KYCMode = oClientBrokOfficeDetail1.KYCMode.EditValue.ToOrionString(),
+                ModifyRemark = oClientBrokOfficeDetail1.ModifyRemark.EditValue.ToOrionString(),
                 CKYCBatchNo = Util.IsNullOrEmpty(oClientBrokOfficeDetail1.CKYCBatchNo.EditValue) ? (double?)null : oClientBrokOfficeDetail1.CKYCBatchNo.EditValue.ToNumberDouble(),
                 KYCBatchNo = Util.IsNullOrEmpty(oClientBrokOfficeDetail1.KYCBatchNo.EditValue) ? (double?)null : oClientBrokOfficeDetail1.KYCBatchNo.EditValue.ToNumberDouble(),
-                KYCExportDate = oClientBrokOfficeDetail1.KYCExportDate.EditValue.ToDravonixDate(),
-                KYCExportBy = oClientBrokOfficeDetail1.KYCExportBy.EditValue.ToDravonixString(),
-                KYCReferenceNo = oClientBrokOfficeDetail1.KYCEReferenceNo.EditValue.ToDravonixString(),
-                PaymentType = oClientBrokOfficeDetail1.PaymentType.EditValue.ToDravonixString(),
-                SettlementDate = oClientBrokOfficeDetail1.SettlementDate.EditValue.ToDravonixDate(),
-                CTCLCategory = oClientBrokOfficeDetail1.CTCLCategory.EditValue.ToDravonixString(),
-                AadharVirtualID = oClientBrokOfficeDetail1.AadharVirtualID.EditValue.ToDravonixString(),
-                UPIID = oClientBrokOfficeDetail1.UPIID.EditValue.ToDravonixString(),
-                GSTRegistrationNo = oClientBrokOfficeDetail1.GSTRegistrationNo.EditValue.ToDravonixString(),
-                GSTRegistrationDate = oClientBrokOfficeDetail1.GSTRegistrationDate.EditValue.ToDravonixDate(),
-                FATCAFlag = oClientBrokOfficeDetail1.FATCAFlag.EditValue.ToDravonixString(),
-                MinorFlag = (oClientBrokOfficeDetail1.MinorFlag.Checked ? "Y" : "N").ToDravonixString(),
+                KYCExportDate = oClientBrokOfficeDetail1.KYCExportDate.EditValue.ToOrionDate(),
+                KYCExportBy = oClientBrokOfficeDetail1.KYCExportBy.EditValue.ToOrionString(),
+                KYCReferenceNo = oClientBrokOfficeDetail1.KYCEReferenceNo.EditValue.ToOrionString(),
+                PaymentType = oClientBrokOfficeDetail1.PaymentType.EditValue.ToOrionString(),
+                SettlementDate = oClientBrokOfficeDetail1.SettlementDate.EditValue.ToOrionDate(),
+                CTCLCategory = oClientBrokOfficeDetail1.CTCLCategory.EditValue.ToOrionString(),
+                AadharVirtualID = oClientBrokOfficeDetail1.AadharVirtualID.EditValue.ToOrionString(),
+                UPIID = oClientBrokOfficeDetail1.UPIID.EditValue.ToOrionString(),
+                GSTRegistrationNo = oClientBrokOfficeDetail1.GSTRegistrationNo.EditValue.ToOrionString(),
+                GSTRegistrationDate = oClientBrokOfficeDetail1.GSTRegistrationDate.EditValue.ToOrionDate(),
+                FATCAFlag = oClientBrokOfficeDetail1.FATCAFlag.EditValue.ToOrionString(),
+                MinorFlag = (oClientBrokOfficeDetail1.MinorFlag.Checked ? "Y" : "N").ToOrionString(),
 
-                MTFStatus = (oClientBrokOfficeDetail1.MTFStatus.Checked ? "Y" : "N").ToDravonixString(),
-                MTFStatusDate = oClientBrokOfficeDetail1.MTFStatusDate.EditValue.ToDravonixDate(),
-                MTFRemarks = oClientBrokOfficeDetail1.MTFRemarks.EditValue.ToDravonixString(),
+                MTFStatus = (oClientBrokOfficeDetail1.MTFStatus.Checked ? "Y" : "N").ToOrionString(),
+                MTFStatusDate = oClientBrokOfficeDetail1.MTFStatusDate.EditValue.ToOrionDate(),
+                MTFRemarks = oClientBrokOfficeDetail1.MTFRemarks.EditValue.ToOrionString(),
 
                 ClientShare = oClientBrokOfficeDetail1.ClientShare.EditValue.ToNumberDouble(),
-                CSC = oClientBrokOfficeDetail1.CSC.EditValue.ToDravonixString(),
-                APPANNo = oClientBrokOfficeDetail1.APPANNo.EditValue.ToDravonixString(),
-                CKYCCategory = oClientBrokOfficeDetail1.CKYCCategory.EditValue.ToDravonixString(),
-                TypeOfDoc = oClientBrokOfficeDetail1.DocumentType.EditValue.ToDravonixString(),
-                UnTracedFlag = oClientBrokOfficeDetail1.UnTracedFlag.EditValue.ToDravonixString()
+                CSC = oClientBrokOfficeDetail1.CSC.EditValue.ToOrionString(),
+                APPANNo = oClientBrokOfficeDetail1.APPANNo.EditValue.ToOrionString(),
+                CKYCCategory = oClientBrokOfficeDetail1.CKYCCategory.EditValue.ToOrionString(),
+                TypeOfDoc = oClientBrokOfficeDetail1.DocumentType.EditValue.ToOrionString(),
+                UnTracedFlag = oClientBrokOfficeDetail1.UnTracedFlag.EditValue.ToOrionString()
             };
 
 
@@ -247,68 +247,68 @@ namespace Dravonix.Desktop.Masters
         /// </summary>
         public void ObjectToControlClientBackOffice(ClientBackOfficeDetail detail)
         {
-            oClientBrokOfficeDetail1.CKYCRefNo.EditValue = detail.CKYCRefNo.ToDravonixString();
-            oClientBrokOfficeDetail1.KRAType.EditValue = detail.KRAType.ToDravonixString();
-            oClientBrokOfficeDetail1.RiskCategory.EditValue = detail.RiskCategory.ToDravonixString();
-            oClientBrokOfficeDetail1.UIDEnrolled.EditValue = detail.UIDEnrollmentNo.ToDravonixString();
+            oClientBrokOfficeDetail1.CKYCRefNo.EditValue = detail.CKYCRefNo.ToOrionString();
+            oClientBrokOfficeDetail1.KRAType.EditValue = detail.KRAType.ToOrionString();
+            oClientBrokOfficeDetail1.RiskCategory.EditValue = detail.RiskCategory.ToOrionString();
+            oClientBrokOfficeDetail1.UIDEnrolled.EditValue = detail.UIDEnrollmentNo.ToOrionString();
             // PayoutFlag is assigned as stored, without the string conversion used for the
             // neighbouring fields.
             oClientBrokOfficeDetail1.PayOut.EditValue = detail.PayoutFlag;
-            if (detail.ProtectedAccount.ToDravonixString() == "Y")
+            if (detail.ProtectedAccount.ToOrionString() == "Y")
             {
                 oClientBrokOfficeDetail1.Protected.Checked = true;
             }
             else { oClientBrokOfficeDetail1.Protected.Checked = false; }
 
-            if (detail.RGESSFlag.ToDravonixString() == "Y")
+            if (detail.RGESSFlag.ToOrionString() == "Y")
             {
                 oClientBrokOfficeDetail1.RGESSFlag.Checked = true;
             }
             else { oClientBrokOfficeDetail1.RGESSFlag.Checked = false; }
 
 
-            if (detail.CTCLExport.ToDravonixString() == "Y")
+            if (detail.CTCLExport.ToOrionString() == "Y")
             {
                 oClientBrokOfficeDetail1.CTCLExport.Checked = true;
             }
             else { oClientBrokOfficeDetail1.CTCLExport.Checked = false; }
 
 
-            oClientBrokOfficeDetail1.BuyBackPosting.EditValue = detail.BuyBackPosting.ToDravonixString();
-            oClientBrokOfficeDetail1.TradingSoftware.EditValue = detail.TradingSoftwareType.ToDravonixString();
-            oClientBrokOfficeDetail1.SettlementDay.EditValue = detail.SettlementDay.ToDravonixString();
-            oClientBrokOfficeDetail1.KYCMode.EditValue = detail.KYCMode.ToDravonixString();
-            oClientBrokOfficeDetail1.ModifyRemark.EditValue = detail.ModifyRemark.ToDravonixString();
-            oClientBrokOfficeDetail1.CKYCExportDate.EditValue = detail.CKYCExportDate.ToDravonixDate();
-            oClientBrokOfficeDetail1.CKYCExportBy.EditValue = detail.CKYCExportUser.ToDravonixString();
+            oClientBrokOfficeDetail1.BuyBackPosting.EditValue = detail.BuyBackPosting.ToOrionString();
+            oClientBrokOfficeDetail1.TradingSoftware.EditValue = detail.TradingSoftwareType.ToOrionString();
+            oClientBrokOfficeDetail1.SettlementDay.EditValue = detail.SettlementDay.ToOrionString();
+            oClientBrokOfficeDetail1.KYCMode.EditValue = detail.KYCMode.ToOrionString();
+            oClientBrokOfficeDetail1.ModifyRemark.EditValue = detail.ModifyRemark.ToOrionString();
+            oClientBrokOfficeDetail1.CKYCExportDate.EditValue = detail.CKYCExportDate.ToOrionDate();
+            oClientBrokOfficeDetail1.CKYCExportBy.EditValue = detail.CKYCExportUser.ToOrionString();
             oClientBrokOfficeDetail1.CKYCBatchNo.EditValue = detail.CKYCBatchNo.ToNumberDouble();
-            oClientBrokOfficeDetail1.SettlementDate.EditValue = detail.SettlementDate.ToDravonixDate();
+            oClientBrokOfficeDetail1.SettlementDate.EditValue = detail.SettlementDate.ToOrionDate();
             oClientBrokOfficeDetail1.CKYCBatchNo.EditValue = detail.CKYCBatchNo.ToNumberDouble();
             oClientBrokOfficeDetail1.KYCBatchNo.EditValue = detail.KYCBatchNo.ToNumberDouble();
-            oClientBrokOfficeDetail1.KYCExportDate.EditValue = detail.KYCExportDate.ToDravonixDate();
-            oClientBrokOfficeDetail1.KYCExportBy.EditValue = detail.KYCExportBy.ToDravonixString();
-            oClientBrokOfficeDetail1.KYCEReferenceNo.EditValue = detail.KYCReferenceNo.ToDravonixString();
-            oClientBrokOfficeDetail1.PaymentType.EditValue = detail.PaymentType.ToDravonixString();
-            oClientBrokOfficeDetail1.CTCLCategory.EditValue = detail.CTCLCategory.ToDravonixString();
-            oClientBrokOfficeDetail1.AadharVirtualID.EditValue = detail.AadharVirtualID.ToDravonixString();
-            oClientBrokOfficeDetail1.UPIID.EditValue = detail.UPIID.ToDravonixString();
-            oClientBrokOfficeDetail1.GSTRegistrationNo.EditValue = detail.GSTRegistrationNo.ToDravonixString();
-            oClientBrokOfficeDetail1.GSTRegistrationDate.EditValue = detail.GSTRegistrationDate.ToDravonixDate();
+            oClientBrokOfficeDetail1.KYCExportDate.EditValue = detail.KYCExportDate.ToOrionDate();
+            oClientBrokOfficeDetail1.KYCExportBy.EditValue = detail.KYCExportBy.ToOrionString();
+            oClientBrokOfficeDetail1.KYCEReferenceNo.EditValue = detail.KYCReferenceNo.ToOrionString();
+            oClientBrokOfficeDetail1.PaymentType.EditValue = detail.PaymentType.ToOrionString();
+            oClientBrokOfficeDetail1.CTCLCategory.EditValue = detail.CTCLCategory.ToOrionString();
+            oClientBrokOfficeDetail1.AadharVirtualID.EditValue = detail.AadharVirtualID.ToOrionString();
+            oClientBrokOfficeDetail1.UPIID.EditValue = detail.UPIID.ToOrionString();
+            oClientBrokOfficeDetail1.GSTRegistrationNo.EditValue = detail.GSTRegistrationNo.ToOrionString();
+            oClientBrokOfficeDetail1.GSTRegistrationDate.EditValue = detail.GSTRegistrationDate.ToOrionDate();
             // A null FATCA flag is displayed as "N".
-            oClientBrokOfficeDetail1.FATCAFlag.EditValue = (detail.FATCAFlag ?? "N").ToDravonixString();
-            if (detail.MinorFlag.ToDravonixString() == "Y")
+            oClientBrokOfficeDetail1.FATCAFlag.EditValue = (detail.FATCAFlag ?? "N").ToOrionString();
+            if (detail.MinorFlag.ToOrionString() == "Y")
             {
                 oClientBrokOfficeDetail1.MinorFlag.Checked = true;
             }
             else { oClientBrokOfficeDetail1.MinorFlag.Checked = false; }
 
-            if (detail.MTFStatus.ToDravonixString() == "Y")
+            if (detail.MTFStatus.ToOrionString() == "Y")
             {
                 oClientBrokOfficeDetail1.MTFStatus.Checked = true;
             }
             else { oClientBrokOfficeDetail1.MTFStatus.Checked = false; }
 
-            oClientBrokOfficeDetail1.MTFStatusDate.EditValue = detail.MTFStatusDate.ToDravonixDate();
+            oClientBrokOfficeDetail1.MTFStatusDate.EditValue = detail.MTFStatusDate.ToOrionDate();
             oClientBrokOfficeDetail1.MTFRemarks.EditValue = detail.MTFRemarks;
             oClientBrokOfficeDetail1.ModifiedBy.EditValue = detail.ModifiedBy;
             oClientBrokOfficeDetail1.ModifiedDate.EditValue = detail.ModifiedDate;
@@ -355,7 +355,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     Task<decimal> Result = response.Content.ReadAsAsync<decimal>();
                     Result.Wait();
-                    DravonixMessageBox.Show(Convert.ToInt32(Result.Result).ToString() + " Record Affected.");
+                    OrionMessageBox.Show(Convert.ToInt32(Result.Result).ToString() + " Record Affected.");
                     // Resets the panel before reloading the saved client, so the fields are
                     // refilled from the server copy rather than left as typed.
                     oClientBrokOfficeDetail1.RefresAction();
@@ -367,7 +367,7 @@ namespace Dravonix.Desktop.Masters
             catch (Exception ex)
             {
                 Logger.Log(ex.Message);
-                DravonixMessageBox.Show(ex.Message);
+                OrionMessageBox.Show(ex.Message);
             }
         }
 
@@ -397,7 +397,7 @@ namespace Dravonix.Desktop.Masters
             {
                 Logger.Log(ex.Message);
                 // Errors here go to a standard MessageBox, unlike the save paths, which use
-                // DravonixMessageBox.
+                // OrionMessageBox.
                 MessageBox.Show(ex.Message);
             }
         }

@@ -45,7 +45,7 @@ namespace Dravonix.Desktop.Masters
                 ClientMasterHelp helpObject = new ClientMasterHelp();
                 if (Type.Equals("VIEW"))
                 {
-                    helpObject = this.G.HelpObject as ClientMasterHelp;
+                    helpObject = G.HelpObject as ClientMasterHelp;
                 }
                 else if (Type.Equals("TAB"))
                 {
@@ -68,7 +68,7 @@ namespace Dravonix.Desktop.Masters
                         ClientMasterHelp helpObject1 = new ClientMasterHelp();
                         if (Type.Equals("VIEW"))
                         {
-                            helpObject1 = this.G.HelpObject as ClientMasterHelp;
+                            helpObject1 = G.HelpObject as ClientMasterHelp;
                         }
                         else if (Type.Equals("TAB"))
                         {
@@ -109,7 +109,7 @@ namespace Dravonix.Desktop.Masters
                     ClientMasterHelp helpObject1 = new ClientMasterHelp();
                     if (Type.Equals("VIEW"))
                     {
-                        helpObject1 = this.G.HelpObject as ClientMasterHelp;
+                        helpObject1 = G.HelpObject as ClientMasterHelp;
                     }
                     else if (Type.Equals("TAB"))
                     {

@@ -1,12 +1,8 @@
 using DevExpress.Data.Filtering;
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.UserCtrl.Utility;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Transactions;
-using Dravonix.Models.Trans;
-using Dravonix.Models.Vouchers;
 using Dravonix.Utility;
 using System;
 using System.Collections.Generic;

@@ -3,10 +3,7 @@ using Dravonix.Utility;
 using Dravonix.Desktop.API;
 using Dravonix.Models;
 using System.Net.Http;
-using Dravonix.Models.Masters.Backup;
 using Dravonix.Desktop.Masters;
-using Dravonix.Desktop.Reports.Margins;
-using Dravonix.Desktop.Reports.Margins.CDSL;
 using Dravonix.Models.Reports;
 using Newtonsoft.Json;
 using System.Data;
@@ -14,11 +11,9 @@ using Dravonix.Models.Masters;
 using CDSLBranchMaster = Dravonix.Models.Masters.CDSLBranchMaster;
 using CDSLFamilyGroupMaster = Dravonix.Models.Masters.CDSLFamilyGroupMaster;
 using Dravonix.Models.Reports.Masters;
-using Dravonix.Models.AP;
 using System.Net;
 using System.Threading.Tasks;
 using System.Collections.Generic;
-using Dravonix.Desktop.Configuration;
 using System.Net.Http.Formatting;
 
 namespace Dravonix.Desktop.Repository

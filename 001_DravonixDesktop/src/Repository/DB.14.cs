@@ -1,10 +1,8 @@
 using Dravonix.Desktop.API;
 using Dravonix.Models;
 using Dravonix.Models.EKYC;
-using Dravonix.Models.LTP;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Reports;
-using Dravonix.Models.Reports.BackOffice;
 using Dravonix.Models.Reports.EquityMargin;
 using Dravonix.Models.Reports.EquitySTT;
 using Dravonix.Utility;
@@ -12,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
-using static Dravonix.Models.Enums;
 namespace Dravonix.Desktop.Repository
 {
     public partial class DB

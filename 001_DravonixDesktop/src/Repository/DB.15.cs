@@ -3,24 +3,15 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using Dravonix.Models.Masters;
-using Dravonix.Models.Inward;
 using Dravonix.Models.Reports;
-using Dravonix.Models.Outward;
-using Dravonix.Models.Record;
-using Dravonix.Models.Enquiry;
 using Dravonix.Models;
 using Dravonix.Models.CDSL;
 using Dravonix.Models.NSDL;
-using Dravonix.Models.Accounting;
-using Dravonix.Models.CDSLOutward;
 using Dravonix.Utility;
 using Dravonix.Desktop.API;
-using Dravonix.Models.SteppingStone;
 using System.Net.Http;
 using System.Net;
 using System.Net.Http.Headers;
-using Dravonix.Models.Invoice;
-using Dravonix.Models.Admin;
 using Dravonix.Models.EKYC;
 
 

@@ -8,17 +8,13 @@ using System.Data;
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
 using Dravonix.Models;
-using Dravonix.Models.DMA;
-using Dravonix.Models.CDSL.DPTransaction;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Masters.BatchDetail;
 using Dravonix.Models.Utilities;
-using Dravonix.Models.CDSL.Filters;
 using Dravonix.Models.CDSL.Masters;
 using Dravonix.Utility;
 using Dravonix.Models.EIPO;
 using Dravonix.Models.NSDL;
-using Dravonix.Models.NSDL.Filters;
 namespace Dravonix.Desktop.Repository
 {
     public partial class DB

@@ -7,23 +7,13 @@ using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Xml.Serialization;
 using Dravonix.Models;
-using Dravonix.Models.Admin;
-using Dravonix.Models.Audit;
-using Dravonix.Models.Dealings;
-using Dravonix.Models.DMA;
-using Dravonix.Models.MasterHelps;
 using Dravonix.Models.Masters;
-using Dravonix.Models.MISReport;
-using Dravonix.Models.Orders;
 using Dravonix.Models.Reports;
 using Dravonix.Models.Securities;
 using Dravonix.Utility;
 using Dravonix.Desktop.API;
-using Dravonix.Utility.File;
 using System.Configuration;
-using Dravonix.Desktop.Activities.Masters.Parties.BrokerMaster;
 using static System.Windows.Forms.AxHost;
-using Dravonix.Desktop.Activities.Masters.Securities;
 
 namespace Dravonix.Desktop.Repository
 {

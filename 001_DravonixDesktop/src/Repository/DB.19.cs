@@ -7,13 +7,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Net;
 using System.Net.Http;
-using Dravonix.Desktop.Common;
 using System.Windows.Forms;
 using System.Data;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
 using DevExpress.XtraTreeList.Nodes;
-using Dravonix.Models.NSE.Masters;
 using Dravonix.Models.DISPunching;
 using Dravonix.Utility;
 namespace Dravonix.Desktop.Repository

@@ -8,15 +8,8 @@ using System.Threading.Tasks;
 using System.Net;
 using Dravonix.Models.Login;
 using Newtonsoft.Json;
-using Dravonix.Desktop.Models.Adjustments;
-using Dravonix.Models.Rates;
-using Dravonix.Desktop.Models.ClientLedger;
-using Dravonix.Desktop.Models.TrialTrading;
-using Dravonix.Models.AL;
 using System.Data.SqlTypes;
-using Dravonix.Desktop.Models;
 using Dravonix.Models.Interest;
-using Dravonix.Models.FCM;
 
 
 namespace Dravonix.Desktop.Repository
@@ -342,7 +335,7 @@ namespace Dravonix.Desktop.Repository
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
                 // ShowError runs before the throw, so the message is shown even if a caller
                 // swallows the exception.
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -357,7 +350,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -372,7 +365,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -387,7 +380,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -402,7 +395,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -417,7 +410,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -432,7 +425,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -447,7 +440,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -472,7 +465,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -489,7 +482,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -506,7 +499,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -522,7 +515,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -538,7 +531,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -554,7 +547,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -570,7 +563,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;
@@ -586,7 +579,7 @@ namespace Dravonix.Desktop.Repository
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
-                Dravonix.Utility.G.ShowError(task.Result);
+                G.ShowError(task.Result);
                 throw new Exception("Request Not Successfull With Error " + task.Result.ExceptionMessage);
             }
             return response;

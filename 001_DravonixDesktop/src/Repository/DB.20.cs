@@ -1,9 +1,7 @@
 using Dravonix.Desktop.API;
 using Dravonix.Models.Arbitrage;
-using Dravonix.Models.DBModels;
 using Dravonix.Models.GST;
 using Dravonix.Models.Masters;
-using Orion.Masters;
 using Dravonix.Utility;
 using System;
 using System.Collections.Generic;

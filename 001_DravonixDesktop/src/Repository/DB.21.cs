@@ -1,12 +1,9 @@
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.UserControls;
 using Dravonix.Models;
 using Dravonix.Models.Complience;
 using Dravonix.Models.Import;
-using Dravonix.Models.Inventory;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Masters.FinPlus;
 using Dravonix.Models.Reports;
 using Dravonix.Models.Reports.Financial;
 using Dravonix.Utility;

@@ -1,55 +1,13 @@
-using QuaneTor.Controls.FinEngine;
-using QuaneTor.Controls.New;
 using Dravonix;
-using Orion.Controls;
-using Orion.Controls.PMS;
 using Dravonix.Desktop.API;
 using Dravonix.Models;
 using Dravonix.Models.Common;
-using Dravonix.Models.CTCL;
-using Dravonix.Models.Enums;
-using Dravonix.Models.EOD;
-using Dravonix.Models.EOD.Depository;
-using Dravonix.Models.EOD.FinalReport;
-using Dravonix.Models.EOD.Procedures;
-using Dravonix.Models.EOD.Setup;
-using Dravonix.Models.EOD.Stocks;
-using Dravonix.Models.EOD.SystemRoutine;
-using Dravonix.Models.EOD.Tables;
-using Dravonix.Models.EOD.Validations;
-using Dravonix.Models.ESMS;
-using Dravonix.Models.ExchangeQC;
-using Dravonix.Models.Manufacture;
 using Dravonix.Models.Masters;
 using Dravonix.Models.PMS;
-using Dravonix.Models.PMS.Jobs;
-using Dravonix.Models.PMS.Masters;
-using Dravonix.Models.PMS.Navigation;
-using Dravonix.Models.PMS.PortfolioLaunch;
-using Dravonix.Models.RBI;
-using Dravonix.Models.Report;
-using Dravonix.Models.Report.EOD;
-using Dravonix.Models.Report.Reports;
 using Dravonix.Models.Reports;
-using Dravonix.Models.Reports.ObdaTor;
 using Dravonix.Models.Request.Common;
-using Dravonix.Models.Request.PMS.Masters;
-using Dravonix.Models.Request.PMS.PortfolioSetting;
-using Dravonix.Models.Request.PMS.SIP;
-using Dravonix.Models.Request.PMS.LornetixPortfolioSetting;
-using Dravonix.Models.Response.Common;
-using Dravonix.Models.Response.PMS.Masters;
-using Dravonix.Models.Response.PMS.PortfolioSetting;
-using Dravonix.Models.Response.PMS.Reports;
-using Dravonix.Models.Response.PMS.SIP;
-using Dravonix.Models.Response.PMS.LornetixPortfolioSettings;
 using Dravonix.Models.Securities;
-using Dravonix.Models.SOA;
-using Dravonix.Models.VoucherSetting;
-using Dravonix.Models.Vouchers.Request;
-using Orion.Mrc.Controls.Request;
 using Dravonix.Utility;
-using Orion.ERP;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -61,26 +19,11 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models.Log;
-using Dravonix.Models.MasterReports;
-using Dravonix.Models.Request.PMS.Report;
-using Dravonix.Models.Request.PMS.Transaction;
 using Dravonix.Models.Reports.Masters;
 using Dravonix.Models.Response;
-using Dravonix.Models.Response.PMS;
-using Dravonix.Models.SocketModal;
-using Dravonix.Models.StockExchange;
-using Dravonix.Models.Request.Common.ERP;
-using Dravonix.Models.Request.ERP;
-using Dravonix.Models.ProfitLoss;
 using Dravonix.Models.Request;
-using Dravonix.Models.CorporateActions;
 using Dravonix.Models.EKYC;
-using Dravonix.Models.Reports.Report.Masters;
-using Dravonix.Models.Masters.PMS.Constants;
-using Dravonix.Models.Response.Stocks;
-using Dravonix.Models.CtclPortfolio;
 using Dravonix.Models.Utilities;
-using Orion.Controls.Utilities;
 
 namespace Dravonix.Desktop.Repository
 {
@@ -415,7 +358,7 @@ namespace Dravonix.Desktop.Repository
             // The date is sent in ISO form so the server reads it the same way regardless of the
             // desktop's regional settings.
             HttpResponseMessage Result = Repo.GetResponse($"Vouchers/VoucherSetting/GetCurrencyRate?CurrencyType={CurrecnyType.OrionUrlEncode()}" +
-                $"&CurrencyDate={CurrencyDate.ToISODateString()}");
+                $"&CurrencyDate={Util.ToISODateString(CurrencyDate)}");
 
             if (Result.StatusCode == HttpStatusCode.OK)
             {

@@ -1,21 +1,13 @@
 using DevExpress.Data.ChartDataSources;
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
-using Orion.Financial.DTO;
-using Orion.LookNFeel;
 using Dravonix.Models;
-using Dravonix.Models.DTO.Reports;
 using Dravonix.Models.Financial;
 using Dravonix.Models.Financial.Margin;
 using Dravonix.Models.Import;
-using Dravonix.Models.Master;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Reports.Financial;
 using Dravonix.Models.Reports.GeneralReport;
-using Dravonix.Models.Reports.PMS;
-using Dravonix.Models.Trade;
-using Orion.UI.Logging;
-using Orion.UIHelpers.Forms;
 using Dravonix.Utility;
 using System;
 using System.Collections.Generic;
@@ -24,7 +16,6 @@ using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using static log4net.Appender.RollingFileAppender;
-using static Dravonix.Desktop.Common.Event;
 
 namespace Dravonix.Desktop.Repository
 {

@@ -1,15 +1,9 @@
 #define NET471
-using Itenso.TimePeriod;
 using Microsoft.SqlServer.Server;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Orion.AB2EKYC.Repository;
-using Orion.Cache.CDSL;
-using Orion.Cache.DataHelper;
-using Orion.Core.Authentication;
 using Dravonix.Desktop.API;
 using Dravonix.Models;
-using Dravonix.Models.Financial.CDSL;
 using Dravonix.Utility;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.Helpers.Common;
-using Dravonix.Desktop.Model;
 using Dravonix.Models;
 using Dravonix.Models.Common;
 using Dravonix.Models.Financial.Voucher;

@@ -9,20 +9,17 @@ using Dravonix;
 using Dravonix.Desktop.API;
 using Dravonix.Models;
 using Dravonix.Models.Common;
-using Dravonix.Models.Entity;
 using Dravonix.Models.Financial;
-using Dravonix.Models.Financial.Allocation;
 
 using Dravonix.Models.Financial.Voucher;
-using Dravonix.Models.Master;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Messaging;
 using Dravonix.Models.Reports;
 using Dravonix.Models.Security;
 using Dravonix.Utility;
 using Newtonsoft.Json;
 using Dravonix.Models.Response;
 using Dravonix.Models.Request;
+using Dravonix.Models.Login;
 
 
 namespace Dravonix.Desktop.Repository

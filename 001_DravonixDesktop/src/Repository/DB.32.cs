@@ -1,14 +1,8 @@
 using log4net;
 using Newtonsoft.Json.Linq;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.MISEngineServcie;
-using Dravonix.Desktop.Modules.UI.Helpers.DocFix;
-using Dravonix.Desktop.Modules.UI.Masters.Forms.DocFix;
 using Dravonix.Models;
-using Dravonix.Models.BackOffice;
 using Dravonix.Models.Masters;
-using Dravonix.Models.MIS.Solvency;
-using Dravonix.Models.MIS.StaticMIS;
 using Dravonix.Utility;
 using System;
 using System.Collections.Generic;
@@ -23,7 +17,7 @@ namespace Dravonix.Desktop.Repository
     /// Static gateway to the master-data web service. Every method builds its own ApiService, so
     /// headers added to one call never reach another call.
     /// </summary>
-    public class DB
+    public partial class DB
     {
          public static List<ExcludeIntroExchMapping> GetExcludeIntroExchMapping()
         {

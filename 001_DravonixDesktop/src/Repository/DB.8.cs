@@ -2,23 +2,10 @@ using Newtonsoft.Json;
 using Dravonix.Desktop.API;
 using Dravonix.Models;
 using Dravonix.Models.ClientMasterOnline;
-using Dravonix.Models.Commodity;
-using Dravonix.Models.Contracts;
-using Dravonix.Models.DataTransferObjects.GridItems;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Misc;
 using Dravonix.Models.PMS;
-using Dravonix.Models.PMS.Keywords;
-using Dravonix.Models.PMS.Reports.Trading;
-using Dravonix.Models.Reports.Finance;
 using Dravonix.Models.Reports.Financial;
-using Dravonix.Models.Reports.TradeControl;
-using Dravonix.Models.Reports.Trading;
-using Dravonix.Models.Reports.Valuation;
-using Dravonix.Models.RiskManagement;
 using Dravonix.Models.Security;
-using Dravonix.Models.Setup;
-using Dravonix.Models.Utility;
 using Dravonix.Utility;
 using System;
 using System.Collections.Generic;
@@ -26,8 +13,6 @@ using System.Data;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
-using static Dravonix.Models.EKYC.UploadEKYC;
-using static Dravonix.Utility.Enums;
 
 namespace Dravonix.Desktop.Repository
 {

@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Dravonix.Models;
 using Dravonix.Utility;
-using Dravonix.Desktop.GridView;
-using Dravonix.Models.ConstData;
 using static System.Net.WebRequestMethods;
 using Dravonix.Models.Reports;
-using Dravonix.Desktop.Helper;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using Dravonix.Desktop.API;
-using Dravonix.Models.Uploads;
-using static Dravonix.Models.Masters.Slab;
 using Dravonix.Models.Masters;
 
 namespace Dravonix.Desktop.Repository

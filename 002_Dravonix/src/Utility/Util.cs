@@ -76,7 +76,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static string ConvertObjectToJSON(object obj)
+        public static string ConvertObjectToJSON(this object obj)
         {
             return JsonConvert.SerializeObject(obj);
         }
@@ -145,7 +145,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="str"></param>
         /// <returns></returns>
-        public static string OrionUrlEncode(string str)
+        public static string OrionUrlEncode(this string str)
         {
             if (string.IsNullOrEmpty(str))
                 return string.Empty;
@@ -332,7 +332,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="dt"></param>
         /// <returns></returns>
-        public static string ToISODateString(DateTime? dt)
+        public static string ToISODateString(this DateTime? dt)
         {
             return string.Format("{0:yyyy-MM-dd}", dt);
         }
@@ -342,7 +342,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static decimal? ToNumber(object obj)
+        public static decimal? ToNumber(this object obj)
         {
             decimal? newobj = null;
             decimal intVal = 0;
@@ -363,7 +363,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static double? ToNumberDouble(object obj)
+        public static double? ToNumberDouble(this object obj)
         {
             double? newobj = null;
             double dblVal = 0.00;
@@ -404,7 +404,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static string ToOrionString(object obj)
+        public static string ToOrionString(this object obj)
         {
             if (obj == null)
                 return null;
@@ -452,7 +452,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static DateTime? ToOrionDate(object obj)
+        public static DateTime? ToOrionDate(this object obj)
         {
             if (obj == null)
                 return null;
@@ -567,7 +567,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static bool IsNullOrEmpty(object obj)
+        public static bool IsNullOrEmpty(this object obj)
         {
             if (obj == null)
                 return true;
@@ -757,7 +757,7 @@ namespace Dravonix.Utility
         /// </summary>
         /// <param name="data"></param>
         /// <returns></returns>
-        public static string MaskString(string data)
+        public static string MaskString(this string data)
         {
             string Reponce = string.Empty;
             if (string.IsNullOrEmpty(data))
@@ -1319,7 +1319,7 @@ namespace Dravonix.Utility
         /// <returns></returns>
         public static byte[] AddTextToPdf(byte[] pdfBytes, string text, Rectangle rect, float textSize)
         {
-            return PDFUtility.AddTextToPDF(pdfBytes, text, 0, 0, 200, 50, 12, "Arial", "#000000", "transparent", "transparent", 0);
+            return PDFCore.PDFTextAdder.AddTextToPDF(pdfBytes, text, 0, 0, 200, 50, 12, "Arial", "#000000", "transparent", "transparent", 0);
         }
 
         /// <summary>

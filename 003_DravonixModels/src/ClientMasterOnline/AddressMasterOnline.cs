@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.ClientMasterOnline
     /// FluentValidation runs AddressMasterValidation on this type when it is validated through the
     /// attribute factory, so rule changes belong in that validator.
     /// </summary>
-    [Validator(typeof(AddressMasterValidation))]
     public class AddressMasterOnline
     {
         #region [ AddressMasterOnline Class Properties ]

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.ClientMasterOnline
     /// <summary>
     /// Rules come from BankDetailValidation through the FluentValidation attribute.
     /// </summary>
-    [Validator(typeof(BankDetailValidation))]
     public class BankDetailOnline
     {
         #region [ BankDetailOnline Class Properties ]

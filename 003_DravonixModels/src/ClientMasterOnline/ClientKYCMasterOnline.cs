@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.ClientMasterOnline
     /// <summary>
     /// ClientKYCMasterValidation enforces the rules; this class itself puts no limits on any value.
     /// </summary>
-    [Validator(typeof(ClientKYCMasterValidation))]
     public class ClientKYCMasterOnline
     {
 		#region [ ClientKYCMasterOnline Class Properties ]

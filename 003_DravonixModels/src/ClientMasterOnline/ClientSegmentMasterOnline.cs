@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.ClientMasterOnline
     /// <summary>
     /// Segment activation row, validated by ClientSegmentMasterValidation.
     /// </summary>
-    [Validator(typeof(ClientSegmentMasterValidation))]
     public class ClientSegmentMasterOnline
     {
         #region [ ClientSegmentMasterOnline Class Properties ]

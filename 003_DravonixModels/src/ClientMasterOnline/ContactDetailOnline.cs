@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.ClientMasterOnline
     /// <summary>
     /// ContactDetailValidation holds the rules; ISD and STD are strings, so leading zeros are kept.
     /// </summary>
-    [Validator(typeof(ContactDetailValidation))]
     public class ContactDetailOnline
     {
         #region [ ContactDetailOnline Class Properties ]

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.ClientMasterOnline
     /// <summary>
     /// Depository account row, validated by DepositoryDetailValidation.
     /// </summary>
-    [Validator(typeof(DepositoryDetailValidation))]
     public class DepositoryDetailOnline
     {
         #region [ DepositoryDetailOnline Class Properties ]

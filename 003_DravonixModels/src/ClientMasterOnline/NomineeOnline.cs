@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.ClientMasterOnline
     /// Validation rules live in NomineeValidation, attached through the FluentValidation attribute,
     /// so they run wherever attribute-based validation is wired in and not on plain construction.
     /// </summary>
-    [Validator(typeof(NomineeValidation))]
     public class NomineeOnline
     {
         public string SLNO { get; set; }

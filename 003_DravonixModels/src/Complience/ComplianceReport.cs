@@ -1,4 +1,3 @@
-using Dravonix.Models.Masters.Request;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

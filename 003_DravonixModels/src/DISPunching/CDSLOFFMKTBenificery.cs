@@ -2,7 +2,6 @@
 //Class use for CDSL OFF Market Benificery Transfer.
 //-------------------------------------------
 
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.DISPunching
@@ -11,7 +10,6 @@ namespace Dravonix.Models.DISPunching
     /// Checked by CDSLOFFMarketBenificeryTrfValidation through the FluentValidation attribute;
     /// renaming or removing a property here must match the rules in that validator.
     /// </summary>
-    [Validator(typeof(CDSLOFFMarketBenificeryTrfValidation))]
     public class CDSLOFFMKTBenificery
     {
         public string RowDetail { get; set; }

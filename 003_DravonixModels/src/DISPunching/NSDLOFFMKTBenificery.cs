@@ -3,7 +3,6 @@
 //-------------------------------------------
 
 
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.DISPunching
@@ -12,7 +11,6 @@ namespace Dravonix.Models.DISPunching
     /// Checked by NSDLOFFMarketBenificeryTrfValidation through the FluentValidation attribute;
     /// property names here must stay in step with that validator.
     /// </summary>
-    [Validator(typeof(NSDLOFFMarketBenificeryTrfValidation))]
     public class NSDLOFFMKTBenificery
     {
         public string RowDetail { get; set; }

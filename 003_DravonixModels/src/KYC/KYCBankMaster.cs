@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.KYC
     /// Checked by KYCBankMasterValidation. RegistrationNo links the bank row to a registration
     /// before a client code exists; ECS fields are absent here.
     /// </summary>
-    [Validator(typeof(KYCBankMasterValidation))]
     public class KYCBankMaster
     {
         public string BankID { get; set; }

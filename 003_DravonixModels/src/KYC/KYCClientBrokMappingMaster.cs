@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.KYC
     /// Checked by KYCClientBrokMappingMasterValidation; one row maps an account to a slab for one
     /// exchange and segment from StartDate.
     /// </summary>
-    [Validator(typeof(KYCClientBrokMappingMasterValidation))]
     public class KYCClientBrokMappingMaster
     {
         public string FirmID { get; set; }

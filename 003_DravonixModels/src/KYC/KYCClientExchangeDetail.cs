@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.KYC
@@ -7,7 +6,6 @@ namespace Dravonix.Models.KYC
     /// Checked by KYCClientExchangeDetailValidation; one row per exchange enrolment, with the UCC
     /// held as a string.
     /// </summary>
-    [Validator(typeof(KYCClientExchangeDetailValidation))]
     public class KYCClientExchangeDetail
     {
         public string FirmID { get; set; }

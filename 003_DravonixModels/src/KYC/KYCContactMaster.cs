@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.KYC
     /// Checked by KYCContactMasterValidation; the registration-time counterpart of
     /// ContactDetailModif, lacking RelatedTo.
     /// </summary>
-    [Validator(typeof(KYCContactMasterValidation))]
     public class KYCContactMaster
     {
         public string ContactID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.KYC
     /// Checked by KYCDPMasterValidation; corresponds to DepositoryDetailModif under different
     /// names, for example DPID to DepositoryID and POADectDate to POAInactiveDate.
     /// </summary>
-    [Validator(typeof(KYCDPMasterValidation))]
     public class KYCDPMaster
     {
         public string SerialNo { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -9,7 +8,6 @@ namespace Dravonix.Models.KYC
     /// RelatedPersonDetailModif but with different property names, so mapping between them is
     /// explicit.
     /// </summary>
-    [Validator(typeof(KYCDirectorMasterValidation))]
     public class KYCDirectorMaster
     {
         public string SerialNo { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.KYC
     /// Checked by KYCMasterValidation; the registration-time counterpart of ClientKYCMasterModif,
     /// with different names such as FatherSpouse, IncorpPlace and RegnNo.
     /// </summary>
-    [Validator(typeof(KYCMasterValidation))]
     public class KYCMaster
     {
         public string RegistrationNo { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.KYC
     /// Checked by KYCRegistrationDataValiadtion, a name kept exactly as declared. It inherits the
     /// OrionRequest members.
     /// </summary>
-    [Validator(typeof(KYCRegistrationDataValiadtion))]
     public class KYCRegistrationData : OrionRequest
     {
         public string RegType { get; set; }

@@ -1,4 +1,3 @@
-using Dravonix.Base;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;

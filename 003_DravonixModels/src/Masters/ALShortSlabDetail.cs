@@ -1,5 +1,4 @@
 using Dravonix.Models.MastersValidator;
-using FluentValidation.Attributes;
 using System;
 
 namespace Dravonix.Models.Masters
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// FluentValidation runs ALShortSlabDetailValidation on this model through the attribute.
     /// </summary>
-    [Validator(typeof(ALShortSlabDetailValidation))]
     public class ALShortSlabDetail
     {
         public string FirmID { get; set; }

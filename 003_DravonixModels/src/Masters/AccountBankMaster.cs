@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System.ComponentModel.DataAnnotations;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// FluentValidation uses AddressMasterValidation for this type, and the DataAnnotations
     /// attributes below give the required and length rules.
     /// </summary>
-    [Validator(typeof(AddressMasterValidation))]
     public class AccountBankMaster
     {
         [Required]

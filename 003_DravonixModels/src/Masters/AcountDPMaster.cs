@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validated by AccountDPMAsterValidation through the FluentValidation attribute.
     /// </summary>
-    [Validator(typeof(AccountDPMAsterValidation))]
     public class AcountDPMaster
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// The class name is spelled AcountMaster although the file and validator say AccountMaster;
     /// references must use the class name as written.
     /// </summary>
-    [Validator(typeof(AccountMasterValidation))]
     public class AcountMaster
     {
         /// <summary>

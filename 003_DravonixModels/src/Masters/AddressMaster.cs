@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// AddressMasterValidation runs on binding; the proof dates are nullable, so either may be
     /// missing.
     /// </summary>
-    [Validator(typeof(AddressMasterValidation))]
     public class AddressMaster
     {
         public string AddressID { get; set; }

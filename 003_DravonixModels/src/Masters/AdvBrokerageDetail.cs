@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Checked by AdvBrokerageDetailValidation through the FluentValidation attribute.
     /// </summary>
-    [Validator(typeof(AdvBrokerageDetailValidation))]
     public class AdvBrokerageDetail
     {
         public string FirmID { get; set; }

@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// The FluentValidation attribute ties this model to AdvBrokerageMappingValidation, so the
     /// checks live in that validator.
     /// </summary>
-    [Validator(typeof(AdvBrokerageMappingValidation))]
     public class AdvBrokerageMapping
     {
         public string FirmID { get; set; }

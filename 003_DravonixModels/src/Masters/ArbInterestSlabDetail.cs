@@ -6,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Rules come from ArbInterestSlabDetailValidation through the attribute, not from this class.
     /// </summary>
-    [FluentValidation.Attributes.Validator(typeof(Dravonix.Models.MastersValidator.ArbInterestSlabDetailValidation))]
 
     public class ArbInterestSlabDetail
 	{

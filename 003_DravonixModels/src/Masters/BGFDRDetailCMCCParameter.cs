@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using System;
 
 namespace Dravonix.Models.Masters
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// Checked by the validator named in the attribute, which FluentValidation's integration runs
     /// at model binding.
     /// </summary>
-    [Validator(typeof(MastersValidator.BGFDRDetailCMCCParameterValidation))]
 
     public class BGFDRDetailCMCCParameter
     {

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// BankDetailValidation runs on binding; besides the account and ECS fields, this row also
     /// holds penny-drop and fuzzy-match results.
     /// </summary>
-    [Validator(typeof(BankDetailValidation))]
     public class BankDetail
     {
         public string BankID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System.Diagnostics.CodeAnalysis;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// BankMasterValidation runs on binding; Status is a free string.
     /// </summary>
-    [Validator(typeof(BankMasterValidation))]
     public class BankMaster
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Checked by BranchAPMasterValidation; every date is nullable and unset dates stay null.
     /// </summary>
-    [Validator(typeof(BranchAPMasterValidation))]
     public class BranchAPMaster
     {
         public string FirmId { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// Rules for a branch come from BranchMasterValidation; the properties carry no attributes of
     /// their own.
     /// </summary>
-    [Validator(typeof(BranchMasterValidation))]
     public class BranchMaster
     {
         public string FirmID { get; set; }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Brokerage slab header, checked by BrokerageSlabMasterValidation.
     /// </summary>
-    [Validator(typeof(BrokerageSlabMasterValidation))]
     public class BrokerageSlabMaster
     {
 

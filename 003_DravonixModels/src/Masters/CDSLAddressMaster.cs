@@ -3,7 +3,6 @@ using System;
 
 using FluentValidation;
 
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -12,7 +11,6 @@ namespace Dravonix.Models.Masters
     /// The attribute binds CDSLAddressMasterValidation to this type, so an attribute-driven
     /// validator factory picks those rules up without explicit registration.
     /// </summary>
-    [Validator(typeof(CDSLAddressMasterValidation))]
     public class CDSLAddressMaster
     {
         public string AddressID { get; set; }

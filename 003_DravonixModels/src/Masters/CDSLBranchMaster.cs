@@ -1,7 +1,6 @@
 using System;
 
 using FluentValidation;
-using DravonixException;
 
 
 using Dravonix.Models.MastersValidator;
@@ -10,14 +9,12 @@ using Dapper;
 
 
 
-using FluentValidation.Attributes;
 
 namespace Dravonix.Models.Masters
 {
     /// <summary>
     /// Rules come from CDSLBranchMasterValidation via the attribute binding.
     /// </summary>
-    [Validator(typeof(CDSLBranchMasterValidation))]
     public class CDSLBranchMaster
     {
         public string FirmID { get; set; }

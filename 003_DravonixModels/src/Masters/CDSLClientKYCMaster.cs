@@ -7,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// Validated by CDSLClientKYCMasterValidation through the FluentValidation attribute; required
     /// fields and formats live there.
     /// </summary>
-    [FluentValidation.Attributes.Validator(typeof(Dravonix.Models.MastersValidator.CDSLClientKYCMasterValidation))]
     public class CDSLClientKYCMaster
 	{
 		/// <summary>

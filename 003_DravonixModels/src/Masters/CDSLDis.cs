@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// Validation is bound through CDSLDISValidation via this attribute, so the binding breaks if
     /// that type is renamed.
     /// </summary>
-    [Validator(typeof(CDSLDISValidation))]
     public class CDSLDIS : DravonixRequest
     {
         public string RowID { get; set; }

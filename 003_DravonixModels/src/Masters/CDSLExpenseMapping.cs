@@ -6,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// FluentValidation runs CDSLExpenseMappingValidation for this type through the attribute, so
     /// the rules live in that class, not here.
     /// </summary>
-    [FluentValidation.Attributes.Validator(typeof(Dravonix.Models.MastersValidator.CDSLExpenseMappingValidation))]
     public class CDSLExpenseMapping
     {
 

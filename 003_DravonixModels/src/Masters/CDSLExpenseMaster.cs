@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Bound to CDSLExpenseMasterValidation; unlike the NSDL version it has no exchange or segment.
     /// </summary>
-    [Validator(typeof(CDSLExpenseMasterValidation))]
     public class CDSLExpenseMaster
     {
         public string FirmID { get; set; }

@@ -1,6 +1,5 @@
 #region Using directives.
 
-using FluentValidation.Attributes;
 using Dravonix.Models.Masters;
 using System;
 
@@ -12,7 +11,6 @@ namespace Dravonix.Models.Masters
     /// Validated by CDSLNomineeValidation through the attribute, so rule changes belong in that
     /// validator.
     /// </summary>
-    [Validator(typeof(Dravonix.Models.MastersValidator.CDSLNomineeValidation))]
     public class CDSLNominee
     {
 

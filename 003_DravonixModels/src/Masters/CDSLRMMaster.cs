@@ -1,23 +1,17 @@
 using System;
 using System.Data.SqlClient;
 using FluentValidation;
-using DravonixException;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System.Web;
 using Dapper;
 using Newtonsoft.Json;
-using Excel;
-using Excel.Core;
 using System.ComponentModel.DataAnnotations;
-using DravonixModels.ErrorPopup;
 using FluentValidation.Results;
 namespace Dravonix.Models.Masters
 {
     /// <summary>
     /// Validated by CDSLRMMasterValidation through the attribute.
     /// </summary>
-    [Validator(typeof(CDSLRMMasterValidation))]
     public class CDSLRMMaster
     {
 

@@ -1,25 +1,19 @@
 using System;
 using System.Data.SqlClient;
 using FluentValidation;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
-using DravonixException;
 
 
 using System.Web;
 using Dapper;
 using Newtonsoft.Json;
-using Excel;
-using Excel.Core;
 using System.ComponentModel.DataAnnotations;
-using DravonixModels.ErrorPopup;
 using FluentValidation.Results;
 namespace Dravonix.Models.Masters
 {
     /// <summary>
     /// The attribute ties this type to CDSLRegionMasterValidation.
     /// </summary>
-    [Validator(typeof(CDSLRegionMasterValidation))]
     public class CDSLRegionMaster
     {
 

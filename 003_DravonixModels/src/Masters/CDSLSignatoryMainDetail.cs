@@ -1,12 +1,8 @@
 using FluentValidation;
-using DravonixException;
 using System.Collections.Generic;
 using System.Web;
 using Newtonsoft.Json;
-using Excel;
-using Excel.Core;
 using System.ComponentModel.DataAnnotations;
-using DravonixModels.ErrorPopup;
 using FluentValidation.Results;
 namespace Dravonix.Models.Masters
 {

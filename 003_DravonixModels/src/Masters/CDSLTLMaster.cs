@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Rules come from CDSLTLMasterValidation through the attribute.
     /// </summary>
-    [Validator(typeof(CDSLTLMasterValidation))]
     public class CDSLTLMaster
     {
         public string FirmID { get; set; }

@@ -1,11 +1,9 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 namespace Dravonix.Models.Masters
 {
     /// <summary>
     /// The attached validator runs when this model is bound by FluentValidation.
     /// </summary>
-    [Validator(typeof(CDStampDutyDetailValidation))]
     public class CDStampDuty
     {
         public string FirmID { get; set; }

@@ -1,12 +1,10 @@
 using System.Data.SqlClient;
 
-using DravonixException;
 
 using System.Web;
 using Dapper;
 using FluentValidation.Results;
 using FluentValidation;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -14,7 +12,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validated through CTCLBranchSettingValidation by the attribute.
     /// </summary>
-    [Validator(typeof(CTCLBranchSettingValidation))]
     public class CTCLBranchSetting
     {
 

@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
 using FluentValidation;
-using DravonixException;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System.Web;
 using Dapper;

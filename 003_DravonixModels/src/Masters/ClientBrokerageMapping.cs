@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// ClientBrokerageMappingValidation runs on binding; Delete has no default here, unlike the
     /// address and bank rows, so it starts as null.
     /// </summary>
-    [Validator(typeof(ClientBrokerageMappingValidation))]
     public class ClientBrokerageMapping
     {
         public string RowDetail { get; set; }

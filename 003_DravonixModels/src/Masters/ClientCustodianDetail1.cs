@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// FluentValidation resolves ClientCustodianDetail1Validation through this attribute, so
     /// renaming or moving that validator breaks the lookup.
     /// </summary>
-    [Validator(typeof(ClientCustodianDetail1Validation))]
     public class ClientCustodianDetail1
     {
         public string RowDetail { get; set; }

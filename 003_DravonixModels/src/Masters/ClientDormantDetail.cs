@@ -1,15 +1,11 @@
 using System;
 using System.Data.SqlClient;
-using DravonixException;
 
 
 using System.Web;
 using Dapper;
 using Newtonsoft.Json;
-using Excel;
-using Excel.Core;
 using System.ComponentModel.DataAnnotations;
-using DravonixModels.ErrorPopup;
 using FluentValidation.Results;
 namespace Dravonix.Models.Masters
 {

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// ClientExchangeDetailValidation runs on binding; ActiveFlag is a free string.
     /// </summary>
-    [Validator(typeof(ClientExchangeDetailValidation))]
     public class ClientExchangeDetail
     {
         public string FirmID { get; set; }

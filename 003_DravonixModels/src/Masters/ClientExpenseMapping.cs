@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// ClientExpenseMappingValidation runs on binding; StartDate and UpdateDate are non-nullable,
     /// so missing values bind as DateTime.MinValue.
     /// </summary>
-    [Validator(typeof(ClientExpenseMappingValidation))]
     public class ClientExpenseMapping
     {
         public string FirmID { get; set; }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -12,7 +11,6 @@ namespace Dravonix.Models.Masters
     /// Full client KYC record, checked by ClientKYCMasterValidation. Every date and amount is
     /// nullable, so partly filled records can be bound.
     /// </summary>
-    [Validator(typeof(ClientKYCMasterValidation))]
     public class ClientKYCMaster
     {
         public string FirmID { get; set; }

@@ -2,8 +2,6 @@ using System;
 
 using FluentValidation;
 
-using FluentValidation.Attributes;
-using DravonixException;
 
 using Dravonix.Models.MastersValidator;
 using System.Web;
@@ -20,7 +18,6 @@ namespace Dravonix.Models.Masters
     /// ClientMasterValidation is bound through the attribute, so renamed properties drop out of its
     /// rules.
     /// </summary>
-    [Validator(typeof(ClientMasterValidation))]
     public class ClientMaster
     {
         public string FirmID { get; set; }

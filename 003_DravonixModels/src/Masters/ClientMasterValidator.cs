@@ -1,5 +1,4 @@
 using FluentValidation;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FluentValidation.Attributes;
 using Dravonix.Models.ClientMasterOnline;
 using Dravonix.Models.MastersValidator;
 

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Rules are supplied by ClientSPLBrokMappingValidation.
     /// </summary>
-    [Validator(typeof(ClientSPLBrokMappingValidation))]
     public class ClientSPLBrokMapping
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// ClientSegmentMasterValidation runs on binding; nothing here requires ActiveDate to come
     /// before InactiveDate.
     /// </summary>
-    [Validator(typeof(ClientSegmentMasterValidation))]
     public class ClientSegmentMaster
     {
         public string FirmID { get; set; }

@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 
-using DravonixException;
 
 
 using System.Web;

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Code and name pair, checked by CodeMasterValidation.
     /// </summary>
-    [Validator(typeof(CodeMasterValidation))]
     public class CodeMaster
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Code entry that also carries a type and a parent code, checked by CodeMasterFullValidation.
     /// </summary>
-    [Validator(typeof(CodeMasterFullValidation))]
     public class CodeMasterFull
     {
         public string CodeType { get; set; }

@@ -1,5 +1,4 @@
 using System;
-using Dravonix.Models.ReportOnline;
 
 namespace Dravonix.Models.Masters
 {

@@ -1,4 +1,3 @@
-using Dravonix.Models.CombineEquityStampDutyDetailValidator;
 
 namespace Dravonix.Models.Masters
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// One contact row for a client, checked by ContactDetailValidation.
     /// </summary>
-    [Validator(typeof(ContactDetailValidation))]
     public class ContactDetail
     {
         public string ContactID { get; set; }

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// Contact carries both DataAnnotations and a FluentValidation validator, so both rule sets can
     /// apply.
     /// </summary>
-    [Validator(typeof(ContactMasterValidation))]
     public class ContactMaster
     {
         /// <summary>

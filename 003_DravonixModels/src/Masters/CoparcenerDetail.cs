@@ -1,4 +1,3 @@
-using Dravonix.Models.CoparcenerDetailValidator;
 using System;
 
 namespace Dravonix.Models.Masters

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System.ComponentModel.DataAnnotations;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Checked by CountryMasterValidation as well as by the DataAnnotations Required attributes.
     /// </summary>
-    [Validator(typeof(CountryMasterValidation))]
     public class CountryMaster
     {
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Dealer record, checked by DealerMasterValidation.
     /// </summary>
-    [Validator(typeof(DealerMasterValidation))]
     public class DealerMaster
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 namespace Dravonix.Models.Masters
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validated by DematChargesSlabDetailValidation through the FluentValidation attribute.
     /// </summary>
-    [Validator(typeof(DematChargesSlabDetailValidation))]
     public class DematChargesSlabDetail
     {
         public string FirmID { get; set; }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Depository account link for a client, checked by DepositoryDetailValidation.
     /// </summary>
-    [Validator(typeof(DepositoryDetailValidation))]
     public class DepositoryDetail
     {
         public string SerialNo { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// Validated by DirectorDocumentValidation. Delete defaults to "N", so a new document is not
     /// marked for deletion unless it is set.
     /// </summary>
-    [Validator(typeof(DirectorDocumentValidation))]
     public class DirectorDocument
     {
         private string _delete = "N";

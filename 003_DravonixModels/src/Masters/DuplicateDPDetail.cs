@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 
 namespace Dravonix.Models.Masters
 {

@@ -1,4 +1,3 @@
-using Dravonix.Models.EkycMNMValidator;
 
 namespace Dravonix.Models.Masters
 {

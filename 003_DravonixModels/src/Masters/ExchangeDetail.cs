@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Exchange row, checked by ExchangeDetailValidation.
     /// </summary>
-    [Validator(typeof(ExchangeDetailValidation))]
     public class ExchangeDetail
     {
         public string FirmID { get; set; }

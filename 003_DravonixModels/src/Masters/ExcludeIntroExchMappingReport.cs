@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -19,7 +18,6 @@ namespace Dravonix.Models.Masters
     /// FluentValidation runs ExcludeIntroExchMappingValidation on this type when validation is
     /// triggered through the attribute.
     /// </summary>
-    [Validator(typeof(ExcludeIntroExchMappingValidation))]
     public class ExcludeIntroExchMapping
     {
         public string FirmID { get; set; }

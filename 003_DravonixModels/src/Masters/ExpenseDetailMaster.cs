@@ -1,12 +1,10 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
 {
-    [Validator(typeof(ExpenseDetailMasterValidation))]
     public class ExpenseDetailMaster
     {
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// Expense header, checked by ExpenseMasterValidation. All members are strings, so an unset one
     /// is null.
     /// </summary>
-    [Validator(typeof(ExpenseMasterValidation))]
     public class ExpenseMaster
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// ExpenseSlabDetailValidation runs on binding; ChargeUPTO and the two percentages may be null.
     /// </summary>
-    [Validator(typeof(ExpenseSlabDetailValidation))]
     public class ExpenseSlabDetail
     {
         public string FirmID { get; set; }

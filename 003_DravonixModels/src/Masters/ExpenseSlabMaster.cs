@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// ExpenseSlabMasterValidation runs on binding; this is the slab header, while the detail types
     /// share FirmID, ExpenseCode and SlabID.
     /// </summary>
-    [Validator(typeof(ExpenseSlabMasterValidation))]
     public class ExpenseSlabMaster
     {
         public string FirmID { get; set; }

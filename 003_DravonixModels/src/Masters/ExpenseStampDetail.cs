@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// ExpenseStampDetailValidation runs on binding; StampMin and StampMax have no ordering
     /// enforced by this type.
     /// </summary>
-    [Validator(typeof(ExpenseStampDetailValidation))]
     public class ExpenseStampDetail
     {
         public string FirmID { get; set; }

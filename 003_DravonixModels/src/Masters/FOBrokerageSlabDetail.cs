@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// Brokerage slab row for a firm, exchange, instrument and segment, checked by
     /// FOBrokerageSlabDetailValidation.
     /// </summary>
-    [Validator(typeof(FOBrokerageSlabDetailValidation))]
     public class FOBrokerageSlabDetail
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// FOExpenseSlabDetailValidation runs on binding; the upper limit and percentages are nullable.
     /// </summary>
-    [Validator(typeof(FOExpenseSlabDetailValidation))]
     public class FOExpenseSlabDetail
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// FOExpenseStampDetailValidation runs on binding; the per-rate, minimum, maximum and multiple
     /// are each nullable, and nothing here requires min to be no greater than max.
     /// </summary>
-    [Validator(typeof(FOExpenseStampDetailValidation))]
     public class FOExpenseStampDetail
     {   
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validation comes from FOMarginSequnceValidation, and the misspelled type name must be kept.
     /// </summary>
-    [Validator(typeof(FOMarginSequnceValidation))]
     public class FOMarginSequnce
     {
         public string FirmID { get; set; }

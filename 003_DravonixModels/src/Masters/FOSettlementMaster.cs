@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -11,7 +10,6 @@ namespace Dravonix.Models.Masters
     /// Binding runs FOSettlementMasterValidation; all dates and session numbers are nullable, so a
     /// missing value binds as null and only that validator can reject it.
     /// </summary>
-    [Validator(typeof(FOSettlementMasterValidation))]
     public class FOSettlementMaster
     {
         public string FirmID { get; set; }

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Group in a hierarchy, checked by FinancialGroupMasterValidation.
     /// </summary>
-    [Validator(typeof(FinancialGroupMasterValidation))]
     public class FinancialGroupMaster
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// FirmDPDetailValidation runs on binding; apart from the nullable dates and sequence, every
     /// field is a string, so flags and codes are not type-checked here.
     /// </summary>
-    [Validator(typeof(FirmDPDetailValidation))]
     public class FirmDPDetail
     {
         public string FirmID { get; set; }

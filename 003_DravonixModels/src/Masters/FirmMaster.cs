@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Newtonsoft.Json;
 using Dravonix.Models.MastersValidator;
 using System;
@@ -11,7 +10,6 @@ namespace Dravonix.Models.Masters
     /// Rules for a firm come from FirmMasterValidation; no property here carries a DataAnnotations
     /// attribute.
     /// </summary>
-    [Validator(typeof(FirmMasterValidation))]
     public class FirmMaster
     {
         public string GroupID { get; set; }
@@ -67,7 +65,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Checked by FirmGroupMasterValidation; both the group ID and name are marked Required.
     /// </summary>
-    [Validator(typeof(FirmGroupMasterValidation))]
     public class FirmGroupMaster
     {
         [Required]

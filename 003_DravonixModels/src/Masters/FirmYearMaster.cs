@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validated by FirmMasterValidation, not a year-specific validator; both dates are nullable.
     /// </summary>
-    [Validator(typeof(FirmMasterValidation))]
     public class FirmYearMaster
     {
         public string FirmID { get; set; }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Dravonix.Models.Masters.UCI;
-using static global::Dravonix.Models.Masters.UCIBSEMaster;
+using global::Dravonix.Models.Masters.UCIBSEMaster;
 using Dravonix.Utility;
 using System.Data;
 

@@ -1,4 +1,3 @@
-using Dravonix.Models.IpoMasterValidator;
 using System;
 
 namespace Dravonix.Models.Masters

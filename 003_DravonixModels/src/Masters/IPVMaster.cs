@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Employee record for IPV, checked by IPVMasterValidation.
     /// </summary>
-    [Validator(typeof(IPVMasterValidation))]
     public class IPVMaster
     {
         public string FirmID { get; set; }

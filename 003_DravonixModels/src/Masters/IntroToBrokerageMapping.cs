@@ -7,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// FluentValidation runs IntroToBrokerageMappingValidation on this type through the attribute,
     /// so bound input is checked against those rules.
     /// </summary>
-    [FluentValidation.Attributes.ValidatorAttribute(typeof(IntroToBrokerageMappingValidation))]
     public class IntroToBrokerageMapping 
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using Dravonix.Models.MfbilProcessTemplateValidator;
 using System;
 
 namespace Dravonix.Models.Masters

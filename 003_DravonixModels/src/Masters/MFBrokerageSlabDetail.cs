@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// MFBrokerageSlabDetailValidation is bound through the FluentValidation attribute.
     /// </summary>
-    [Validator(typeof(MFBrokerageSlabDetailValidation))]
     public class MFBrokerageSlabDetail
     {
         public string FirmID { get; set; }

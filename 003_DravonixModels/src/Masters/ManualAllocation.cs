@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validated through ManualAllocationValidation by way of the attribute.
     /// </summary>
-    [Validator(typeof(ManualAllocationValidation))]
     public class ManualAllocation
     {
         public DateTime? TradeDate { get; set; }

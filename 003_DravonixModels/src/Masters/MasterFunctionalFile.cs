@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using Dravonix.Models.ClientMasterOnline;
 
@@ -13,7 +12,6 @@ namespace Dravonix.Models.Masters
     /// Rows are distinguished by account type, section and StartDate. The percentage fields are
     /// nullable, so an unset rate is null rather than zero.
     /// </summary>
-    [Validator(typeof(TDSMaster))]
     public class TDSMaster
     {
         public string FirmID { get; set; }
@@ -39,7 +37,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// UpToDay is the day bound of one ageing bucket within template TID.
     /// </summary>
-    [Validator(typeof(AgeingTemplateNewValidation))]
     public class AgeingTemplateNew
     {
         public string FirmID { get; set; }
@@ -52,7 +49,6 @@ namespace Dravonix.Models.Masters
     /// The amount, day and percentage settings are nullable. A policy saved without them reads back
     /// as null, and null means something different from zero.
     /// </summary>
-    [Validator(typeof(SettlementPolicyValidation))]
     public class SettlementPolicyMaster
     {
         public string FirmID { get; set; }
@@ -69,7 +65,6 @@ namespace Dravonix.Models.Masters
     /// One bank guarantee or fixed deposit row per reference number. The margin percentages and the
     /// margin amounts are stored as separate fields, so changing one does not update the other.
     /// </summary>
-    [Validator(typeof(BGFDMasterValidation))]
     public class BGFDMaster
     {
         public string FirmID { get; set; }
@@ -206,7 +201,6 @@ namespace Dravonix.Models.Masters
     /// StartDate and UpdateDate are non-nullable. If they are never assigned, they hold
     /// DateTime.MinValue rather than null, so an unset date cannot be told apart by a null check.
     /// </summary>
-    [Validator(typeof(InterestSlabMappingValidation))]
     public class InterestSlabMapping
     {
         public string FirmID { get; set; }
@@ -227,7 +221,6 @@ namespace Dravonix.Models.Masters
     /// The debit, credit and MTF rates are nullable. An unset rate reads as null, not zero, so slab
     /// calculations must decide how to handle null.
     /// </summary>
-    [Validator(typeof(InterestSlabDetailValidation))]
     public class InterestSlabDetail
     {
         public string FirmID { get; set; }
@@ -244,7 +237,6 @@ namespace Dravonix.Models.Masters
     /// Per-account back-office and regulatory attributes keyed by FirmID and AccountID. The numeric
     /// and date fields are nullable, so absent values arrive as null.
     /// </summary>
-    [Validator(typeof(ClientBackOfficeDetailValidation))]
     public class ClientBackOfficeDetail
     {
         public string FirmID { get; set; }
@@ -372,7 +364,6 @@ namespace Dravonix.Models.Masters
     /// JobbFutShare and DelvOptShare are the introducer's share settings, and UpToDec with
     /// RoundTruncFlag controls rounding. All of them apply from StartDate.
     /// </summary>
-    [Validator(typeof(IntroBrokerageMappingValidation))]
     public class IntroBrokerageMapping
     {
         public string FirmID { get; set; }
@@ -443,7 +434,6 @@ namespace Dravonix.Models.Masters
 
     }
    
-    [Validator(typeof(ClientDocumentValidation))]
     public class ClientDocument
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validation rules for this record live in NDStampDutyDetailValidation, not on the properties.
     /// </summary>
-    [Validator(typeof(NDStampDutyDetailValidation))]
     public class NDStampDuty
     {
         public string FirmID { get; set; }

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using FluentValidation;
-using FluentValidation.Attributes;
-using DravonixException;
 
 
 using Dravonix.Models.MastersValidator;

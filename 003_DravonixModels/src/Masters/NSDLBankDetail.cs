@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -124,7 +123,6 @@ namespace Dravonix.Models.Masters
     /// Bound to CDSLBankDetailValidation; it lacks BankAddress4, the RBI fields, UPIID and the name
     /// fields of the NSDL class.
     /// </summary>
-    [Validator(typeof(CDSLBankDetailValidation))]
     public class CDSLBankDetail
     {
         public string BankID { get; set; }

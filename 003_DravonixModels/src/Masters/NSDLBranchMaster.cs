@@ -1,18 +1,13 @@
 using System;
 using System.Data.SqlClient;
 using FluentValidation;
-using FluentValidation.Attributes;
-using DravonixException;
 
 using Dravonix.Models.MastersValidator;
 using System.Web;
 using Dapper;
 using Newtonsoft.Json;
-using Excel;
 using System.Drawing;
-using Excel.Core;
 using System.ComponentModel.DataAnnotations;
-using DravonixModels.ErrorPopup;
 using FluentValidation.Results;
 namespace Dravonix.Models.Masters
 {
@@ -20,7 +15,6 @@ namespace Dravonix.Models.Masters
     /// Validation comes from NSDLBranchMasterValidation through the attribute. Renaming a property
     /// here can silently detach the rules that refer to it.
     /// </summary>
-    [Validator(typeof(NSDLBranchMasterValidation))]
     public class NSDLBranchMaster
     {
         public string FirmID { get; set; }

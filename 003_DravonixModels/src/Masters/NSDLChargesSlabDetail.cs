@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Rules come from NSDLChargesSlabDetailValidation through this attribute.
     /// </summary>
-    [Validator(typeof(NSDLChargesSlabDetailValidation))]
     public class NSDLChargesSlabDetail
     {
         public string FirmID { get; set; }
@@ -54,7 +52,6 @@ namespace Dravonix.Models.Masters
     /// Bound to CDSLChargesSlabDetailValidation; keep the two slab classes in step if fields are
     /// added.
     /// </summary>
-    [Validator(typeof(CDSLChargesSlabDetailValidation))]
     public class CDSLChargesSlabDetail
     {
         public string FirmID { get; set; }

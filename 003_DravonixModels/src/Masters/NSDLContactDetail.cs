@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -54,7 +53,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Bound to CDSLContactDetailValidation through this attribute.
     /// </summary>
-    [Validator(typeof(CDSLContactDetailValidation))]
     public class CDSLContactDetail
     {
         public string ContactID { get; set; }

@@ -1,6 +1,5 @@
 using System;
 using Dravonix.Models.MastersValidator;
-using FluentValidation.Attributes;
 
 namespace Dravonix.Models.Masters
 {
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// FluentValidation runs NSDLDepositoryDetailValidation when this type is validated through the
     /// attribute-based integration.
     /// </summary>
-    [Validator(typeof(NSDLDepositoryDetailValidation))]
     public class NSDLDepositoryDetail
     {
        public string SerialNo { get; set; }

@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// integration looks up from this attribute; renaming that class without updating the attribute
     /// leaves the model unvalidated.
     /// </summary>
-    [Validator(typeof(NSDLDISValidation))]
     public class NSDLDIS : DravonixRequest
     {
         public string RowID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// FluentValidation picks NSDLExpenseMappingValidation from this attribute when the type is
     /// validated automatically.
     /// </summary>
-    [Validator(typeof(NSDLExpenseMappingValidation))]
     public class NSDLExpenseMapping
     {
         public string? FirmID

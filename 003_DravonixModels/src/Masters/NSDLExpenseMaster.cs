@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Bound to NSDLExpenseMasterValidation through this attribute.
     /// </summary>
-    [Validator(typeof(NSDLExpenseMasterValidation))]
     public class NSDLExpenseMaster
     {
         public string FirmID { get; set; }

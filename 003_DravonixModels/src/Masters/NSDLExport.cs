@@ -4,17 +4,10 @@ using System.Linq;
 using Dapper;
 using FluentValidation.Results;
 
-using Ionic.Zlib;
 
-using SevenZip.Compression;
 using System.IO.Compression;
 
-using Excel.Core;
-using Excel;
 using System.ComponentModel.DataAnnotations;
-using DravonixModels.ErrorPopup;
-using DravonixException;
-using Ionic.Crc;
 
 namespace Dravonix.Models.Masters
 {
@@ -127,7 +120,7 @@ namespace Dravonix.Models.Masters
 
                 // Validation runs after the derived fields are filled in, so the rules see
                 // IssuedDIS, the serials and BookType.
-                ValidationResult results = new Dravonix.Models.MastersValidator.NSDLExportValidatoin().Validate(objClient);
+                FluentValidation.Results.ValidationResult results = new Dravonix.Models.MastersValidator.NSDLExportValidatoin().Validate(objClient);
                 // i is always 0 at this point, so the "Client Detail" header is added once, just
                 // before the first error row.
                 if ((!results.IsValid) && i.Equals(0))

@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Only the NSDL family group is bound to a validator; the CDSL class below has none attached.
     /// </summary>
-    [Validator(typeof(NSDLFamilyGroupMasterValidation))]
     public class NSDLFamilyGroupMaster
     {
         public string FirmID { get; set; }

@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Bound to NSDLRMMasterValidation through this attribute.
     /// </summary>
-    [Validator(typeof(NSDLRMMasterValidation))]
     public class NSDLRMMaster
     {   public string FirmID { get; set; }
 

@@ -1,5 +1,4 @@
 using System;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Bound to NSDLRegionMasterValidation; note the property is spelled FirmId here, not FirmID.
     /// </summary>
-    [Validator(typeof(NSDLRegionMasterValidation))]
     public class NSDLRegionMaster
     {
         public string FirmId { get; set; }

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 
-using DravonixException;
 
 using System.Web;
 using Dapper;

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using FluentValidation;
 
-using DravonixException;
 
 using System.Web;
 using Dapper;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Nominee for a client, checked by NomineeValidation.
     /// </summary>
-    [Validator(typeof(NomineeValidation))]
     public class Nominee
     {
         public string SLNO { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// The FluentValidation attribute ties this model to APAddressValidation, so attribute-based
     /// validation runs those rules automatically.
     /// </summary>
-    [Validator(typeof(APAddressValidation))]
     public class OfficeAddress
     {
         public string BranchId { get; set; }

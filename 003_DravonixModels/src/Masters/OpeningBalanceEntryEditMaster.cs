@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// FluentValidation picks up this validator through the attribute when the model is bound.
     /// </summary>
-    [Validator(typeof(OpeningBalanceEntryValidation))]
     public class OpeningBalanceEntryEditMaster
     {
         public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
     /// Validation comes from OtherHolderValidation; Name exists next to the split name parts and is
     /// not derived from them here.
     /// </summary>
-    [Validator(typeof(OtherHolderValidation))]
     public class OtherHolderDetail
     {
         public string FirmID { get; set; }

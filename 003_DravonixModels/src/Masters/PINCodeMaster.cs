@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using FluentValidation;
-using DravonixException;
 
 
 using System.Web;

@@ -1,4 +1,3 @@
-using Dravonix.Models.PmlarulesMasterValidator;
 
 namespace Dravonix.Models.Masters
 {

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
 	/// The Validator attribute binds this model to PMSInterestSlabDetailValidation for
 	/// FluentValidation.
 	/// </summary>
-	[Validator(typeof(PMSInterestSlabDetailValidation))]
 	public class PMSInterestSlabDetail
 	{
 		public string FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Masters
 	/// The Validator attribute binds this model to PMSInterestSlabMappingValidation, so
 	/// FluentValidation's attribute-based factory applies those rules to it.
 	/// </summary>
-	[Validator(typeof(PMSInterestSlabMappingValidation))]
 	public class PMSInterestSlabMapping
 	{
 		public string FirmID { get; set; }

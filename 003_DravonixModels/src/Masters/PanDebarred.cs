@@ -1,9 +1,7 @@
 using System;
 
 using FluentValidation;
-using DravonixException;
 
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 using System.Web;

@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 using FluentValidation;
-using DravonixException;
 
-using FluentValidation.Attributes;
 
 using System.Web;
 using Dapper;
@@ -17,7 +15,6 @@ namespace Dravonix.Models.Masters
     /// Dravonix.Models.MastersValidator namespace, so that type must resolve from elsewhere in
     /// scope.
     /// </summary>
-    [Validator(typeof(PaymentPolicyValidation))]
     public class PaymentPolicy
     {
         public string FirmID { get; set; }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Relationship manager record, checked by RMMasterValidation.
     /// </summary>
-    [Validator(typeof(RMMasterValidation))]
     public class RMMaster
     {
         public string FirmID { get; set; }

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using DravonixException;
 
 
 using System.Web;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Region record under a zone, checked by RegionMasterValidation.
     /// </summary>
-    [Validator(typeof(RegionMasterValidation))]
     public class RegionMaster
     {
         public string FirmId { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// Checked by RelatedPersonDetailValidation through the FluentValidation attribute, so rules
     /// for these fields live in that validator rather than on the properties here.
     /// </summary>
-    [Validator(typeof(RelatedPersonDetailValidation))]
     public class RelatedPersonDetail
     {
         public string RowID { get; set; }

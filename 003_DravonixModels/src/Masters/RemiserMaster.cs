@@ -1,4 +1,3 @@
-using Dravonix.Models.RemiserMasterValidator;
 
 namespace Dravonix.Models.Masters
 {

@@ -1,4 +1,3 @@
-using Dravonix.Models.SlbBillProcessTemplateValidator;
 using System;
 
 namespace Dravonix.Models.Masters

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -11,7 +10,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Scrip record, checked by ScripMasterValidation.
     /// </summary>
-    [Validator(typeof(ScripMasterValidation))]
     public class ScripMaster
     {
         public string Code { get; set; }

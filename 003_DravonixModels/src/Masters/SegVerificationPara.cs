@@ -1,4 +1,3 @@
-using OrionLite.Models;
 
 namespace Dravonix.Models.Masters
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Masters
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// SegmentParameterValidation runs on binding; the flag fields are free strings, so any allowed
     /// values are enforced only there.
     /// </summary>
-    [Validator(typeof(SegmentParameterValidation))]
     public class SegmentParameter
     {
         public string FirmID { get; set; }

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 
-using FluentValidation.Attributes;
 
 using Dravonix.Models.MastersValidator;
 
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Settlement type for an exchange, checked by SettlementTypeMasterValidation.
     /// </summary>
-    [Validator(typeof(SettlementTypeMasterValidation))]
     public class SettlementTypeMaster
     {
 

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using System;
 
 namespace Dravonix.Models.Masters
@@ -19,7 +18,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Validated through the validator named in the attribute at binding.
     /// </summary>
-    [Validator(typeof(MastersValidator.TLMasterValidation))]
 
     public class TLMaster
     {

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System.ComponentModel.DataAnnotations;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
     /// <summary>
     /// Checked by StateMasterValidation; the Required attributes below are DataAnnotations rules.
     /// </summary>
-    [Validator(typeof(StateMasterValidation))]
     public class StateMaster
     {
 

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -10,7 +9,6 @@ namespace Dravonix.Models.Masters
     /// SubBranchMasterValidation runs on binding; OpenDate is nullable, so it can be left blank
     /// unless the validator requires it.
     /// </summary>
-    [Validator(typeof(SubBranchMasterValidation))]
     public class SubBranchMaster
     {
         public string FirmID { get; set; }

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using FluentValidation;
 
-using DravonixException;
 
 using System.Web;
 using Dapper;
@@ -10,11 +9,8 @@ using Dapper;
 
 using Newtonsoft.Json;
 
-using Excel;
 
-using Excel.Core;
 
-using DravonixModels.ErrorPopup;
 using FluentValidation.Results;
 namespace Dravonix.Models.Masters
 {

@@ -1,4 +1,3 @@
-using Dravonix.Models.TearminalMasterValidator;
 using System;
 
 namespace Dravonix.Models.Masters

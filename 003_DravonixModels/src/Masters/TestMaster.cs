@@ -1,12 +1,10 @@
 using System;
-using FluentValidation.Attributes;
 
 namespace Dravonix.Models.Masters
 {
     /// <summary>
     /// The Validator attribute ties this type to TestMasterValidator for FluentValidation.
     /// </summary>
-    [Validator(typeof(TestMasterValidator))]
     public class TestMaster
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System.ComponentModel.DataAnnotations;
 
@@ -27,7 +26,6 @@ namespace Dravonix.Models.Masters
     /// differ (ClientCode, ProCode and RecordType versus BOClient, BOPro and RecType), so values
     /// must be copied by hand.
     /// </summary>
-    [Validator(typeof(TradeUserMasterValidation))]
     public class TradeUserMaster
     {
         public string FirmID { get; set; }

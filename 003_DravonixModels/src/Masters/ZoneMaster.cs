@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Masters
 	/// <summary>
 	/// The Validator attribute binds this model to ZoneMasterValidation for FluentValidation.
 	/// </summary>
-	[Validator(typeof(ZoneMasterValidation))]
 	public class ZoneMaster
 	{
 		public string FirmId { get; set; }

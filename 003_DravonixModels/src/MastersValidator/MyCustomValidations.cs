@@ -14,6 +14,14 @@ namespace Dravonix.Models.MastersValidator
             return ruleBuilder.Must(list => list.Count < num).WithMessage("The list contains too many items");
         }
 
+        /// <summary>
+        /// Fails when the text begins with a space or other white space; null and empty pass.
+        /// </summary>
+        public static IRuleBuilderOptions<T, string> NotStartWithWhiteSpace<T>(this IRuleBuilder<T, string> ruleBuilder)
+        {
+            return ruleBuilder.Must(value => string.IsNullOrEmpty(value) || !char.IsWhiteSpace(value[0]));
+        }
+
 
     }
 }

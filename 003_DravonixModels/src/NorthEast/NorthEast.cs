@@ -1,4 +1,3 @@
-using Dravonix.Models.Accounts;
 using System.Collections.Generic;
 
 

@@ -33,30 +33,10 @@ namespace Dravonix.Models.Reports
     /// Issued cheque row. Dates and Amount are nullable, so an unreconciled entry can have a null
     /// RecoDate.
     /// </summary>
-    public class ChequeIssused
+    public partial class ChequeIssused : System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
     {
         public string FirmId { get; set; }
 
-        public string FinYear { get; set; }
-
-        public DateTime? FinDate { get; set; }
-
-        public DateTime? VouDate { get; set; }
-
-        public string VouNo { get; set; }
-
-        public string BankCode { get; set; }
-
-        public string ClientCode { get; set; }
-
-        public string BankRefNo { get; set; }
-
-        public double? Amount { get; set; }
-
-        public string Cr { get; set; }
-
         public DateTime? RecoDate { get; set; }
-
-        public string Status { get; set; }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 
 namespace Dravonix.Models.Reports
 {
@@ -313,6 +315,63 @@ namespace Dravonix.Models.Reports
                 this.SendPropertyChanged("Dr");
                 this.OnDrChanged();
             }
+        }
+        partial void OnOrgIDChanging(int? value);
+        partial void OnOrgIDChanged();
+        partial void OnFinYearChanging(string value);
+        partial void OnFinYearChanged();
+        partial void OnEntryStatusChanging(string value);
+        partial void OnEntryStatusChanged();
+        partial void OnVouNoChanging(long value);
+        partial void OnVouNoChanged();
+        partial void OnVouDateChanging(DateTime value);
+        partial void OnVouDateChanged();
+        partial void OnVouSNoChanging(long value);
+        partial void OnVouSNoChanged();
+        partial void OnBankCodeChanging(string value);
+        partial void OnBankCodeChanged();
+        partial void OnDebitAccountChanging(string value);
+        partial void OnDebitAccountChanged();
+        partial void OnDebitChanging(decimal? value);
+        partial void OnDebitChanged();
+        partial void OnCreditChanging(decimal? value);
+        partial void OnCreditChanged();
+        partial void OnDebitAccountNarrationChanging(string value);
+        partial void OnDebitAccountNarrationChanged();
+        partial void OnNarrationChanging(string value);
+        partial void OnNarrationChanged();
+        partial void OnRefNoChanging(string value);
+        partial void OnRefNoChanged();
+        partial void OnRefDateChanging(DateTime? value);
+        partial void OnRefDateChanged();
+        partial void OnTokenNoChanging(string value);
+        partial void OnTokenNoChanged();
+        partial void OnDrChanging(string value);
+        partial void OnDrChanged();
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, new PropertyChangingEventArgs(String.Empty));
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void ValidateProperty(string propertyName, object value)
+        {
+            Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = propertyName });
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 
 namespace Dravonix.Models.Reports
 {
@@ -322,6 +324,65 @@ namespace Dravonix.Models.Reports
                 this.SendPropertyChanged("CheckLeafId");
                 this.OnCheckLeafIdChanged();
             }
+        }
+        partial void OnOrgIDChanging(int? value);
+        partial void OnOrgIDChanged();
+        partial void OnDebitAccountChanging(string value);
+        partial void OnDebitAccountChanged();
+        partial void OnCashChanging(decimal? value);
+        partial void OnCashChanged();
+        partial void OnBankChanging(decimal? value);
+        partial void OnBankChanged();
+        partial void OnNarrationChanging(string value);
+        partial void OnNarrationChanged();
+        partial void OnNPCTransporterChanging(string value);
+        partial void OnNPCTransporterChanged();
+        partial void OnFinYearChanging(string value);
+        partial void OnFinYearChanged();
+        partial void OnFinDateChanging(DateTime? value);
+        partial void OnFinDateChanged();
+        partial void OnVouNoChanging(string value);
+        partial void OnVouNoChanged();
+        partial void OnVouDateChanging(DateTime? value);
+        partial void OnVouDateChanged();
+        partial void OnClientCodeChanging(string value);
+        partial void OnClientCodeChanged();
+        partial void OnBankCodeChanging(string value);
+        partial void OnBankCodeChanged();
+        partial void OnBankRefNoChanging(string value);
+        partial void OnBankRefNoChanged();
+        partial void OnAmountChanging(decimal? value);
+        partial void OnAmountChanged();
+        partial void OnCrChanging(string value);
+        partial void OnCrChanged();
+        partial void OnStatusChanging(string value);
+        partial void OnStatusChanged();
+        partial void OnCheckLeafIdChanging(string value);
+        partial void OnCheckLeafIdChanged();
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, new PropertyChangingEventArgs(String.Empty));
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void ValidateProperty(string propertyName, object value)
+        {
+            Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = propertyName });
         }
     }
 }

@@ -9,11 +9,11 @@ namespace Dravonix.Models.Reports
         /// Each section of the profile is its own list. They stay null unless the producer assigns
         /// them, because there is no constructor.
         /// </summary>
-        public List<Masters.ClientMasterReport> MasterData { get; set; }
-        public List<Masters.ClientSegmentMaster> SegmentMaster { get; set; }
-        public List<Masters.BankDetail> BankDetail { get; set; }
-        public List<Masters.DepositoryDetail> DPDetail { get; set; }
-        public List<Masters.Nominee> NomineeDetail { get; set;}
-        public List<Masters.ClientUCCDetail> UCCDetail { get; set;}
+        public List<global::Dravonix.Models.Masters.ClientMasterReport> MasterData { get; set; }
+        public List<global::Dravonix.Models.Masters.ClientSegmentMaster> SegmentMaster { get; set; }
+        public List<global::Dravonix.Models.Masters.BankDetail> BankDetail { get; set; }
+        public List<global::Dravonix.Models.Masters.DepositoryDetail> DPDetail { get; set; }
+        public List<global::Dravonix.Models.Masters.Nominee> NomineeDetail { get; set;}
+        public List<global::Dravonix.Models.Masters.ClientUCCDetail> UCCDetail { get; set;}
     }
 }

@@ -43,7 +43,7 @@ namespace Dravonix.Models.Security
         /// A non-nullable enum, so an unset value reads as the enum's zero member.
         /// </summary>
         [Display(Name = "User Type")]
-        public OrionUserType UserType { get; set; }
+        public DravonixUserType UserType { get; set; }
 
         /// <summary>
         /// Required has no effect on a non-nullable bool; an unset value is false, meaning

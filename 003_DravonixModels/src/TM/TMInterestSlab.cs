@@ -1,5 +1,4 @@
 using FluentValidation;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -9,7 +8,6 @@ namespace Dravonix.Models.TM
     /// The attribute binds FluentValidation's TMInterestSlabValidation to this type, so pipelines
     /// that read FluentValidation attributes run those rules on it.
     /// </summary>
-    [Validator(typeof(TMInterestSlabValidation))]
     public class TMInterestSlab
     {
         public String FirmID { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.UCCModificationValidation;
 using System;
 using System.Collections.Generic;
@@ -38,7 +37,6 @@ namespace Dravonix.Models.UCCModification
     /// Rules for this shape live in ClientKYCMasterModifValidation, which FluentValidation picks up
     /// from the attribute.
     /// </summary>
-    [Validator(typeof(ClientKYCMasterModifValidation))]
     public class ClientKYCMasterModif
     {
         public string FirmID { get; set; }
@@ -101,7 +99,6 @@ namespace Dravonix.Models.UCCModification
     /// Checked by AddressMasterModifValidation; rows are keyed by AddressID within FirmID and
     /// ClientCode.
     /// </summary>
-    [Validator(typeof(AddressMasterModifValidation))]
     public class AddressMasterModif
     {
         public string AddressID { get; set; }
@@ -195,7 +192,6 @@ namespace Dravonix.Models.UCCModification
     /// Checked by BankDetailModifValidation. The misspelt BankSateOther matches the name in
     /// KYCBankMaster, so renaming it must be done in both to keep mapping by name working.
     /// </summary>
-    [Validator(typeof(BankDetailModifValidation))]
     public class BankDetailModif
     {
         public string BankID { get; set; }
@@ -244,7 +240,6 @@ namespace Dravonix.Models.UCCModification
     /// Checked by ContactDetailModifValidation; ISD, STD and ContactNo are kept apart as strings so
     /// leading zeros survive.
     /// </summary>
-    [Validator(typeof(ContactDetailModifValidation))]
     public class ContactDetailModif
     {
         public string ContactID { get; set; }
@@ -267,7 +262,6 @@ namespace Dravonix.Models.UCCModification
     /// Checked by DepositoryDetailModifValidation; POA active and inactive dates are both nullable,
     /// so an open POA has no inactive date.
     /// </summary>
-    [Validator(typeof(DepositoryDetailModifValidation))]
     public class DepositoryDetailModif
     {
         public string SerialNo { get; set; }

@@ -165,7 +165,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.ISIN, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.ISIN, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == NSDLHelpTypeEnum.Branch)
@@ -182,7 +182,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.Branch, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.Branch, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == NSDLHelpTypeEnum.NSDLDP)
@@ -198,7 +198,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.NSDLDP, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.NSDLDP, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == NSDLHelpTypeEnum.SubBranch && !string.IsNullOrEmpty(MainBranch))
@@ -214,7 +214,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.SubBranch, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.SubBranch, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == NSDLHelpTypeEnum.Client)
@@ -258,7 +258,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                             }
                             else
                             {
-                                G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.Client, dt.Rows[0]);
+                                G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.Client, dt.Rows[0]);
                             }
                         }
                     }
@@ -276,7 +276,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.Region, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.Region, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == NSDLHelpTypeEnum.RM)
@@ -293,7 +293,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.RM, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.RM, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == NSDLHelpTypeEnum.ExpenseSlab)
@@ -309,7 +309,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.ExpenseSlab, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.ExpenseSlab, dt.Rows[0]);
                     }
 
                 }
@@ -326,7 +326,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.ExpenseCode, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.ExpenseCode, dt.Rows[0]);
                     }
 
                 }
@@ -346,7 +346,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.State, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.State, dt.Rows[0]);
                     }
 
                 }
@@ -363,7 +363,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                     }
                     else
                     {
-                        G.SetNSDLHelpObject(this, Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.Country, dt.Rows[0]);
+                        G.SetNSDLHelpObject(this, Dravonix.Desktop.NSDLHelpTypeEnum.Country, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == NSDLHelpTypeEnum.NSDLCDSL)
@@ -432,7 +432,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
             // Read-only editors never open the lookup form, whether from F1 or the button.
             if (this.ReadOnly) return;
             NSDLHelpForm frm = null;
-            if (_HelpType == Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.Client)
+            if (_HelpType == Dravonix.Desktop.NSDLHelpTypeEnum.Client)
             {
                 frm = new NSDLHelpForm(ClientHelpAccountType);
             }

@@ -1,4 +1,5 @@
 using PdfSharp.Drawing;
+using PdfSharp.Fonts;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Pdf.Signatures;
@@ -28,6 +29,11 @@ namespace Dravonix.Utility.PDFCore
             try
             {
                 Logger.Log("PDFSigner: Starting PDF signing with built-in PDFsharp signature handler");
+
+                // The signature box needs fonts; where no system fonts are found (mono on Linux)
+                // the DejaVu fonts of the machine are used.
+                if (GlobalFontSettings.FallbackFontResolver == null)
+                    GlobalFontSettings.FallbackFontResolver = new DejaVuFontResolver();
 
                 // Validate inputs
                 if (pdfBytes == null || pdfBytes.Length == 0)

@@ -33,6 +33,8 @@ namespace Dravonix.Utility.PDFCore
                 {
                     // Try to use Windows fonts first
                     GlobalFontSettings.UseWindowsFontsUnderWindows = true;
+                    // Elsewhere (mono on Linux) the DejaVu fonts of the machine are used.
+                    GlobalFontSettings.FallbackFontResolver = new DejaVuFontResolver();
                     // The flag is set even on failure, so the setting is attempted only once per
                     // process.
                     _fontResolverInitialized = true;

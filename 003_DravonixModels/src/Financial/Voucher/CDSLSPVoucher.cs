@@ -1,9 +1,6 @@
 using Dravonix.Models.Financial.Voucher;
 using FluentValidation;
 using FluentValidation.Results;
-using Orion.Core.Resources;
-using Orion.Core.ResourceID;
-using Orion.Core.ValidationBase;
 
 using System;
 

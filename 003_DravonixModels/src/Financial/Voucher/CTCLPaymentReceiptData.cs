@@ -1,8 +1,5 @@
 using FluentValidation;
 using FluentValidation.Results;
-using Orion.Core.Resources;
-using Orion.Core.ResourceID;
-using Orion.Core.ValidationBase;
 
 namespace Dravonix.Models.Financial.Voucher
 {

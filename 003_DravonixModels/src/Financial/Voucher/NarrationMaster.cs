@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 
 namespace Dravonix.Models.Financial.Voucher
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Financial.Voucher
     /// FluentValidation resolves NarrationMasterValidation through this attribute, so renaming or
     /// moving that validator breaks validation of this model.
     /// </summary>
-    [Validator(typeof(NarrationMasterValidation))]
     public class NarrationMaster
     {
         public string FirmID { get; set; }

@@ -1,5 +1,3 @@
-using FluentValidation.Attributes;
-using Dravonix.Models.MastersValidator.UCI;
 using System;
 
 namespace Dravonix.Models.Masters.UCI

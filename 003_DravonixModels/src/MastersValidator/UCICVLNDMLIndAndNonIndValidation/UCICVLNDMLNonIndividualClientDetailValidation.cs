@@ -1,6 +1,5 @@
 using FluentValidation;
 using Newtonsoft.Json.Linq;
-using Dravonix.Models.Masters.CommonMaster;
 using Dravonix.Models.Masters.UCICVLNDML;
 using System;
 

@@ -177,10 +177,10 @@ namespace Dravonix.Models.MastersValidator.UCIMSEValidation
             {
                 if(data.UID != null)
                 {
-                    // Length is measured on the string form produced by Util.ToDravonixString. A
+                    // Length is measured on the string form produced by Util.ToOrionString. A
                     // value whose string form has 12 characters passes, while 11 or 13 characters
                     // fail.
-                    if(!Util.ToDravonixString(data.UID).Length.Equals(12))
+                    if(!Util.ToOrionString(data.UID).Length.Equals(12))
                     {
                         context.AddFailure("UID", "UID Can Have Max And Min 12 Character's");
                     }

@@ -1,6 +1,5 @@
 using FluentValidation;
 using Dravonix.Models.Masters.UCINSENDML;
-using Dravonix.Models.MastersValidator.UCC;
 using System;
 
 namespace Dravonix.Models.MastersValidator.UCINSENDMLIndAndNonIndValidation

@@ -178,7 +178,7 @@ namespace Dravonix.Models.MastersValidator.UCINSEValidation
                         // Unlike the other fields, only null is exempt here. A non-null UID whose
                         // Dravonix string form is empty has length 0 and fails. The check uses the
                         // converted text, not the raw value.
-                        if (!data.UID.ToDravonixString().Length.Equals(12))
+                        if (!data.UID.ToOrionString().Length.Equals(12))
                         {
                             context.AddFailure("UID", "UID Can Have Max And Min 12 Character's");
                         }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Reports.Bills
   /// FluentValidation picks up this validator through the attribute, so renaming or removing a
   /// property that the validator checks breaks validation.
   /// </summary>
-  [Validator(typeof(DerivativeBillSummaryValidation))]
   public class DerivativeBillSummaryRequest : DravonixRequest
   {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dravonix.Models.DravonixAdmin;
 
 namespace Dravonix.Models.Reports.Bills
 {

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Reports.Bills
   /// Validation runs through the attribute-bound validator, so keep property names in step with the
   /// rules it declares.
   /// </summary>
-  [Validator(typeof(EquityBillSummaryRequestValidation))]
   public class EquityBillSummaryRequest : DravonixRequest
   {
     public string ReportType { get; set; }

@@ -1,4 +1,3 @@
-using Dravonix.Models.DoSModels;
 using System;
 using System.Collections.Generic;
 

@@ -8,7 +8,7 @@ namespace Dravonix.Models.Reports.Financial
     /// <summary>
     /// Of all these request fields, only AsOnDate is validated; every other field may stay null.
     /// </summary>
-    public class DebtorCreditorsListRequest : Status
+    public class DPMDebtorCreditorsListRequest : global::Dravonix.Models.Masters.Status
     {
         public string AccountCode { get; set; }
 

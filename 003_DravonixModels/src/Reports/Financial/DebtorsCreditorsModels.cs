@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Reports.Financial
     /// Input is checked by DebtorsCreditorsListValidation; the include flags are strings, not
     /// booleans.
     /// </summary>
-    [Validator(typeof(DebtorsCreditorsListValidation))]
     public class DebtorCreditorsListRequest : OrionRequest
     {
         public DateTime? AsOnDate { get; set; }

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using FluentValidation.Attributes;
 using Dravonix.Models.Complience;
-using Dravonix.Models.Masters.Request;
 using Dravonix.Models.MastersValidator;
-using Dravonix.Models.Revenue;
 
 namespace Dravonix.Models.Reports.Financial
 {
@@ -137,7 +134,6 @@ namespace Dravonix.Models.Reports.Financial
     /// <summary>
     /// The bound validator runs on this request when FluentValidation is wired into model binding.
     /// </summary>
-    [Validator(typeof(TrialBalanceRequestValidation))]
     public class TrialBalanceRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }
@@ -171,7 +167,6 @@ namespace Dravonix.Models.Reports.Financial
     /// <summary>
     /// The bound validator checks this request before the ledger query runs.
     /// </summary>
-    [Validator(typeof(FinancialLedgerQueryValidation))]
     public class FinancialLedgerRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }

@@ -1,6 +1,4 @@
 using Dravonix.Models.Complience;
-using Dravonix.Models.Masters.Request;
-using Dravonix.Models.Revenue;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

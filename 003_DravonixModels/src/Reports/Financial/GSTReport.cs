@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.ComponentModel.DataAnnotations;
-using Dravonix.Models.Masters.Request;
 using Dravonix.Models.Masters;
 
 namespace Dravonix.Models.Reports.Financial

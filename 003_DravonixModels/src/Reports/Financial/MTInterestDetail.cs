@@ -1,4 +1,3 @@
-using Dravonix.Models.Masters.Broking;
 using Dravonix.Models.Reports.Financial;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ namespace Dravonix.Models.Reports.Financial
     /// Input is checked by NSDLFinancialLedgerQueryValidation; the string flags below are only
     /// constrained by that validator.
     /// </summary>
-    [Validator(typeof(NSDLFinancialLedgerQueryValidation))]
     public class NSDLFinancialLedgerRequest : OrionRequest 
     {
         public DateTime? FromDate { get; set; }
@@ -28,7 +26,6 @@ namespace Dravonix.Models.Reports.Financial
     /// Input is checked by CDSLFinancialLedgerQueryValidation; same fields as the NSDL ledger
     /// request.
     /// </summary>
-    [Validator(typeof(CDSLFinancialLedgerQueryValidation))]
     public class CDSLFinancialLedgerRequest : OrionRequest 
     {
         public DateTime? FromDate { get; set; }
@@ -115,7 +112,6 @@ namespace Dravonix.Models.Reports.Financial
     /// Input is checked by NSDLTrialBalanceRequestValidation; MinValue and MaxValue are nullable,
     /// so either bound may be left open.
     /// </summary>
-    [Validator(typeof(NSDLTrialBalanceRequestValidation))]
     public class NSDLTrialBalanceRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }
@@ -217,7 +213,6 @@ namespace Dravonix.Models.Reports.Financial
     /// Input is checked by CDSLTrialBalanceRequestValidation; mirrors the NSDL trial balance
     /// request.
     /// </summary>
-    [Validator(typeof(CDSLTrialBalanceRequestValidation))]
     public class CDSLTrialBalanceRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }

@@ -1,5 +1,4 @@
 using Dravonix.Models.Financial;
-using Dravonix.Models.Masters.Broking;
 using System.Collections.Generic;
 
 namespace Dravonix.Models.Reports.Financial

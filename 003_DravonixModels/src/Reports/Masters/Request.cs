@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using Dravonix.Models.Reports.Masters;
 
@@ -531,7 +530,6 @@ namespace Dravonix.Models.Reports.Masters
     /// Request model for holiday master CRUD operations.
     /// Combines delete/view/unhold flows using HholdType.
     /// </summary>
-    [Validator(typeof(HolidayMasterValidation))]
     public class HolidayMaster
     {
         /// <summary>Firm identifier (TM code).</summary>

@@ -1,4 +1,3 @@
-using Dravonix.Models.DravonixAdmin;
 using System;
 using System.Collections.Generic;
 

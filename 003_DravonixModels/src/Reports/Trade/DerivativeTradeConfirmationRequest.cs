@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Reports.Trade
     /// The derivative confirmation request uses the derivative day-book validator. The contract
     /// filters are optional. QtyInLot is a string flag, not a number.
     /// </summary>
-    [Validator(typeof(DerivativeDayBookValidation))]
     public class DerivativeTradeConfirmationRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }

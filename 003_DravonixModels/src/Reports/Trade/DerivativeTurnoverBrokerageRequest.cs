@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using System;
 
 namespace Dravonix.Models.Reports.Trade
@@ -6,7 +5,6 @@ namespace Dravonix.Models.Reports.Trade
     /// <summary>
     /// Same validation hook as the equity request. SPFlag is the only filter added on top.
     /// </summary>
-    [Validator(typeof(MastersValidator.DerivativeTurnoverBrokerageValidation))]
     public class DerivativeTurnoverBrokerageRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }

@@ -1,4 +1,3 @@
-using Dravonix.Models.DravonixAdmin;
 
 namespace Dravonix.Models.Reports.Trade
 {

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 using System.Collections.Generic;
@@ -139,7 +138,6 @@ namespace Dravonix.Models.Reports.Trade
     /// or moving that validator without updating the attribute leaves the request unvalidated by
     /// it.
     /// </summary>
-    [Validator(typeof(DerivativeNetPositionValidation))]
     public class DerivativeNetPositionRequest : DravonixRequest
     {
         public DateTime? AsOnDate { get; set; }
@@ -165,7 +163,6 @@ namespace Dravonix.Models.Reports.Trade
     /// EquityPLStatementValidation is bound here by attribute. It runs against the values left
     /// after the constructor defaults are applied.
     /// </summary>
-    [Validator(typeof(EquityPLStatementValidation))]
     public class EquityPLStatementRequest : DravonixRequest
     {
         /// <summary>
@@ -205,7 +202,6 @@ namespace Dravonix.Models.Reports.Trade
     /// The validator type name is spelled as declared. Keep the attribute in step with the class
     /// name if either changes.
     /// </summary>
-    [Validator(typeof(DerivativePLSatementValidation))]
     public class DerivativePLStatementRequest : DravonixRequest
     {
         public DateTime? FromDate { get; set; }

@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using Dravonix.Models.MastersValidator;
 using System;
 
@@ -8,7 +7,6 @@ namespace Dravonix.Models.Reports.Trade
     /// The equity confirmation request uses the day-book validator, so changing that validator
     /// changes both requests. UserID, CTCLID and Family narrow the trades.
     /// </summary>
-    [Validator(typeof(EquityDayBookValidation))]
     public class EquityTradeConfirmationRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }

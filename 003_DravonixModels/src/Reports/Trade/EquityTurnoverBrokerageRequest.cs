@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 using System;
 
 namespace Dravonix.Models.Reports.Trade
@@ -7,7 +6,6 @@ namespace Dravonix.Models.Reports.Trade
     /// FluentValidation runs this validator when the model binds, so any new field needing a check
     /// must be added there.
     /// </summary>
-    [Validator(typeof(MastersValidator.EquityTurnoverBrokerageValidation))]
     public class EquityTurnoverBrokerageRequest : OrionRequest
     {
         public DateTime? FromDate { get; set; }

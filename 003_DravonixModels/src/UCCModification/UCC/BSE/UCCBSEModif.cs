@@ -1,7 +1,6 @@
 using System.Web;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using FluentValidation.Attributes;
 
 namespace Dravonix.Models.UCCModification.UCC.BSE
 {

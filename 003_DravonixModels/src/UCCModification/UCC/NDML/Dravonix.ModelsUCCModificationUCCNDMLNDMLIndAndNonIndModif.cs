@@ -138,7 +138,7 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                     nonind.PEP = "00";
                     // The director count is the number of all related-person rows in table 2, not
                     // a count per client.
-                    nonind.NoOfDirector = Util.ToDravonixString(RelatedPerson.Count());
+                    nonind.NoOfDirector = Util.ToOrionString(RelatedPerson.Count());
                     nonind.ResidentialStatus = "02";
                     ValidationResult res = new UCINDMLNonIndividualClientDetailValidation().Validate(nonind);
                     if (!res.IsValid && error.Equals(0))

@@ -1,0 +1,15 @@
+// Stand-in: the menus (MenuDictionary, OrionMenu) name these screens, but their code is not part
+// of this program. Each stands here as an empty form with no members, only so that the menus
+// compile; opening one from the menu shows a blank window.
+using DevExpress.XtraEditors;
+
+namespace Dravonix.Desktop.Secutity
+{
+    public class BulkUserCreateForm : XtraForm { }
+    public class ChangePasswordForm : XtraForm { }
+    public class CreateUserForm : XtraForm { }
+    public class MACRegistration : XtraForm { }
+    public class RoleGroupForm : XtraForm { }
+    public class SystemUpdateForm : XtraForm { }
+    public class USERListForm : XtraForm { }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.EIPO
+{
+    public class BSEOrderDownload
+    {
+    }
+}

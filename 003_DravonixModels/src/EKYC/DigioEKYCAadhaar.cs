@@ -1,0 +1,10 @@
+namespace Dravonix.Models.EKYC
+{
+    public class DigioEKYCAadhaar
+    {
+    }
+
+    public class DigioEKYCPANDetails
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.EKYC
+{
+    public class response
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.MSEAPI
+{
+    public class MSEAPIHoldingUploadData
+    {
+    }
+}

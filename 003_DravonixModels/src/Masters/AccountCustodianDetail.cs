@@ -1,0 +1,6 @@
+namespace Dravonix.Models.Masters
+{
+    public class AccountCustodianDetail
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.NSEAPI
+{
+    public class NSEAPIHoldingUploadData
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.OnlineRequest
+{
+    public class BankAlertYesBankRequestBody
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dravonix.Models.OnlineRequest
+{
+    public class CDSLMarginPledgeResponseDetail
+    {
+    }
+
+    public class CDSLMarginPledgeSecurityDetail
+    {
+    }
+}

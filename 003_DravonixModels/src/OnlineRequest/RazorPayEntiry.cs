@@ -1,0 +1,10 @@
+namespace Dravonix.Models.OnlineRequest
+{
+    public class RazorPayEntiry
+    {
+    }
+
+    public class RazorPayPayReceiveAccount
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.Reports
+{
+    public class ROSRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.Security
+{
+    public class ZALLATIXTicketAttachments
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dravonix.Models.Services
+{
+    public class BulkRequestData
+    {
+    }
+}

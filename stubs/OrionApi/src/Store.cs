@@ -1,0 +1,204 @@
+// Stand-in for the Orion REST server (the real server is not part of this program): the tables
+// loaded from seed.json and kept in memory, one per route family, served back filtered by the
+// query parameters.
+//
+// seed.json holds "users" (UserName, Password, Roles), "tables" (name -> rows, field names as in
+// the model classes) and "routes" (route name without its last segment -> options):
+//   table      the table the route reads and writes (default: the route name itself)
+//   match      query parameter -> field it compares with (default: the field of the same name;
+//              null ignores the parameter)
+//   kind       query parameter -> field that it filters only when the value is one of that
+//              field's values (an umbrella value such as "All" lists every row)
+//   firmScoped false: rows are not limited to the FIRMID header's firm
+//   result     "first": the first matching row (or null) instead of the list
+//   id         fields that identify a row: a post replaces the row with the same values
+//   post       "query": a post is a filter (its body's fields as the parameters) and returns the list
+// SearchString/SearchKey (unless matched) keep the rows where any field contains the text.
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+
+namespace OrionApi
+{
+    class Store
+    {
+        static readonly string[] SearchParams = { "SearchString", "SearchKey" };
+
+        readonly Dictionary<string, List<JObject>> tables = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, JObject> routes = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        readonly List<JObject> users = new List<JObject>();
+        readonly object sync = new object();
+
+        public static Store Load(string file)
+        {
+            JObject seed;
+            using (var reader = new JsonTextReader(File.OpenText(file)) { DateParseHandling = DateParseHandling.None })
+                seed = JObject.Load(reader);
+
+            var store = new Store();
+            foreach (JProperty table in ((JObject)seed["tables"]).Properties())
+                store.tables[table.Name] = table.Value.Children<JObject>().ToList();
+            foreach (JProperty route in ((JObject)seed["routes"]).Properties())
+                store.routes[route.Name] = (JObject)route.Value;
+            store.users.AddRange(seed["users"].Children<JObject>());
+            return store;
+        }
+
+        public JObject User(string userName, string password)
+        {
+            return users.FirstOrDefault(u => string.Equals((string)u["UserName"], userName, StringComparison.OrdinalIgnoreCase)
+                && password != null && (string)u["Password"] == password);
+        }
+
+        /// <summary>The Role rows of the user's RoleIDs.</summary>
+        public JToken RolesOf(JObject user)
+        {
+            var ids = new HashSet<string>(user["Roles"].Values<string>(), StringComparer.OrdinalIgnoreCase);
+            lock (sync)
+                return new JArray(Rows("Security/Role").Where(r => ids.Contains(Text(r["RoleID"]))).Select(r => r.DeepClone()));
+        }
+
+        public JToken Get(string route, IDictionary<string, string> query, string firm)
+        {
+            JObject options = Options(route);
+            lock (sync)
+            {
+                var rows = Filter(options, Rows(Table(route, options)), query, firm).Select(r => r.DeepClone()).ToList();
+                if ((string)options["result"] == "first")
+                    return rows.FirstOrDefault() ?? JValue.CreateNull();
+                return new JArray(rows);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the posted row(s) (or, with ORION_ACTION "D", removes the rows with the same id)
+        /// and returns how many rows it changed; a "query" route returns the matching rows.
+        /// </summary>
+        public JToken Post(string route, JToken body, string firm, string action)
+        {
+            JObject options = Options(route);
+            if ((string)options["post"] == "query")
+            {
+                var query = ((JObject)body).Properties().Where(p => p.Value.Type != JTokenType.Null)
+                    .ToDictionary(p => p.Name, p => Text(p.Value), StringComparer.OrdinalIgnoreCase);
+                return Get(route, query, firm);
+            }
+
+            var posted = body is JArray ? body.Children<JObject>().ToList() : new List<JObject> { (JObject)body };
+            string[] id = options["id"] == null ? new string[0] : options["id"].Values<string>().ToArray();
+            int count = 0;
+            lock (sync)
+            {
+                string name = Table(route, options);
+                List<JObject> rows;
+                if (!tables.TryGetValue(name, out rows))
+                    tables[name] = rows = new List<JObject>();
+                foreach (JObject row in posted)
+                {
+                    JProperty firmField = row.Properties().FirstOrDefault(p => p.Name.Equals("FirmID", StringComparison.OrdinalIgnoreCase));
+                    if (firmField != null && firmField.Value.Type == JTokenType.Null && !string.IsNullOrEmpty(firm))
+                        firmField.Value = firm;
+                    int removed = id.Length == 0 ? 0 : rows.RemoveAll(r => id.All(f => Same(Field(r, f), Field(row, f))));
+                    if (action == "D")
+                    {
+                        count += removed;
+                        continue;
+                    }
+                    rows.Add(row);
+                    count++;
+                }
+            }
+            return count;
+        }
+
+        /// <summary>Removes the rows that the query matches and returns how many.</summary>
+        public JToken Delete(string route, IDictionary<string, string> query, string firm)
+        {
+            JObject options = Options(route);
+            lock (sync)
+            {
+                List<JObject> rows = Rows(Table(route, options));
+                var gone = new HashSet<JObject>(Filter(options, rows, query, firm));
+                return rows.RemoveAll(gone.Contains);
+            }
+        }
+
+        JObject Options(string route)
+        {
+            JObject options;
+            return routes.TryGetValue(route, out options) ? options : new JObject();
+        }
+
+        string Table(string route, JObject options)
+        {
+            string name = (string)options["table"] ?? route;
+            if (!tables.ContainsKey(name) && !routes.ContainsKey(route))
+                throw new KeyNotFoundException("No route for " + route);
+            return name;
+        }
+
+        List<JObject> Rows(string table)
+        {
+            List<JObject> rows;
+            return tables.TryGetValue(table, out rows) ? rows : new List<JObject>();
+        }
+
+        static IEnumerable<JObject> Filter(JObject options, List<JObject> rows, IDictionary<string, string> query, string firm)
+        {
+            IEnumerable<JObject> result = rows;
+            if (!string.IsNullOrEmpty(firm) && (bool?)options["firmScoped"] != false)
+                result = result.Where(r => Field(r, "FirmID") == null || Field(r, "FirmID").Type == JTokenType.Null || Same(Field(r, "FirmID"), firm));
+
+            var match = (JObject)options["match"] ?? new JObject();
+            var kind = (JObject)options["kind"] ?? new JObject();
+            foreach (var param in query)
+            {
+                string value = param.Value;
+                if (string.IsNullOrEmpty(value))
+                    continue;
+                JToken mapped = match.Properties().Where(p => p.Name.Equals(param.Key, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).FirstOrDefault();
+                JToken kindField = kind.Properties().Where(p => p.Name.Equals(param.Key, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).FirstOrDefault();
+                if (mapped != null && mapped.Type == JTokenType.Null)
+                    continue;
+                if (kindField != null)
+                {
+                    string field = (string)kindField;
+                    if (rows.Any(r => Same(Field(r, field), value)))
+                        result = result.Where(r => Same(Field(r, field), value));
+                }
+                else if (mapped == null && SearchParams.Contains(param.Key, StringComparer.OrdinalIgnoreCase))
+                {
+                    result = result.Where(r => r.Properties().Any(p => Text(p.Value).IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0));
+                }
+                else
+                {
+                    string field = mapped != null ? (string)mapped : param.Key;
+                    if (rows.Count > 0 && rows.All(r => Field(r, field) == null))
+                        continue;
+                    result = result.Where(r => Same(Field(r, field), value));
+                }
+            }
+            return result.ToList();
+        }
+
+        static JToken Field(JObject row, string name)
+        {
+            return row.GetValue(name, StringComparison.OrdinalIgnoreCase);
+        }
+
+        static bool Same(JToken field, JToken value)
+        {
+            return field != null && string.Equals(Text(field), Text(value), StringComparison.OrdinalIgnoreCase);
+        }
+
+        static string Text(JToken token)
+        {
+            var value = token as JValue;
+            return value == null || value.Value == null ? string.Empty : Convert.ToString(value.Value, CultureInfo.InvariantCulture);
+        }
+    }
+}

@@ -28,7 +28,7 @@ namespace Dravonix.Desktop
     /// Session, settings, caches and the shared helpers of the desktop. The session fields are set
     /// by LoginForm; the caches are filled by LoadCaches once the firm and year are chosen.
     /// </summary>
-    public static class G
+    public static partial class G
     {
         #region Session
         public static string BASE_ADDRESS = ConfigurationManager.AppSettings["BASE_ADDRESS"];
@@ -371,6 +371,8 @@ namespace Dravonix.Desktop
             { HelpTypeEnum.MSMSlab, typeof(MonthSchemeMaster) }, { HelpTypeEnum.IPO, typeof(IPOMaster) },
             { HelpTypeEnum.ProductID, typeof(PMProductMaster) }, { HelpTypeEnum.ProductScripCodeHelp, typeof(PMProductScrip) },
             { HelpTypeEnum.CustomCharges, typeof(CustomMapping) }, { HelpTypeEnum.Rights, typeof(CorporateAction) },
+            { HelpTypeEnum.Depository, typeof(DepositoryMaster) }, { HelpTypeEnum.FinancialGroup, typeof(FinancialGroupHelp) },
+            { HelpTypeEnum.BankIFSC, typeof(BankIFSCHelp) },
         };
 
         static readonly Dictionary<NSDLHelpTypeEnum, Type> NSDLHelpTypes = new Dictionary<NSDLHelpTypeEnum, Type>
@@ -382,6 +384,7 @@ namespace Dravonix.Desktop
             { NSDLHelpTypeEnum.FamilyGroup, typeof(NSDLFamilyGroupMaster) }, { NSDLHelpTypeEnum.BankMaster, typeof(NSDLBankMaster) },
             { NSDLHelpTypeEnum.ExpenseCode, typeof(NSDLExpenseMasterHelp) }, { NSDLHelpTypeEnum.InterestCycle, typeof(NSDLInterestCycle) },
             { NSDLHelpTypeEnum.BillCycle, typeof(NSDLBillingCycleHelp) }, { NSDLHelpTypeEnum.IntroBillCycle, typeof(NSDLBillingCycle) },
+            { NSDLHelpTypeEnum.NSDLDP, typeof(Dravonix.Models.NSDL.NSDLDPMasterHelp) }, { NSDLHelpTypeEnum.ExpenseSlab, typeof(NSDLExpenditureSlabMaster) },
         };
 
         static readonly Dictionary<CDSLHelpTypeEnum, Type> CDSLHelpTypes = new Dictionary<CDSLHelpTypeEnum, Type>
@@ -392,7 +395,7 @@ namespace Dravonix.Desktop
             { CDSLHelpTypeEnum.Zone, typeof(ZoneMaster) }, { CDSLHelpTypeEnum.ISIN, typeof(Dravonix.Models.CDSL.Masters.CDSLISINMasterHelp) },
             { CDSLHelpTypeEnum.CDSLDP, typeof(Dravonix.Models.CDSL.Masters.CDSLDPMasterHelp) }, { CDSLHelpTypeEnum.FamilyGroup, typeof(CDSLFamilyGroupMaster) },
             { CDSLHelpTypeEnum.ExpenseCode, typeof(CDSLExpenseMasterHelp) }, { CDSLHelpTypeEnum.InterestCycle, typeof(CDSLInterestCycle) },
-            { CDSLHelpTypeEnum.IntroBillCycle, typeof(CDSLBillingCycle) },
+            { CDSLHelpTypeEnum.IntroBillCycle, typeof(CDSLBillingCycle) }, { CDSLHelpTypeEnum.ExpenseSlab, typeof(CDSLExpenditureSlabMaster) },
         };
 
         public static void SetHelpObject(object sender, HelpTypeEnum HelpType, DataRow row)

@@ -22,7 +22,7 @@ namespace Dravonix.Desktop
 
             LoadMenu();
 
-            SkinComboBoxEdit.Properties.Items.AddRange(new string[] { "Blue", "Black", "Caramel", "Lilian", "Money Twins", "The Asphalt World" });
+            SkinComboBoxEdit.Properties.Items.AddRange(new string[] { "Blue", "Black", "Caramel", "Lilian" });
             SkinComboBoxEdit.EditValue = UserLookAndFeel.Default.SkinName;
             SkinComboBoxEdit.EditValueChanged += SkinComboBoxEdit_EditValueChanged;
         }

@@ -59,10 +59,10 @@ namespace Dravonix.Desktop
             group2.Text = "Imports";
             AddMenu(group2, "Scrip Import", string.Empty, typeof(ScripImportForm));
             AddMenu(group2, "Daily Import", string.Empty, typeof(DailyImportForm));
-            // "Process" gets no items, so it always appears as an empty group.
             AccordionControlElement group4 = new AccordionControlElement();
             list.Add(group4);
             group4.Text = "Process";
+            AddMenu(group4, "Voucher Entry", string.Empty, typeof(Dravonix.Desktop.Financial.VoucherEntryForm));
             AccordionControlElement group3 = new AccordionControlElement();
             list.Add(group3);
             group3.Text = "Utilitie";

@@ -13,6 +13,11 @@ namespace Dravonix.Desktop
             return XtraMessageBox.Show(text);
         }
 
+        public static DialogResult Show(string text, string caption)
+        {
+            return XtraMessageBox.Show(text, caption);
+        }
+
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
         {
             return XtraMessageBox.Show(text, caption, buttons);

@@ -10,12 +10,11 @@ namespace DevExpress.LookAndFeel
         string skinName = "DevExpress Style";
 
         /// <summary>A look and feel for the given control (null for the application-wide one).</summary>
-        public UserLookAndFeel(object ownerControl) { OwnerControl = ownerControl; }
+        public UserLookAndFeel(object ownerControl) { }
 
         /// <summary>The application-wide look and feel.</summary>
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel(null);
 
-        public object OwnerControl { get; }
 
         public string SkinName { get { return skinName; } }
 

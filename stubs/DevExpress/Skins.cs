@@ -1,12 +1,11 @@
 // Stand-in for the DevExpress WinForms controls (namespaces DevExpress.Skins and DevExpress.UserSkins: skin
 // registration), written plainly from what the desktop's callers use; not the maker's library. There are no
-// skins here: registering and enabling them only records that it was asked for.
+// skins here: registering and enabling them does nothing.
 namespace DevExpress.Skins
 {
     public static class SkinManager
     {
-        public static bool FormSkinsEnabled { get; private set; }
-        public static void EnableFormSkins() { FormSkinsEnabled = true; }
+        public static void EnableFormSkins() { }
     }
 }
 
@@ -14,7 +13,6 @@ namespace DevExpress.UserSkins
 {
     public static class BonusSkins
     {
-        public static bool Registered { get; private set; }
-        public static void Register() { Registered = true; }
+        public static void Register() { }
     }
 }

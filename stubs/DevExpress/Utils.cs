@@ -10,8 +10,6 @@ namespace DevExpress.Utils
 
     public enum HorzAlignment { Default, Near, Center, Far }
 
-    public enum VertAlignment { Default, Top, Center, Bottom }
-
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     /// <summary>Format of a displayed value: FormatString applied through string.Format.</summary>
@@ -31,8 +29,9 @@ namespace DevExpress.Utils
 
     public class TextOptions
     {
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
+        HorzAlignment hAlignment;
+        internal event EventHandler Changed;
+        public HorzAlignment HAlignment { get { return hAlignment; } set { hAlignment = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
 
     public class AppearanceOptions
@@ -41,7 +40,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
     }
 
     /// <summary>Holds the colours, font and text alignment of a control part; the owner reads them when it paints.</summary>
@@ -56,10 +54,11 @@ namespace DevExpress.Utils
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = true; OnChanged(); } }
         /// <summary>Second colour of a gradient background (kept; the background is drawn in BackColor).</summary>
         public Color BackColor2 { get; set; }
-        public Color BorderColor { get; set; }
         public Font Font { get { return font; } set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public TextOptions TextOptions { get; } = new TextOptions();
         public AppearanceOptions Options { get; } = new AppearanceOptions();
+
+        public AppearanceObject() { TextOptions.Changed += (s, e) => OnChanged(); }
 
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
     }
@@ -70,7 +69,8 @@ namespace DevExpress.Utils
         Image image;
         public event EventHandler Changed;
         public Image Image { get { return image; } set { image = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
+        DevExpress.XtraEditors.ImageAlignToText alignment;
+        public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get { return alignment; } set { alignment = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
 }
 

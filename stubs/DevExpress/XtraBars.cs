@@ -150,7 +150,8 @@ namespace DevExpress.XtraBars.Navigation
     /// <summary>Navigation menu of groups and items, drawn as a scrolling column of flat buttons.</summary>
     public class AccordionControl : Panel, ISupportInitialize
     {
-        bool initializing;
+        bool initializing, rebuildPosted;
+        Font groupFont;
 
         public AccordionControl()
         {
@@ -174,10 +175,21 @@ namespace DevExpress.XtraBars.Navigation
             Rebuild();
         }
 
-        /// <summary>Lays the shown elements out again as buttons.</summary>
+        /// <summary>Lays the shown elements out again as buttons (once the current message is handled, when shown).</summary>
         internal void Rebuild()
         {
-            if (initializing) return;
+            if (initializing || rebuildPosted) return;
+            if (IsHandleCreated)
+            {
+                rebuildPosted = true;
+                BeginInvoke(new MethodInvoker(() => { rebuildPosted = false; RebuildNow(); }));
+                return;
+            }
+            RebuildNow();
+        }
+
+        void RebuildNow()
+        {
             SuspendLayout();
             foreach (Control c in Controls.Cast<Control>().ToList()) { Controls.Remove(c); c.Dispose(); }
             int y = 0;
@@ -204,7 +216,7 @@ namespace DevExpress.XtraBars.Navigation
                     Location = new Point(0, y - VerticalScroll.Value),
                     Size = new Size(ClientSize.Width, 26),
                     Padding = new Padding(4 + level * 14, 0, 0, 0),
-                    Font = group ? new Font(Font, FontStyle.Bold) : Font,
+                    Font = group ? GroupFont : Font,
                     BackColor = group ? SystemColors.Control : SystemColors.Window,
                 };
                 b.FlatAppearance.BorderSize = 0;
@@ -212,6 +224,15 @@ namespace DevExpress.XtraBars.Navigation
                 Controls.Add(b);
                 y += b.Height;
                 if (group && el.Expanded) AddButtons(el.Elements, level + 1, ref y);
+            }
+        }
+
+        Font GroupFont
+        {
+            get
+            {
+                if (groupFont == null || groupFont.FontFamily.Name != Font.FontFamily.Name || groupFont.Size != Font.Size) groupFont = new Font(Font, FontStyle.Bold);
+                return groupFont;
             }
         }
 

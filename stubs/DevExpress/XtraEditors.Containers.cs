@@ -10,39 +10,12 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-
-    /// <summary>Label whose Appearance sets its colours, font and alignment.</summary>
     public class LabelControl : Label
     {
-        LabelAutoSizeMode autoSizeMode;
-
         public LabelControl()
         {
             AutoSize = true;
             Font = WindowsFormsSettings.DefaultFont;
-            Appearance.Changed += (s, e) => ApplyAppearance();
-        }
-
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-
-        public LabelAutoSizeMode AutoSizeMode
-        {
-            get { return autoSizeMode; }
-            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
-        }
-
-        void ApplyAppearance()
-        {
-            if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
-            if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
-            if (Appearance.Font != null) Font = Appearance.Font;
-            switch (Appearance.TextOptions.HAlignment)
-            {
-                case HorzAlignment.Far: TextAlign = ContentAlignment.MiddleRight; break;
-                case HorzAlignment.Center: TextAlign = ContentAlignment.MiddleCenter; break;
-                default: TextAlign = ContentAlignment.MiddleLeft; break;
-            }
         }
     }
 
@@ -54,27 +27,14 @@ namespace DevExpress.XtraEditors
             Font = WindowsFormsSettings.DefaultFont;
             UseVisualStyleBackColor = true;
             ImageOptions.Changed += (s, e) => ApplyImage();
-            Appearance.Changed += (s, e) =>
-            {
-                if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
-                if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
-                if (Appearance.Font != null) Font = Appearance.Font;
-            };
         }
 
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
 
         void ApplyImage()
         {
             Image = ImageOptions.Image;
-            switch (ImageOptions.ImageToTextAlignment)
-            {
-                case ImageAlignToText.BottomCenter: TextImageRelation = TextImageRelation.TextAboveImage; break;
-                case ImageAlignToText.TopCenter: TextImageRelation = TextImageRelation.ImageAboveText; break;
-                case ImageAlignToText.RightCenter: TextImageRelation = TextImageRelation.TextBeforeImage; break;
-                default: TextImageRelation = TextImageRelation.ImageBeforeText; break;
-            }
+            TextImageRelation = ImageOptions.ImageToTextAlignment == ImageAlignToText.BottomCenter ? TextImageRelation.TextAboveImage : TextImageRelation.ImageBeforeText;
         }
     }
 
@@ -82,7 +42,6 @@ namespace DevExpress.XtraEditors
     public class GroupControl : GroupBox, ISupportInitialize
     {
         public GroupControl() { Font = WindowsFormsSettings.DefaultFont; }
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }
@@ -91,7 +50,6 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { BorderStyle = BorderStyle.FixedSingle; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }
@@ -109,7 +67,7 @@ namespace DevExpress.XtraEditors
 
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitFixedPanel { Panel1, Panel2 }
 
     /// <summary>One of the two panels of a SplitContainerControl.</summary>
     public class SplitGroupPanel : Panel

@@ -36,14 +36,14 @@ namespace DevExpress.XtraEditors
         {
             get
             {
-                IList<EditorButton> b = base.ShownButtons;
-                return b.Count > 0 ? b : defaultButtons;
+                EditorButtonCollection b = Properties.Buttons;
+                return b.Count > 0 ? (IList<EditorButton>)b : defaultButtons;
             }
         }
 
         protected override void OnEditorButtonClick(EditorButton button)
         {
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown)
+            if (button.Kind == ButtonPredefines.Combo)
             {
                 if (IsPopupOpen) ClosePopup(); else ShowPopup();
                 return;
@@ -55,15 +55,33 @@ namespace DevExpress.XtraEditors
         {
             if ((e.KeyCode == Keys.Down && e.Alt) || e.KeyCode == Keys.F4)
             {
-                ShowPopup();
+                if (IsPopupOpen) ClosePopup(); else ShowPopup();
                 e.Handled = true;
                 return;
+            }
+            // While the drop-down is open the keys stay in the editor and move through the drop-down.
+            if (IsPopupOpen)
+            {
+                if (e.KeyCode == Keys.Escape) { CancelPopup(); e.Handled = true; return; }
+                if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; return; }
+                if (PopupKeyDown(e.KeyCode)) { e.Handled = true; return; }
             }
             base.OnKeyDown(e);
         }
 
-        [Browsable(false)]
-        public bool IsPopupOpen { get { return popupForm != null && popupForm.Visible; } }
+        protected override void OnLeave(EventArgs e)
+        {
+            if (IsPopupOpen && !FocusPopup) CancelPopup();
+            base.OnLeave(e);
+        }
+
+        /// <summary>Moves through the open drop-down with a key; true when the key was used.</summary>
+        protected virtual bool PopupKeyDown(Keys key) { return false; }
+
+        /// <summary>Whether the drop-down takes the keyboard (otherwise the keys stay in the editor).</summary>
+        protected virtual bool FocusPopup { get { return false; } }
+
+        protected bool IsPopupOpen { get { return popupForm != null && popupForm.Visible; } }
 
         /// <summary>Makes the control shown in the drop-down (null: no drop-down).</summary>
         protected virtual Control CreatePopupContent() { return null; }
@@ -81,7 +99,7 @@ namespace DevExpress.XtraEditors
             return new Size(Math.Max(s.Width > 0 ? s.Width : Width, Width), s.Height > 0 ? s.Height : 200);
         }
 
-        public void ShowPopup()
+        protected void ShowPopup()
         {
             if (IsPopupOpen || Properties.ReadOnly || !Enabled) return;
             CancelEventArgs qe = new CancelEventArgs();
@@ -105,12 +123,20 @@ namespace DevExpress.XtraEditors
             popupForm.Bounds = new Rectangle(at, size);
             acceptOnClose = false;
             Form owner = FindForm();
-            if (owner != null && popupForm.Owner != owner) popupForm.Owner = owner;
+            if (owner != null && popupForm.Owner != owner)
+            {
+                popupForm.Owner = owner;
+                owner.Deactivate += (s, e) => BeginInvoke((MethodInvoker)(() => { if (IsPopupOpen && Form.ActiveForm != popupForm) CancelPopup(); }));
+            }
+            popupForm.Activating = FocusPopup;
             popupForm.Show();
-            popupForm.Activate();
-            content.Focus();
+            if (FocusPopup) { popupForm.Activate(); content.Focus(); }
+            AfterPopupShown(content);
             Properties.RaisePopup(this, EventArgs.Empty);
         }
+
+        /// <summary>Puts the drop-down on the current value once it is shown.</summary>
+        protected virtual void AfterPopupShown(Control content) { }
 
         /// <summary>Closes the drop-down and takes its value.</summary>
         public void ClosePopup() { ClosePopup(true); }
@@ -120,15 +146,23 @@ namespace DevExpress.XtraEditors
 
         void ClosePopup(bool accept)
         {
-            if (!IsPopupOpen) return;
+            if (!IsPopupOpen || closing) return;
+            closing = true;
+            try { ClosePopupCore(accept); } finally { closing = false; }
+        }
+
+        bool closing;
+
+        void ClosePopupCore(bool accept)
+        {
             acceptOnClose = accept;
             popupForm.Hide();
-            CloseUpEventArgs e = new CloseUpEventArgs(acceptOnClose ? GetPopupValue() : EditValue, acceptOnClose, acceptOnClose ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
+            CloseUpEventArgs e = new CloseUpEventArgs(acceptOnClose ? GetPopupValue() : EditValue, acceptOnClose);
             acceptOnClose = false;
             Properties.RaiseCloseUp(this, e);
             if (e.AcceptValue) EditValue = e.Value;
             Form owner = FindForm();
-            if (owner != null) owner.Activate();
+            if (owner != null && Form.ActiveForm != owner) owner.Activate();
             Focus();
         }
 
@@ -143,10 +177,15 @@ namespace DevExpress.XtraEditors
         {
             readonly PopupBaseEdit owner;
 
+            public bool Activating { get; set; }
+            protected override bool ShowWithoutActivation { get { return !Activating; } }
+
             public PopupForm(PopupBaseEdit owner)
             {
                 this.owner = owner;
                 FormBorderStyle = FormBorderStyle.None;
+                Padding = new Padding(1);
+                BackColor = SystemColors.ControlDark;
                 ShowInTaskbar = false;
                 StartPosition = FormStartPosition.Manual;
                 KeyPreview = true;
@@ -155,7 +194,7 @@ namespace DevExpress.XtraEditors
             protected override void OnDeactivate(EventArgs e)
             {
                 base.OnDeactivate(e);
-                if (Visible) owner.ClosePopup(false);
+                BeginInvoke((MethodInvoker)(() => { if (Visible && Form.ActiveForm != this) owner.ClosePopup(false); }));
             }
 
             protected override bool ProcessDialogKey(Keys keyData)
@@ -184,6 +223,7 @@ namespace DevExpress.XtraEditors
                 MultiSelect = false;
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                ScrollBars = ScrollBars.Vertical;
                 BackgroundColor = SystemColors.Window;
                 BorderStyle = BorderStyle.None;
             }
@@ -191,16 +231,13 @@ namespace DevExpress.XtraEditors
             public event EventHandler RowChosen;
             public event EventHandler Cancelled;
 
-            public object ChosenRow { get { return CurrentRow != null ? CurrentRow.Tag : null; } }
-
             /// <summary>Lists the rows with the given columns (field name, caption) and puts the current row on the row for the given key.</summary>
-            public void Fill(IList rows, IList<KeyValuePair<string, string>> columns, bool showHeader, Func<object, bool> isCurrent)
+            public void Fill(IList rows, IList<KeyValuePair<string, string>> columns, Func<object, bool> isCurrent)
             {
                 Columns.Clear();
                 Rows.Clear();
-                ColumnHeadersVisible = showHeader;
                 foreach (KeyValuePair<string, string> c in columns)
-                    Columns.Add(new DataGridViewTextBoxColumn { Name = c.Key, HeaderText = c.Value, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    Columns.Add(new DataGridViewTextBoxColumn { Name = c.Key, HeaderText = c.Value, SortMode = DataGridViewColumnSortMode.NotSortable, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
                 if (Columns.Count == 0) return;
                 int current = -1;
                 foreach (object row in rows)
@@ -211,9 +248,42 @@ namespace DevExpress.XtraEditors
                     Rows[index].Tag = row;
                     if (current < 0 && isCurrent(row)) current = index;
                 }
-                if (current >= 0) CurrentCell = Rows[current].Cells[0];
+                pending = current;
+            }
+
+            int pending = -1;
+
+            /// <summary>Puts the current row on the row of the value (after the list is shown).</summary>
+            public void SelectPending()
+            {
+                if (pending >= 0 && pending < Rows.Count) SelectRow(pending);
                 else ClearSelection();
             }
+
+            public void SelectRow(int index)
+            {
+                if (Rows.Count == 0 || Columns.Count == 0) return;
+                index = Math.Max(0, Math.Min(index, Rows.Count - 1));
+                CurrentCell = Rows[index].Cells[0];
+                Rows[index].Selected = true;
+            }
+
+            /// <summary>Moves the current row with Up, Down, PageUp or PageDown.</summary>
+            public bool MoveBy(Keys key)
+            {
+                int i = CurrentRow != null && CurrentRow.Selected ? CurrentRow.Index : -1;
+                int page = Math.Max(1, DisplayedRowCount(false) - 1);
+                switch (key)
+                {
+                    case Keys.Down: SelectRow(i + 1); return true;
+                    case Keys.Up: SelectRow(Math.Max(i - 1, 0)); return true;
+                    case Keys.PageDown: SelectRow(i + page); return true;
+                    case Keys.PageUp: SelectRow(Math.Max(i - page, 0)); return true;
+                    default: return false;
+                }
+            }
+
+            public object SelectedRowItem { get { return CurrentRow != null && CurrentRow.Selected ? CurrentRow.Tag : null; } }
 
             protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
             {
@@ -254,13 +324,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The row (DataRowView for a table, the item for a list) whose ValueMember equals EditValue, or null.</summary>
         public object GetSelectedDataRow() { return Properties.GetDataSourceRowByKeyValue(EditValue); }
 
-        /// <summary>The value of a field of the selected row.</summary>
-        public object GetColumnValue(string fieldName)
-        {
-            object row = GetSelectedDataRow();
-            return row == null ? null : ListHelper.GetValue(row, fieldName);
-        }
-
         protected override object ParseText(string text) { return EditValue; }
 
         protected internal override void OnPropertiesChanged()
@@ -271,13 +334,6 @@ namespace DevExpress.XtraEditors
             ShowValue();
         }
 
-        protected override void ShowValue()
-        {
-            base.ShowValue();
-            if (textBox != null && EditValue == null && !string.IsNullOrEmpty(Properties.NullText) && !Focused) textBox.ForeColor = SystemColors.GrayText;
-            else if (textBox != null) textBox.ForeColor = Properties.Appearance.ForeColor.IsEmpty ? SystemColors.WindowText : Properties.Appearance.ForeColor;
-        }
-
         /// <summary>Columns (field name, caption) that the drop-down shows.</summary>
         protected virtual IList<KeyValuePair<string, string>> PopupColumns()
         {
@@ -285,8 +341,6 @@ namespace DevExpress.XtraEditors
             foreach (string f in ListHelper.GetFields(Properties.DataSource)) list.Add(new KeyValuePair<string, string>(f, f));
             return list;
         }
-
-        protected virtual bool ShowPopupHeader { get { return true; } }
 
         protected override Control CreatePopupContent()
         {
@@ -302,7 +356,7 @@ namespace DevExpress.XtraEditors
         protected override void PreparePopup(Control content)
         {
             RepositoryItemLookUpEditBase p = Properties;
-            grid.Fill(ListHelper.GetRows(p.DataSource), PopupColumns(), ShowPopupHeader,
+            grid.Fill(ListHelper.GetRows(p.DataSource), PopupColumns(),
                 row => EditValue != null && RepositoryItemLookUpEditBase.KeysEqual(ListHelper.GetValue(row, p.ValueMember), EditValue));
         }
 
@@ -310,28 +364,36 @@ namespace DevExpress.XtraEditors
         {
             Size s = Properties.PopupFormSize;
             int rows = Math.Min(Math.Max(grid.Rows.Count, 1), 12);
-            int height = (grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0) + rows * grid.RowTemplate.Height + 4;
-            int width = Math.Max(Width, Properties.PopupWidth);
+            int rowHeight = grid.Rows.Count > 0 ? grid.Rows[0].Height : grid.RowTemplate.Height;
+            int height = grid.ColumnHeadersHeight + rows * rowHeight + 4;
+            int width = Math.Max(Width, 90 * grid.Columns.Count);
             return new Size(s.Width > 0 ? Math.Max(s.Width, width) : width, s.Height > 0 ? s.Height : height);
         }
 
         protected override object GetPopupValue()
         {
-            object row = grid == null ? null : grid.ChosenRow;
+            object row = grid == null ? null : grid.SelectedRowItem;
             return row == null ? EditValue : ListHelper.GetValue(row, Properties.ValueMember);
         }
 
-        /// <summary>Typing a letter picks the first row whose text starts with it; Up/Down move through the rows; Delete clears.</summary>
+        protected override void AfterPopupShown(Control content) { grid.SelectPending(); }
+
+        protected override bool PopupKeyDown(Keys key) { return grid.MoveBy(key); }
+
+        /// <summary>Typing a letter picks the first row whose text starts with it; Up/Down move through the rows; Ctrl+Delete clears.</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
             if (e.Handled || Properties.ReadOnly || char.IsControl(e.KeyChar)) return;
             RepositoryItemLookUpEditBase p = Properties;
             string prefix = e.KeyChar.ToString();
-            foreach (object row in ListHelper.GetRows(p.DataSource))
+            IList rows = ListHelper.GetRows(p.DataSource);
+            for (int i = 0; i < rows.Count; i++)
             {
-                string text = Convert.ToString(ListHelper.GetValue(row, p.DisplayMemberOrValue));
-                if (text.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) { EditValue = ListHelper.GetValue(row, p.ValueMember); break; }
+                string text = Convert.ToString(ListHelper.GetValue(rows[i], p.DisplayMemberOrValue));
+                if (!text.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) continue;
+                if (IsPopupOpen) grid.SelectRow(i); else EditValue = ListHelper.GetValue(rows[i], p.ValueMember);
+                break;
             }
             e.Handled = true;
         }
@@ -339,7 +401,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.Handled || Properties.ReadOnly || e.Alt) return;
+            if (e.Handled || Properties.ReadOnly || e.Alt || IsPopupOpen) return;
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
             {
                 IList rows = ListHelper.GetRows(Properties.DataSource);
@@ -371,23 +433,14 @@ namespace DevExpress.XtraEditors
             return list.Count > 0 ? list : base.PopupColumns();
         }
 
-        protected override bool ShowPopupHeader { get { return Properties.ShowHeader; } }
     }
 
-    /// <summary>Lookup whose drop-down shows the columns of Properties.View.</summary>
+    /// <summary>Lookup whose drop-down lists the fields of the rows.</summary>
     public class GridLookUpEdit : LookUpEditBase
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
         [Browsable(false)]
         public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
-
-        protected override IList<KeyValuePair<string, string>> PopupColumns()
-        {
-            List<KeyValuePair<string, string>> list = new List<KeyValuePair<string, string>>();
-            foreach (DevExpress.XtraGrid.Columns.GridColumn c in Properties.View.Columns)
-                if (c.Visible) list.Add(new KeyValuePair<string, string>(c.FieldName, string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption));
-            return list.Count > 0 ? list : base.PopupColumns();
-        }
     }
 
     /// <summary>Lookup over a flat list of rows (the tree has one level here).</summary>
@@ -412,16 +465,10 @@ namespace DevExpress.XtraEditors
         [Browsable(false)]
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
 
-        public int SelectedIndex
+        int SelectedIndex
         {
             get { return IndexOf(EditValue); }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-        }
-
-        public object SelectedItem
-        {
-            get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i] : null; }
-            set { EditValue = value; }
         }
 
         int IndexOf(object value)
@@ -437,11 +484,6 @@ namespace DevExpress.XtraEditors
             {
                 list = new ListBox { BorderStyle = BorderStyle.None, IntegralHeight = false };
                 list.MouseClick += (s, e) => { if (list.SelectedIndex >= 0) ClosePopup(); };
-                list.KeyDown += (s, e) =>
-                {
-                    if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; }
-                    else if (e.KeyCode == Keys.Escape) { CancelPopup(); e.Handled = true; }
-                };
             }
             return list;
         }
@@ -455,16 +497,24 @@ namespace DevExpress.XtraEditors
 
         protected override Size PopupSize(Control content)
         {
-            int rows = Math.Min(Math.Max(list.Items.Count, 1), Properties.DropDownRows);
+            int rows = Math.Min(Math.Max(list.Items.Count, 1), 7);
             return new Size(Width, rows * list.ItemHeight + 4);
         }
 
         protected override object GetPopupValue() { return list.SelectedIndex >= 0 ? list.SelectedItem : EditValue; }
 
+        protected override bool PopupKeyDown(Keys key)
+        {
+            if (list.Items.Count == 0) return false;
+            if (key == Keys.Down) { list.SelectedIndex = Math.Min(list.SelectedIndex + 1, list.Items.Count - 1); return true; }
+            if (key == Keys.Up) { list.SelectedIndex = Math.Max(list.SelectedIndex - 1, 0); return true; }
+            return false;
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.Handled || Properties.ReadOnly || e.Alt || Properties.Items.Count == 0) return;
+            if (e.Handled || Properties.ReadOnly || e.Alt || IsPopupOpen || Properties.Items.Count == 0) return;
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
             {
                 int i = SelectedIndex;
@@ -512,11 +562,12 @@ namespace DevExpress.XtraEditors
             return current;
         }
 
-        /// <summary>Takes the typed text as the value (an unreadable text goes back to the value shown before).</summary>
+        /// <summary>Takes the typed text as the value (an unreadable text, or a date outside MinValue..MaxValue, goes back to the value shown before).</summary>
         void CommitText()
         {
             if (Properties.ReadOnly) return;
             object v = ParseDate(textBox.Text, EditValue);
+            if (v is DateTime && ((DateTime)v < Properties.MinValue || (DateTime)v > Properties.MaxValue)) v = EditValue;
             if (Equals(v, EditValue)) ShowValue(); else EditValue = v;
         }
 
@@ -528,7 +579,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) CommitText();
+            if (e.KeyCode == Keys.Enter && !IsPopupOpen) CommitText();
             base.OnKeyDown(e);
         }
 
@@ -538,19 +589,18 @@ namespace DevExpress.XtraEditors
             {
                 calendar = new MonthCalendar { MaxSelectionCount = 1 };
                 calendar.DateSelected += (s, e) => ClosePopup();
-                calendar.KeyDown += (s, e) =>
-                {
-                    if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; }
-                    else if (e.KeyCode == Keys.Escape) { CancelPopup(); e.Handled = true; }
-                };
             }
             return calendar;
         }
 
         protected override void PreparePopup(Control content)
         {
+            DateTime min = DateTimePicker.MinimumDateTime, max = DateTimePicker.MaximumDateTime;
+            calendar.MinDate = Properties.MinValue > min && Properties.MinValue < max ? Properties.MinValue : min;
+            calendar.MaxDate = Properties.MaxValue < max && Properties.MaxValue > calendar.MinDate ? Properties.MaxValue : max;
             DateTime d = EditValue is DateTime ? (DateTime)EditValue : DateTime.Today;
-            if (d < calendar.MinDate || d > calendar.MaxDate) d = DateTime.Today;
+            if (d < calendar.MinDate) d = calendar.MinDate;
+            if (d > calendar.MaxDate) d = calendar.MaxDate;
             calendar.SetDate(d);
         }
 
@@ -567,6 +617,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
 
         protected override Control CreatePopupContent() { return Properties.PopupControl; }
+
+        protected override bool FocusPopup { get { return true; } }
 
         protected override void PreparePopup(Control content) { Properties.PopupControl.OwnerEdit = this; }
 
@@ -640,7 +692,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public override string EditorTypeName { get { return "PopupBaseEdit"; } }
         protected override BaseEdit CreateEditorCore() { return new PopupBaseEdit(); }
 
         public Size PopupFormSize { get; set; }
@@ -662,18 +713,16 @@ namespace DevExpress.XtraEditors.Repository
         object dataSource;
         string valueMember = string.Empty, displayMember = string.Empty;
 
-        public override string EditorTypeName { get { return "LookUpEditBase"; } }
         protected override BaseEdit CreateEditorCore() { return new LookUpEditBase(); }
 
         public object DataSource { get { return dataSource; } set { dataSource = value; OnChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? string.Empty; OnChanged(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? string.Empty; OnChanged(); } }
-        public int PopupWidth { get; set; }
 
         internal string DisplayMemberOrValue { get { return string.IsNullOrEmpty(displayMember) ? valueMember : displayMember; } }
 
         /// <summary>The row whose ValueMember equals the key, or null.</summary>
-        public object GetDataSourceRowByKeyValue(object keyValue)
+        internal object GetDataSourceRowByKeyValue(object keyValue)
         {
             if (keyValue == null || keyValue == DBNull.Value) return null;
             foreach (object row in ListHelper.GetRows(dataSource))
@@ -706,74 +755,44 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
-        public RepositoryItemLookUpEdit() { NullText = "[EditValue is null]"; }
-        public override string EditorTypeName { get { return "LookUpEdit"; } }
         protected override BaseEdit CreateEditorCore() { return new LookUpEdit(); }
 
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
-        DevExpress.XtraGrid.Views.Grid.GridView view;
-
-        public RepositoryItemGridLookUpEdit() { NullText = "[EditValue is null]"; }
-        public override string EditorTypeName { get { return "GridLookUpEdit"; } }
         protected override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }
-
-        /// <summary>The view whose columns the drop-down shows.</summary>
-        public DevExpress.XtraGrid.Views.Grid.GridView View
-        {
-            get { if (view == null) view = new DevExpress.XtraGrid.Views.Grid.GridView(); return view; }
-            set { view = value; }
-        }
     }
 
     public class RepositoryItemTreeListLookUpEdit : RepositoryItemLookUpEditBase
     {
-        public override string EditorTypeName { get { return "TreeListLookUpEdit"; } }
         protected override BaseEdit CreateEditorCore() { return new TreeListLookUpEdit(); }
     }
 
     public class ComboBoxItemCollection : System.Collections.ObjectModel.Collection<object>
     {
         public void AddRange(object[] items) { foreach (object o in items) Add(o); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public override string EditorTypeName { get { return "ComboBoxEdit"; } }
         protected override BaseEdit CreateEditorCore() { return new ComboBoxEdit(); }
 
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; } = 7;
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemDateEdit() { CalendarTimeProperties = new RepositoryItemTimeEdit(); }
 
-        public override string EditorTypeName { get { return "DateEdit"; } }
         protected override BaseEdit CreateEditorCore() { return new DateEdit(); }
 
         /// <summary>Settings of the time part of the calendar (kept, not shown).</summary>
         public RepositoryItemTimeEdit CalendarTimeProperties { get; }
+        /// <summary>Earliest and latest date the user can enter.</summary>
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
-
-        /// <summary>The date in DisplayFormat, or the short date pattern of the current culture.</summary>
-        public override string GetDisplayText(object value)
-        {
-            if (!(value is DateTime)) return base.GetDisplayText(value);
-            DateTime d = (DateTime)value;
-            string f = DisplayFormat.FormatString;
-            if (string.IsNullOrEmpty(f)) return d.ToString("d");
-            return f.Contains("{") ? string.Format(f, d) : d.ToString(f);
-        }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -782,10 +801,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
-        public override string EditorTypeName { get { return "PopupContainerEdit"; } }
         protected override BaseEdit CreateEditorCore() { return new PopupContainerEdit(); }
 
         public PopupContainerControl PopupControl { get; set; }
-        public bool ShowPopupCloseButton { get; set; } = true;
     }
 }

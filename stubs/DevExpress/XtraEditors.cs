@@ -1,9 +1,8 @@
 // Stand-in for the DevExpress WinForms controls (namespace DevExpress.XtraEditors: forms, editors, buttons,
 // labels and containers), written plainly on System.Windows.Forms from what the desktop's callers use; not
-// the maker's library. An editor is a Control that hosts a plain WinForms control (TextBox, CheckBox,
-// PictureBox…) and keeps its value in EditValue; its settings live in Properties (a RepositoryItem).
+// the maker's library. An editor is a Control that hosts a plain WinForms control (TextBox or CheckBox) and
+// keeps its value in EditValue; its settings live in Properties (a RepositoryItem).
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter, BottomCenter }
+    public enum ImageAlignToText { None, BottomCenter }
 
     public class XtraForm : Form
     {
@@ -73,23 +72,31 @@ namespace DevExpress.XtraEditors
         protected internal virtual void OnPropertiesChanged()
         {
             if (fProperties == null) return;
-            if (!fProperties.Appearance.BackColor.IsEmpty) BackColor = fProperties.Appearance.BackColor;
-            if (!fProperties.Appearance.ForeColor.IsEmpty) ForeColor = fProperties.Appearance.ForeColor;
             if (fProperties.Appearance.Font != null) Font = fProperties.Appearance.Font;
         }
 
-        /// <summary>The value of the editor; setting it raises EditValueChanging (which may cancel) and EditValueChanged.</summary>
-        [Bindable(true)]
+        /// <summary>The background of the editor: it is Properties.Appearance.BackColor.</summary>
+        public override Color BackColor
+        {
+            get { return fProperties == null || fProperties.Appearance.BackColor.IsEmpty ? base.BackColor : fProperties.Appearance.BackColor; }
+            set { if (fProperties == null) base.BackColor = value; else fProperties.Appearance.BackColor = value; }
+        }
+
+        /// <summary>The text colour of the editor: it is Properties.Appearance.ForeColor.</summary>
+        public override Color ForeColor
+        {
+            get { return fProperties == null || fProperties.Appearance.ForeColor.IsEmpty ? base.ForeColor : fProperties.Appearance.ForeColor; }
+            set { if (fProperties == null) base.ForeColor = value; else fProperties.Appearance.ForeColor = value; }
+        }
+
+        /// <summary>The value of the editor; setting another value shows it and raises EditValueChanged.</summary>
         public virtual object EditValue
         {
             get { return editValue; }
             set
             {
                 if (settingValue || Equals(editValue, value)) return;
-                ChangingEventArgs ce = new ChangingEventArgs(editValue, value);
-                OnEditValueChanging(ce);
-                if (ce.Cancel) { ShowValue(); return; }
-                editValue = ce.NewValue;
+                editValue = value;
                 settingValue = true;
                 try { ShowValue(); } finally { settingValue = false; }
                 OnEditValueChanged();
@@ -100,14 +107,9 @@ namespace DevExpress.XtraEditors
         protected void SetValueFromInput(object value)
         {
             if (settingValue || Equals(editValue, value)) return;
-            ChangingEventArgs ce = new ChangingEventArgs(editValue, value);
-            OnEditValueChanging(ce);
-            if (ce.Cancel) { settingValue = true; try { ShowValue(); } finally { settingValue = false; } return; }
-            editValue = ce.NewValue;
+            editValue = value;
             OnEditValueChanged();
         }
-
-        protected bool IsSettingValue { get { return settingValue; } }
 
         /// <summary>Shows EditValue in the inner control.</summary>
         protected virtual void ShowValue() { }
@@ -118,13 +120,6 @@ namespace DevExpress.XtraEditors
             remove { Properties.EditValueChanged -= value; }
         }
 
-        public event ChangingEventHandler EditValueChanging
-        {
-            add { Properties.EditValueChanging += value; }
-            remove { Properties.EditValueChanging -= value; }
-        }
-
-        protected virtual void OnEditValueChanging(ChangingEventArgs e) { Properties.RaiseEditValueChanging(this, e); }
         protected virtual void OnEditValueChanged() { Properties.RaiseEditValueChanged(this, EventArgs.Empty); }
 
         public virtual bool ReadOnly
@@ -133,33 +128,28 @@ namespace DevExpress.XtraEditors
             set { Properties.ReadOnly = value; }
         }
 
-        public virtual string ErrorText { get; set; }
         public string ToolTip { get; set; }
-        public bool EnterMoveNextControl { get; set; }
+        /// <summary>Error shown for the value (set by a grid that refuses it).</summary>
+        public string ErrorText { get; set; }
         public bool IsModified { get; set; }
 
         /// <summary>The control that takes the keyboard (the one hosted inside).</summary>
         protected Control Inner { get; private set; }
 
-        /// <summary>Hosts the given control filling the editor and passes its key and mouse events on.</summary>
+        /// <summary>Hosts the given control filling the editor and passes its key, click and focus events on.</summary>
         protected void SetInner(Control inner)
         {
             Inner = inner;
             inner.Dock = DockStyle.Fill;
             inner.KeyDown += (s, e) => OnKeyDown(e);
-            inner.KeyUp += (s, e) => OnKeyUp(e);
             inner.KeyPress += (s, e) => OnKeyPress(e);
             inner.Click += (s, e) => OnClick(e);
             inner.DoubleClick += (s, e) => OnDoubleClick(e);
-            inner.MouseDown += (s, e) => OnMouseDown(e);
-            inner.MouseUp += (s, e) => OnMouseUp(e);
             inner.GotFocus += (s, e) => OnGotFocus(e);
-            inner.LostFocus += (s, e) => OnLostFocus(e);
             Controls.Add(inner);
         }
 
         public new bool Focus() { return Inner != null ? Inner.Focus() : base.Focus(); }
-        public new void Select() { if (Inner != null) Inner.Select(); else base.Select(); }
         public override bool Focused { get { return Inner != null ? Inner.Focused : base.Focused; } }
 
         protected override void OnGotFocus(EventArgs e)
@@ -168,24 +158,10 @@ namespace DevExpress.XtraEditors
             if (Inner != null && !Inner.Focused && Inner.CanFocus) Inner.Focus();
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (!e.Handled) Properties.RaiseKeyDown(this, e);
-            if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && e.Modifiers == Keys.None)
-            {
-                Form f = FindForm();
-                if (f != null) { f.SelectNextControl(this, true, true, true, true); e.Handled = true; }
-            }
-        }
-
-        protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); Properties.RaiseKeyUp(this, e); }
+        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (!e.Handled) Properties.RaiseKeyDown(this, e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); if (!e.Handled) Properties.RaiseKeyPress(this, e); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); if (!e.Cancel) Properties.RaiseValidating(this, e); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this, e); }
-        protected override void OnClick(EventArgs e) { base.OnClick(e); Properties.RaiseClick(this, e); }
-        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); Properties.RaiseDoubleClick(this, e); }
 
         public virtual void BeginInit() { }
         public virtual void EndInit() { EnsureBound(); }
@@ -217,7 +193,7 @@ namespace DevExpress.XtraEditors
         [Browsable(false)]
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
-        /// <summary>Turns typed text into the value: an empty text is null.</summary>
+        /// <summary>Turns typed text into the value (here the text itself).</summary>
         protected virtual object ParseText(string text) { return text; }
 
         protected override void ShowValue()
@@ -234,7 +210,6 @@ namespace DevExpress.XtraEditors
             textBox.ReadOnly = p.ReadOnly;
             textBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             textBox.CharacterCasing = p.CharacterCasing;
-            textBox.UseSystemPasswordChar = p.UseSystemPasswordChar;
             textBox.PasswordChar = p.PasswordChar;
             switch (p.Appearance.TextOptions.HAlignment)
             {
@@ -242,8 +217,9 @@ namespace DevExpress.XtraEditors
                 case HorzAlignment.Center: textBox.TextAlign = HorizontalAlignment.Center; break;
                 default: textBox.TextAlign = HorizontalAlignment.Left; break;
             }
-            if (!p.Appearance.BackColor.IsEmpty) textBox.BackColor = p.Appearance.BackColor;
-            if (!p.Appearance.ForeColor.IsEmpty) textBox.ForeColor = p.Appearance.ForeColor;
+            // A read-only editor is grey; one that is only not typed into (lookups, DisableTextEditor) stays white.
+            textBox.BackColor = !p.Appearance.BackColor.IsEmpty ? p.Appearance.BackColor : p.ReadOnly ? SystemColors.Control : SystemColors.Window;
+            textBox.ForeColor = p.Appearance.ForeColor;
         }
 
         public override string Text
@@ -254,8 +230,6 @@ namespace DevExpress.XtraEditors
 
         public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
         public int SelectionLength { get { return textBox.SelectionLength; } set { textBox.SelectionLength = value; } }
-        public string SelectedText { get { return textBox.SelectedText; } set { textBox.SelectedText = value; } }
-        public void SelectAll() { textBox.SelectAll(); }
 
         /// <summary>Size that shows the whole text in one line.</summary>
         public Size CalcBestSize()
@@ -263,7 +237,6 @@ namespace DevExpress.XtraEditors
             Size text = TextRenderer.MeasureText(textBox.Text, textBox.Font);
             return new Size(text.Width + 4, Math.Max(Height, text.Height + 6));
         }
-        public void DeselectAll() { textBox.DeselectAll(); }
     }
 
     /// <summary>Multi-line text editor.</summary>
@@ -299,16 +272,16 @@ namespace DevExpress.XtraEditors
             remove { Properties.ButtonPressed -= value; }
         }
 
-        public TextEditStyles TextEditStyle
-        {
-            get { return Properties.TextEditStyle; }
-            set { Properties.TextEditStyle = value; }
-        }
+        static readonly EditorButton[] defaultButtons = { new EditorButton() };
 
-        /// <summary>Buttons that are shown (popup editors show a drop-down button when none is set).</summary>
+        /// <summary>Buttons that are shown: those of Properties, or one default button when none is set.</summary>
         protected virtual System.Collections.Generic.IList<EditorButton> ShownButtons
         {
-            get { return ((RepositoryItemButtonEdit)fProperties).Buttons; }
+            get
+            {
+                EditorButtonCollection b = ((RepositoryItemButtonEdit)fProperties).Buttons;
+                return b.Count > 0 ? (System.Collections.Generic.IList<EditorButton>)b : defaultButtons;
+            }
         }
 
         protected internal override void OnPropertiesChanged()
@@ -316,22 +289,14 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             RepositoryItemButtonEdit p = fProperties as RepositoryItemButtonEdit;
             if (p == null || textBox == null) return;
+            // DisableTextEditor and HideTextEditor: the value is shown but not typed into.
             if (p.TextEditStyle != TextEditStyles.Standard) textBox.ReadOnly = true;
-            textBox.Visible = p.TextEditStyle != TextEditStyles.HideTextEditor;
             foreach (Control c in buttonControls) { Controls.Remove(c); c.Dispose(); }
             buttonControls.Clear();
             foreach (EditorButton b in ShownButtons)
             {
-                if (!b.Visible) continue;
                 EditorButton button = b;
-                EditButtonControl bc = new EditButtonControl
-                {
-                    Text = button.Image == null ? button.DisplayText : string.Empty,
-                    Image = button.Image,
-                    Enabled = button.Enabled,
-                    Width = button.Width > 0 ? button.Width : 20,
-                    Dock = p.TextEditStyle == TextEditStyles.HideTextEditor ? DockStyle.Fill : DockStyle.Right,
-                };
+                EditButtonControl bc = new EditButtonControl { Kind = button.Kind, Width = 20, Dock = DockStyle.Right };
                 bc.Click += (s, e) => OnEditorButtonClick(button);
                 buttonControls.Add(bc);
                 Controls.Add(bc);
@@ -346,9 +311,32 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, e);
         }
 
-        /// <summary>Button inside an editor: it never takes the focus from the text.</summary>
+        /// <summary>Button inside an editor: it never takes the focus from the text; it draws the sign of its kind.</summary>
         class EditButtonControl : Button
         {
+            public ButtonPredefines Kind { get; set; }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                Color c = Enabled ? SystemColors.ControlText : SystemColors.GrayText;
+                int cx = Width / 2, cy = Height / 2;
+                if (Kind == ButtonPredefines.Combo)
+                {
+                    using (SolidBrush b = new SolidBrush(c))
+                        e.Graphics.FillPolygon(b, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) });
+                }
+                else if (Kind == ButtonPredefines.Close)
+                {
+                    using (Pen p = new Pen(c, 2))
+                    {
+                        e.Graphics.DrawLine(p, cx - 3, cy - 3, cx + 3, cy + 3);
+                        e.Graphics.DrawLine(p, cx - 3, cy + 3, cx + 3, cy - 3);
+                    }
+                }
+                else TextRenderer.DrawText(e.Graphics, "...", Font, ClientRectangle, c, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            }
+
             public EditButtonControl()
             {
                 SetStyle(ControlStyles.Selectable, false);
@@ -373,11 +361,9 @@ namespace DevExpress.XtraEditors
             SetInner(checkBox);
             checkBox.CheckedChanged += (s, e) =>
             {
-                if (!showing)
-                {
-                    RepositoryItemCheckEdit p = Properties;
-                    SetValueFromInput(checkBox.Checked ? p.ValueChecked : p.ValueUnchecked);
-                }
+                if (showing) return;
+                RepositoryItemCheckEdit p = Properties;
+                SetValueFromInput(checkBox.Checked ? p.ValueChecked : p.ValueUnchecked);
                 OnCheckedChanged(e);
             };
             EnsureBound();
@@ -402,12 +388,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
         }
 
-        public CheckState CheckState
-        {
-            get { return checkBox.CheckState; }
-            set { Checked = value == CheckState.Checked; }
-        }
-
         public override string Text
         {
             get { return Properties.Caption; }
@@ -416,10 +396,11 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValue()
         {
+            bool was = checkBox.Checked;
             showing = true;
             try { checkBox.Checked = RepositoryItemCheckEdit.ValuesEqual(EditValue, Properties.ValueChecked); }
             finally { showing = false; }
-            OnCheckedChanged(EventArgs.Empty);
+            if (checkBox.Checked != was) OnCheckedChanged(EventArgs.Empty);
         }
 
         protected internal override void OnPropertiesChanged()
@@ -430,8 +411,8 @@ namespace DevExpress.XtraEditors
             checkBox.Text = p.Caption;
             checkBox.AutoCheck = !p.ReadOnly;
             checkBox.CheckAlign = p.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
-            if (!p.Appearance.BackColor.IsEmpty) checkBox.BackColor = p.Appearance.BackColor;
-            if (!p.Appearance.ForeColor.IsEmpty) checkBox.ForeColor = p.Appearance.ForeColor;
+            checkBox.BackColor = p.Appearance.BackColor;
+            checkBox.ForeColor = p.Appearance.ForeColor;
             // An unchecked (or checked) editor keeps its state when the value that stands for it is changed.
             if (lastChecked != null && !Equals(lastChecked, p.ValueChecked) && RepositoryItemCheckEdit.ValuesEqual(EditValue, lastChecked)) SetValueFromInput(p.ValueChecked);
             else if (lastUnchecked != null && !Equals(lastUnchecked, p.ValueUnchecked) && RepositoryItemCheckEdit.ValuesEqual(EditValue, lastUnchecked)) SetValueFromInput(p.ValueUnchecked);

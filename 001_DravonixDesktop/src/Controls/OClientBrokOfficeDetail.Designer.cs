@@ -1317,7 +1317,8 @@ namespace Dravonix.Desktop.Controls
             // 
             // RefreshSimpleButton
             // 
-            this.RefreshSimpleButton.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("RefreshSimpleButton.ImageOptions.Image")));
+            // The button images are not part of this code: blank 16x16 images stand in for them.
+            this.RefreshSimpleButton.ImageOptions.Image = ((System.Drawing.Image)(new System.Drawing.Bitmap(16, 16)));
             this.RefreshSimpleButton.Location = new System.Drawing.Point(765, 119);
             this.RefreshSimpleButton.Name = "RefreshSimpleButton";
             this.RefreshSimpleButton.Size = new System.Drawing.Size(25, 23);
@@ -1367,7 +1368,7 @@ namespace Dravonix.Desktop.Controls
             // 
             // CKYCView
             // 
-            this.CKYCView.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("CKYCView.ImageOptions.Image")));
+            this.CKYCView.ImageOptions.Image = ((System.Drawing.Image)(new System.Drawing.Bitmap(16, 16)));
             this.CKYCView.Location = new System.Drawing.Point(765, 65);
             this.CKYCView.Name = "CKYCView";
             this.CKYCView.Size = new System.Drawing.Size(23, 23);
@@ -1375,7 +1376,7 @@ namespace Dravonix.Desktop.Controls
             // 
             // KYCView
             // 
-            this.KYCView.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("KYCView.ImageOptions.Image")));
+            this.KYCView.ImageOptions.Image = ((System.Drawing.Image)(new System.Drawing.Bitmap(16, 16)));
             this.KYCView.Location = new System.Drawing.Point(765, 39);
             this.KYCView.Name = "KYCView";
             this.KYCView.Size = new System.Drawing.Size(23, 23);

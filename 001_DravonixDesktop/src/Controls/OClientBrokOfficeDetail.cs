@@ -1,3 +1,4 @@
+using Dravonix.Utility;
 using Dravonix.Models.Masters;
 using System.Windows.Forms;
 namespace Dravonix.Desktop.Controls
@@ -874,6 +875,36 @@ namespace Dravonix.Desktop.Controls
             this.Init();
         }
 
+        /// <summary>
+        /// Fills the panel's lookup lists: the static codes of each kind (Code/Name), the
+        /// countries for the FATCA boxes and the CTCL rules.
+        /// </summary>
+        private void Init()
+        {
+            this.BuyBackPostingLookUpEdit.Properties.DataSource = G.GetStaticCode("00150");
+            this.KRATypeLookUpEdit.Properties.DataSource = G.GetStaticCode("00151");
+            this.TradingSoftwareTypeLookUpEdit.Properties.DataSource = G.GetStaticCode("00152");
+            this.RiskCategoryLookUpEdit.Properties.DataSource = G.GetStaticCode("00048");
+            this.SettTypeLookUpEdit.Properties.DataSource = G.GetStaticCode("00153");
+            this.SecurityPayoutModeLookUpEdit.Properties.DataSource = G.GetStaticCode("00154");
+            this.PaymentTypeLookUpEdit.Properties.DataSource = G.GetStaticCode("00155");
+            this.FatcaFlagLookUpEdit.Properties.DataSource = G.GetStaticCode("00156");
+            this.FatcaTINExemptReasonLookUpEdit.Properties.DataSource = G.GetStaticCode("00157");
+            this.CompanyTypeLookUpEdit.Properties.DataSource = G.GetStaticCode("00158");
+            this.KYCModeLookUpEdit.Properties.DataSource = G.GetStaticCode("00159");
+            this.UpiOptFlagLookUpEdit.Properties.DataSource = G.GetStaticCode("00160");
+            this.DocTypeLookUpEdit.Properties.DataSource = G.GetStaticCode("00161");
+            this.CKYCCategoryLookUpEdit.Properties.DataSource = G.GetStaticCode("00162");
+            this.FatcaCountryLookUpEdit.Properties.DataSource = G.CountryMaster.ToDataTable();
+            this.FatcaCountryOfBirthLookUpEdit.Properties.DataSource = G.CountryMaster.ToDataTable();
+            this.CTCLCategoryLookUpEdit.Properties.DataSource = Dravonix.Desktop.Repository.DB.GetCTCLRuleMaster(string.Empty, string.Empty).ToDataTable();
+            // The static code lists show Name and keep Code.
+            foreach (DevExpress.XtraEditors.LookUpEdit lookUp in new DevExpress.XtraEditors.LookUpEdit[] { this.BuyBackPostingLookUpEdit, this.KRATypeLookUpEdit, this.TradingSoftwareTypeLookUpEdit, this.RiskCategoryLookUpEdit, this.SettTypeLookUpEdit, this.KYCModeLookUpEdit, this.DocTypeLookUpEdit, this.CKYCCategoryLookUpEdit })
+            {
+                lookUp.Properties.DisplayMember = "Name";
+                lookUp.Properties.ValueMember = "Code";
+            }
+        }
         /// <summary>
         /// Puts every field on the panel back to its new-entry default, so a fresh client starts
         /// from a known state instead of keeping values from the last record shown. Any editor

@@ -14,7 +14,7 @@ namespace Dravonix.Desktop.Controls
     public class OPopupContainer : PopupContainerEdit
     {
         private System.ComponentModel.IContainer components;
-        private RepositoryItemPopupContainerEdit fProperties;
+        private RepositoryItemPopupContainerEdit oProperties;
         private OClinetInformation oClinetInformation1;
         public OPopupContainer()
         {

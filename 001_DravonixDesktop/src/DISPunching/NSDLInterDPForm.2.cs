@@ -1,13 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Orion.Contracts.DISPunching;
-using Orion.Contracts.Reports;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.DISPunching;
-using Dravonix.Desktop.FilterGrid;
-using Dravonix.Desktop.Layout.Reports;
 using Dravonix.Desktop.Repository;
-using Dravonix.Desktop.Util;
 using Dravonix.Models.DISPunching;
 using Dravonix.Utility;
 using System;

@@ -17,8 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.BOMaster;
-using Dravonix.Desktop.CDSLMaster;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Controls.CDSLControls;
 using Dravonix.Desktop.Controls.NSDLControls;
@@ -48,7 +46,8 @@ namespace Dravonix.Desktop.DISPunching
                 if (!ValidationCheck() && Util.IsNullOrEmpty(TradeReasonLookUpEdit.EditValue))
                     return;
 
-                DateChecking(Util.ToOrionDate(ToDateEdit.EditValue));
+                if (!DateChecking(Util.ToOrionDate(ToDateEdit.EditValue)))
+                    return;
                 if (string.IsNullOrEmpty(Util.ToOrionString(ModeLookUpEdit.EditValue)))
                     return;
                 // View mode never posts anything.
@@ -57,8 +56,8 @@ namespace Dravonix.Desktop.DISPunching
                 G.UpdateGrid(gridControl1);
                 //Get the Grid as a Datatable
                 DataTable dataSource = gridControl1.DataSource as DataTable;
-                //Get the First Row
-                NSDLDISDetail detail = Util.ToListof<NSDLDISDetail>(dataSource).FirstOrDefault();
+                //Get the First Row (in V mode of the maker's rows, as the re-keyed rows carry no maker)
+                NSDLDISDetail detail = Util.ToListof<NSDLDISDetail>(ModeLookUpEdit.EditValue.Equals("V") ? VerifDataTable : dataSource).FirstOrDefault();
                 //Check the UserId for Same User on Verification
                 if (ModeLookUpEdit.EditValue.Equals("V") && !G.CheckLoginUser(Util.ToOrionString(detail.Maker)))
                     return;
@@ -205,7 +204,7 @@ namespace Dravonix.Desktop.DISPunching
                                 Directory.CreateDirectory(AppPath);
                             string fileName = AppPath + @"\" + string.Format("ErrorFile_{0:ddMMyyyy}.txt", DateTime.Now.Date);
                             File.WriteAllLines(fileName, ErrorDetail.ToArray());
-                            Process.Start(fileName);
+                            System.Diagnostics.Process.Start(fileName);
                             GC.Collect();
                             return;
                         }
@@ -414,24 +413,25 @@ namespace Dravonix.Desktop.DISPunching
                         rowdata["ToDPID"] = lastRow["ToDPID"];
                         rowdata["ToAccountID"] = lastRow["ToAccountID"];
                     }
-                    if (!Util.IsNullOrEmpty(TradeReasonLookUpEdit.EditValue))
-                    {
-                        // Transfer reason "1" marks a line as with consideration. Any other reason
-                        // marks it as without consideration.
-                        if (Util.ToOrionString(TradeReasonLookUpEdit.EditValue).Equals("1"))
-                        { rowdata["WithOutConsiderationFlag"] = "N"; }
-                        else
-                        { rowdata["WithOutConsiderationFlag"] = "Y"; }
-                    }
+                }
+                // Every line, the first one included, gets the without-consideration default.
+                if (!Util.IsNullOrEmpty(TradeReasonLookUpEdit.EditValue))
+                {
+                    // Transfer reason "1" marks a line as with consideration. Any other reason
+                    // marks it as without consideration.
+                    if (Util.ToOrionString(TradeReasonLookUpEdit.EditValue).Equals("1"))
+                    { rowdata["WithOutConsiderationFlag"] = "N"; }
+                    else
+                    { rowdata["WithOutConsiderationFlag"] = "Y"; }
+                }
 
 
-                    // A settlement number on either depository overrides the value above and
-                    // forces the without-consideration flag to "Y". This step runs after the
-                    // reason check so that it wins.
-                    if (!Util.IsNullOrEmpty(CDSLSettlementNoDetailTextEdit.EditValue)||!Util.IsNullOrEmpty(NSDLSettlementNoTextEdit.EditValue))
-                    {
-                        rowdata["WithOutConsiderationFlag"] = "Y";
-                    }
+                // A settlement number on either depository overrides the value above and
+                // forces the without-consideration flag to "Y". This step runs after the
+                // reason check so that it wins.
+                if (!Util.IsNullOrEmpty(CDSLSettlementNoDetailTextEdit.EditValue)||!Util.IsNullOrEmpty(NSDLSettlementNoTextEdit.EditValue))
+                {
+                    rowdata["WithOutConsiderationFlag"] = "Y";
                 }
             }
             catch (Exception ex)

@@ -10,47 +10,23 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using Dravonix;
-using Orion.BusinessLogic.Export;
-using Orion.Control;
 using Dravonix.Desktop;
-using Dravonix.Desktop.Common;
 using Dravonix.Desktop.Controls;
-using Dravonix.Desktop.Controls.Structures;
-using Orion.Exchange;
 using Dravonix.Models;
 using Dravonix.Models.Common;
-using Dravonix.Models.DP;
-using Dravonix.Models.FOP;
-using Dravonix.Models.Masters.DP;
-using Dravonix.Models.Registrar;
-using Dravonix.Models.TERP;
 using Dravonix.Utility;
 
-using Dravonix.Models.InstructionLibrary;
-using Orion.Common.Instruction;
-using Orion.BusinessLayer;
 
-using Pellenex.Vellania.Models.NSDL;
-using Pellenex.Vellania.BusinessLogic.NSDL;
 
-using Dravonix.Models.BseDp;
-using Dravonix.Desktop.DPGatePass;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using OSUP.Pickup;
 using DevExpress.XtraGrid.Views.Grid;
-using Dravonix.Desktop.RCMS;
 using System.Drawing.Imaging;
-using Dravonix.Desktop.Login;
 using SavedCartList = System.Collections.Generic.List<string>;
 using Dravonix.Desktop.DISPunching;
 using Newtonsoft.Json.Linq;
-using Dravonix.Models.TransferProcess.DTO;
-using Dravonix.Models.DTO;
 using log4net;
-using Dravonix.Models.NpsEcas;
-using static Pellenex.Vellania.BusinessLogic.NSDL.DpBl;
 
 namespace Dravonix.Desktop.DISPunching
 {

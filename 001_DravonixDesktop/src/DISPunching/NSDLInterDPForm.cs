@@ -16,9 +16,7 @@ using log4net.Config;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Controls.CDSLControls;
 using Dravonix.Desktop.Controls.NSDLControls;
-using Dravonix.Desktop.Master.MasterForms;
 using Dravonix.Desktop.Repository;
-using Dravonix.Desktop.UserControls;
 using Dravonix.Models.DISPunching;
 using Dravonix.Models.Masters;
 using Dravonix.Utility;
@@ -443,8 +441,8 @@ namespace Dravonix.Desktop.DISPunching
             double? Consideration = 0;
             foreach (DataRow dr in tbl.Rows)
             {
-                Evaluation = Evaluation + Util.ToNumberDouble(dr["EvaluateValue"]);
-                Consideration = Consideration + Util.ToNumberDouble(dr["Consideration"]);
+                Evaluation = Evaluation + (Util.ToNumberDouble(dr["EvaluateValue"]) ?? 0);
+                Consideration = Consideration + (Util.ToNumberDouble(dr["Consideration"]) ?? 0);
             }
 
             // A null threshold makes both comparisons false, so the flag becomes "N".

@@ -1,4 +1,3 @@
-using AxWMPLib;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -10,11 +9,8 @@ using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraSpreadsheet;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Controls.NSDLControls;
-using Dravonix.Desktop.Helpers;
 using Dravonix.Desktop.Repository;
-using Dravonix.Desktop.Shared;
 using Dravonix.Models;
-using Dravonix.Models.Custom;
 using Dravonix.Models.DISPunching;
 using Dravonix.Models.Masters;
 using Dravonix.Utility;

@@ -9,9 +9,7 @@ using log4net;
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Controls;
-using Dravonix.Desktop.Controls.Masters;
 using Dravonix.Desktop.Controls.NSDLControls;
-using Orion.DISPunching.Validations;
 using Dravonix.Models;
 using Dravonix.Models.DISPunching;
 using Dravonix.Models.Import;
@@ -51,7 +49,10 @@ namespace Dravonix.Desktop.DISPunching
                     }
                 }
 
-                this.DateChecking(ToDateEdit.EditValue.ToOrionDate());
+                if (!this.DateChecking(ToDateEdit.EditValue.ToOrionDate()))
+                {
+                    return;
+                }
 
                 if (string.IsNullOrEmpty(ModeLookUpEdit.EditValue.ToOrionString()))
                 {
@@ -67,8 +68,9 @@ namespace Dravonix.Desktop.DISPunching
                 DataTable dt = gridControl1.DataSource as DataTable;
                 // This reads the first row before the null check on dt below. In "V" and "DV"
                 // modes the Maker or Checker of that row is compared with the logged-in user, so
-                // the first row stands for the whole batch.
-                NSDLDISDetail dis = Util.ToListof<NSDLDISDetail>(dt).FirstOrDefault();
+                // the first row stands for the whole batch; in "V" mode it is the maker's first
+                // row, as the re-keyed rows carry no maker.
+                NSDLDISDetail dis = Util.ToListof<NSDLDISDetail>(ModeLookUpEdit.EditValue.Equals("V") ? VerifDataTable : dt).FirstOrDefault();
 
                 if (ModeLookUpEdit.EditValue.Equals("V"))
                 {
@@ -457,7 +459,7 @@ namespace Dravonix.Desktop.DISPunching
             {
                 return;
             }
-            NSDLClientMasterHelp help = ClientIDRepository.HelpObject as NSDLClientMasterHelp;
+            NSDLClientMasterHelp help = SourceIDRepositoryItemButtonEdit.HelpObject as NSDLClientMasterHelp;
             if (help == null)
             {
                 // Client and ClientName are left unchanged in this case.
@@ -552,30 +554,31 @@ namespace Dravonix.Desktop.DISPunching
                         dr["ToDPID"] = dr1["ToDPID"];
                         dr["ToAccountID"] = dr1["ToAccountID"];
                     }
-                    if (!Util.IsNullOrEmpty(TradeReasonLookUpEdit.EditValue))
-                    {
-                        // Trade reason "1" marks the row as being with consideration. Any other
-                        // reason marks it as without consideration.
-                        if (Util.ToOrionString(TradeReasonLookUpEdit.EditValue).Equals("1"))
-                        {
-                            dr["WithOutConsiderationFlag"] = "N";
-                        }
-                        else
-                        {
-                            dr["WithOutConsiderationFlag"] = "Y";
-                        }
-                    }
-                    // A settlement number on either side forces the without-consideration flag to
-                    // "Y", overriding the trade reason.
-                    if (!Util.IsNullOrEmpty(this.CDSLSettlementNoDetailTextEdit.EditValue) || !Util.IsNullOrEmpty(this.NSDLSettlementNoTextEdit.EditValue))
-                    {
-                        dr["WithOutConsiderationFlag"] = "Y";
-                    }
                 }
                 else
                 {
                     dr["ToDPName"] = "Other DP";
                     dr["ToClientName"] = "Other DP Account";
+                }
+                // Every row, the first one included, gets the without-consideration default.
+                if (!Util.IsNullOrEmpty(TradeReasonLookUpEdit.EditValue))
+                {
+                    // Trade reason "1" marks the row as being with consideration. Any other
+                    // reason marks it as without consideration.
+                    if (Util.ToOrionString(TradeReasonLookUpEdit.EditValue).Equals("1"))
+                    {
+                        dr["WithOutConsiderationFlag"] = "N";
+                    }
+                    else
+                    {
+                        dr["WithOutConsiderationFlag"] = "Y";
+                    }
+                }
+                // A settlement number on either side forces the without-consideration flag to
+                // "Y", overriding the trade reason.
+                if (!Util.IsNullOrEmpty(this.CDSLSettlementNoDetailTextEdit.EditValue) || !Util.IsNullOrEmpty(this.NSDLSettlementNoTextEdit.EditValue))
+                {
+                    dr["WithOutConsiderationFlag"] = "Y";
                 }
             }
             catch (Exception ex)

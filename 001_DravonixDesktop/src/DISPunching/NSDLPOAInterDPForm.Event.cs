@@ -15,18 +15,11 @@ namespace Dravonix.Desktop.DISPunching
 
     using log4net;
 
-    using Orion.BLL.DISPunching;
-    using Orion.BLL.Masters;
     using Dravonix.Models.Masters;
     using Dravonix.Models.DISPunching;
     using Dravonix.Models.Reports;
     using Dravonix.Utility;
-    using Dravonix.Utility.Support;
-    using Orion.ServiceAccess;
-    using Orion.ServiceAccess.Masters;
 
-    using Dravonix.Desktop.Common;
-    using Dravonix.Desktop.Support;
     using Dravonix.Desktop.Masters;
 
     using Newtonsoft.Json;
@@ -268,12 +261,9 @@ namespace Dravonix.Desktop.DISPunching
         {
             try
             {
-                // When DateChecking rejects the to-date, the method returns early and every cell
-                // value is accepted unchecked.
-                if (!this.DateChecking(this.ToDateEdit.EditValue.ToOrionDate()))
-                {
-                    return;
-                }
+                // An execution date before the payout date only warns here; the cell checks
+                // below still run, and SaveAction refuses the slip.
+                this.DateChecking(this.ToDateEdit.EditValue.ToOrionDate());
 
                 GridView view = sender as GridView;
                 if (view == null)

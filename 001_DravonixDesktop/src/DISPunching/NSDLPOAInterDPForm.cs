@@ -471,10 +471,8 @@ new DevExpress.XtraGrid.Columns.GridColumn(){ Name="gvCombineDisplay",FieldName=
             double? TotEvaluation = 0;
             foreach (DataRow dr in tbl.Rows)
             {
-                // A row whose EvaluateValue is null makes the nullable sum null from then on, so
-                // one empty row turns the whole total null and TrxnValueTextEdit ends up blank.
-                // Example: 1000 + null + 500 gives null, not 1500.
-                TotEvaluation = TotEvaluation + Util.ToNumberDouble(dr["EvaluateValue"]);
+                // A row without an EvaluateValue counts as 0, so 1000 + (blank) + 500 gives 1500.
+                TotEvaluation = TotEvaluation + (Util.ToNumberDouble(dr["EvaluateValue"]) ?? 0);
             }
             // A null total or null threshold makes the comparison false, so the slip is flagged
             // "N" rather than failing; the HasValue checks after it add nothing once the

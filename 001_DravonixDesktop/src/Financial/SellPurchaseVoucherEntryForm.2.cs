@@ -528,16 +528,17 @@ namespace Dravonix.Desktop.Financial
 				{
 					ClientState = tblGST.Rows[0]["ClientState"].ToString();
 				}
-				if (string.IsNullOrEmpty(BranchState))
-				{
-					BranchState = tblGST.Rows[0]["BranchState"].ToString();
-				}
 				// The branch state type is taken from the parameters only when the branch state
-				// was also empty. A state chosen in the lookup that isn't found in tblBranchState
-				// leaves the type empty, and the split then goes to UGST, not SGST.
+				// was also empty, so it is checked before that state is filled in below. A state
+				// chosen in the lookup that isn't found in tblBranchState leaves the type empty,
+				// and the split then goes to UGST, not SGST.
 				if (string.IsNullOrEmpty(BranchStateType) && string.IsNullOrEmpty(BranchState))
 				{
 					BranchStateType = tblGST.Rows[0]["BranchStateType"].ToString();
+				}
+				if (string.IsNullOrEmpty(BranchState))
+				{
+					BranchState = tblGST.Rows[0]["BranchState"].ToString();
 				}
 			}
 			if (tbl != null && tbl.Rows.Count > 0)

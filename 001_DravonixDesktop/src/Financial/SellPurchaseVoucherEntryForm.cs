@@ -10,7 +10,6 @@ using FluentValidation.Results;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models;
-using Dravonix.Models.Financial.Identifier;
 using Dravonix.Models.Financial.Voucher;
 using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
@@ -23,8 +22,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Dravonix.Desktop.AccountUtil;
-using WIA;
 
 namespace Dravonix.Desktop.Financial
 {

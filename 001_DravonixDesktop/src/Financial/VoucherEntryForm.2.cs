@@ -14,17 +14,13 @@ using Dravonix.Models.Financial.Voucher;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Reports.Financial;
 using Dravonix.Models.Reports.Masters;
-using Dravonix.Models.Tax.TDS;
 using Dravonix.Utility;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Http.Formatting;
 using Newtonsoft.Json;
-using Dravonix.Models.FileMapper;
 using DevExpress.Utils.Drawing;
-using Dravonix.Models.Reports.InventoryGrid;
 using Dravonix.Models.Reports;
-using Dravonix.Models.Reports.StampDuty;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraRichEdit.Internal;
@@ -301,11 +297,10 @@ namespace Dravonix.Desktop.Financial
 
                         if (gvs.GetRowCellValue(gvs.FocusedRowHandle, "TDSPercentage") != DBNull.Value)
                         {
-                            // The taxable value here is amount times the percentage as stored. The
-                            // TDS section popup instead sets amount * 100 / percentage, so the two
-                            // places give different values for the same row.
+                            // The line holds the deducted tax, so the taxable value is amount * 100 /
+                            // percentage, as the TDS section popup sets it: 200 at 2% gives 10000.
                             double? rate = Util.ToNumberDouble(gvs.GetRowCellValue(gvs.FocusedRowHandle, "TDSPercentage"));
-                            double? resAmount = amt * rate;
+                            double? resAmount = amt * 100 / rate;
                             gvs.SetRowCellValue(gvs.FocusedRowHandle, "TDSTaxableValue", resAmount.GetValueOrDefault());
                         }
 

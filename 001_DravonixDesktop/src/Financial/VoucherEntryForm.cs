@@ -14,13 +14,10 @@ using Dravonix.Desktop.Repository;
 using Dravonix.Utility;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using Orion.Reports;
-using Orion.Configuration;
 using Dravonix.Models.MastersValidator;
 using Dravonix.Models.Financial.Voucher;
 using Dravonix.Models.Masters;
 using Dravonix.Models;
-using Orion.Controls;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
@@ -584,13 +581,13 @@ namespace Dravonix.Desktop.Financial
 
             int integerPart = (int)Math.Floor(number);
             // The fraction is rounded to whole hundredths. Example: 10.5 gives 50, read as "Point
-            // Fifty", not "Point Five". A fraction such as .996 rounds to 100 and is spelled "One
-            // Hundred" rather than carried into the integer part.
+            // Fifty", and 10.05 gives 5, read as "Point Zero Five". A fraction such as .996 rounds
+            // to 100 and is spelled "One Hundred" rather than carried into the integer part.
             int decimalPart = (int)Math.Round((number - integerPart) * 100);
             string words = NumberToWords(integerPart);
 
             if (decimalPart > 0)
-                words += " and Point " + NumberToWords(decimalPart);
+                words += " and Point " + (decimalPart < 10 ? "Zero " : string.Empty) + NumberToWords(decimalPart);
 
             // The "Rs." prefix and "Only" suffix are added only here. Negative amounts come out as
             // "Minus Rs. … Only", and zero returns "Zero Only" with no prefix.

@@ -383,11 +383,11 @@ namespace Dravonix.Desktop.Masters
             // SubBranchButtonEdit
             // 
             this.SubBranchButtonEdit.ADVProductCodeControlName = "";
-            this.SubBranchButtonEdit.ClientHelpAccountType = Dravonix.Models.AccountType.Cash;
+            this.SubBranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Cash;
             this.SubBranchButtonEdit.ControlName = "";
             this.SubBranchButtonEdit.Exchange = "";
             this.SubBranchButtonEdit.ExpenditureType = "";
-            this.SubBranchButtonEdit.HelpType = Dravonix.Models.HelpTypeEnum.SubBranch;
+            this.SubBranchButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.SubBranch;
             this.SubBranchButtonEdit.Location = new System.Drawing.Point(596, 23);
             this.SubBranchButtonEdit.MainBranchControlName = "";
             this.SubBranchButtonEdit.Name = "SubBranchButtonEdit";
@@ -406,11 +406,11 @@ namespace Dravonix.Desktop.Masters
             // RegionHelpButtonEdit
             // 
             this.RegionHelpButtonEdit.ADVProductCodeControlName = "";
-            this.RegionHelpButtonEdit.ClientHelpAccountType = Dravonix.Models.AccountType.Cash;
+            this.RegionHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Cash;
             this.RegionHelpButtonEdit.ControlName = "";
             this.RegionHelpButtonEdit.Exchange = "";
             this.RegionHelpButtonEdit.ExpenditureType = "";
-            this.RegionHelpButtonEdit.HelpType = Dravonix.Models.HelpTypeEnum.Region;
+            this.RegionHelpButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.Region;
             this.RegionHelpButtonEdit.Location = new System.Drawing.Point(438, 23);
             this.RegionHelpButtonEdit.MainBranchControlName = "";
             this.RegionHelpButtonEdit.Name = "RegionHelpButtonEdit";
@@ -464,11 +464,11 @@ namespace Dravonix.Desktop.Masters
             // RMButtonEdit
             // 
             this.RMButtonEdit.ADVProductCodeControlName = "";
-            this.RMButtonEdit.ClientHelpAccountType = Dravonix.Models.AccountType.Cash;
+            this.RMButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Cash;
             this.RMButtonEdit.ControlName = "RMNameTextEdit";
             this.RMButtonEdit.Exchange = "";
             this.RMButtonEdit.ExpenditureType = "";
-            this.RMButtonEdit.HelpType = Dravonix.Models.HelpTypeEnum.RM;
+            this.RMButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.RM;
             this.RMButtonEdit.Location = new System.Drawing.Point(699, 23);
             this.RMButtonEdit.MainBranchControlName = "";
             this.RMButtonEdit.Name = "RMButtonEdit";
@@ -487,11 +487,11 @@ namespace Dravonix.Desktop.Masters
             // ZoneHelpButtonEdit
             // 
             this.ZoneHelpButtonEdit.ADVProductCodeControlName = "";
-            this.ZoneHelpButtonEdit.ClientHelpAccountType = Dravonix.Models.AccountType.Cash;
+            this.ZoneHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Cash;
             this.ZoneHelpButtonEdit.ControlName = "";
             this.ZoneHelpButtonEdit.Exchange = "";
             this.ZoneHelpButtonEdit.ExpenditureType = "";
-            this.ZoneHelpButtonEdit.HelpType = Dravonix.Models.HelpTypeEnum.Zone;
+            this.ZoneHelpButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.Zone;
             this.ZoneHelpButtonEdit.Location = new System.Drawing.Point(296, 23);
             this.ZoneHelpButtonEdit.MainBranchControlName = "";
             this.ZoneHelpButtonEdit.Name = "ZoneHelpButtonEdit";
@@ -678,11 +678,11 @@ namespace Dravonix.Desktop.Masters
             // BranchButtonEdit
             // 
             this.BranchButtonEdit.ADVProductCodeControlName = "";
-            this.BranchButtonEdit.ClientHelpAccountType = Dravonix.Models.AccountType.Cash;
+            this.BranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Cash;
             this.BranchButtonEdit.ControlName = "";
             this.BranchButtonEdit.Exchange = "";
             this.BranchButtonEdit.ExpenditureType = "";
-            this.BranchButtonEdit.HelpType = Dravonix.Models.HelpTypeEnum.Branch;
+            this.BranchButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.Branch;
             this.BranchButtonEdit.Location = new System.Drawing.Point(628, 49);
             this.BranchButtonEdit.MainBranchControlName = "";
             this.BranchButtonEdit.Name = "BranchButtonEdit";

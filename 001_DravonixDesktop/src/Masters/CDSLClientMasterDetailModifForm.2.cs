@@ -7,16 +7,12 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dravonix.Desktop.CustomControls;
 using Dravonix.Desktop.Repository;
-using Orion.Helper;
 using Dravonix.Models;
-using Dravonix.Models.Abstract;
 using Dravonix.Models.Common;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Reports.Masters;
 using Dravonix.Utility;
-using Dravonix.Utility.Helper;
 
 namespace Dravonix.Desktop.Masters
 {

@@ -5,7 +5,6 @@ using FluentValidation.Results;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.Common;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Controls.CDSLControls;
 using Dravonix.Models;
@@ -127,10 +126,9 @@ namespace Dravonix.Desktop.Masters
 
         public void SaveClientMaster()
         {
-            // When the focused control's Text equals this literal, the form refreshes instead of
-            // saving and the count is left untouched. This check runs outside the try block, so a
-            // null ActiveControl is not caught here.
-            if (this.ActiveControl.Text == "ClientCodeHelpButtonEdit")
+            // While the code box has the focus (its GotFocus handler sets FormActiveControl), the
+            // form refreshes instead of saving and the count is left untouched.
+            if (FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
             {
                 RefreshAction();
                 return;

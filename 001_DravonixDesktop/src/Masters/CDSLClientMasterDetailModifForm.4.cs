@@ -1,8 +1,6 @@
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Controls.CDSLControls;
-using Dravonix.Desktop.Models;
-using Orion.GlobalConstants;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
@@ -731,7 +729,7 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
-                UpdateCount[6] = 0;
+                UpdateCount[7] = 0;
                 DataTable dt = this.ocdslbouccLinkingAccountOpeningDetail1.LinkingGridControl.DataSource as DataTable;
 
                 if (dt != null && dt.Rows.Count > 0)
@@ -765,7 +763,7 @@ namespace Dravonix.Desktop.Masters
                         {
                             Task<decimal> result = response.Content.ReadAsAsync<decimal>();
                             result.Wait();
-                            UpdateCount[6] = Convert.ToInt32(result.Result);
+                            UpdateCount[7] = Convert.ToInt32(result.Result);
                         }
                         else
                         {

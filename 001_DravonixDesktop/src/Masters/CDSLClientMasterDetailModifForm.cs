@@ -3,14 +3,10 @@ using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Controls.CDSLControls;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
-using Orion.Repositories.Masters;
-using Orion.Repositories.Helper;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Dravonix.Desktop.Forms.HelpForms;
 using Dravonix.Utility;
-using Dravonix.Desktop.Processors;
 
 namespace Dravonix.Desktop.Masters
 {

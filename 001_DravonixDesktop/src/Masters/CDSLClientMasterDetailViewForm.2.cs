@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.Globals;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
 using Dravonix.Utility;
@@ -133,7 +132,7 @@ namespace Dravonix.Desktop.Masters
                     // message is shown.
                     Task<decimal> insertedCount = response.Content.ReadAsAsync<decimal>();
                     insertedCount.Wait();
-                    if (xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage6") && xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage4") && xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage8") && xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage11"))
+                    if (xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage6") || xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage4") || xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage8") || xtraTabControl1.SelectedTabPage.Name.Equals("xtraTabPage11"))
                     {
                         OrionMessageBox.Show(string.Format("{0:0} Record Added Or Updated.", insertedCount.Result));
                     }

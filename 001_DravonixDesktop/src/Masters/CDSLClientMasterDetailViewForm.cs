@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models;
-using Dravonix.Models.Authorization;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Reports.Masters;
 using Dravonix.Utility;
@@ -11,7 +10,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Dravonix.Desktop.Controls.CDSLControls;
-using Dravonix.Desktop.Settings.SettingsUtility;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Security.Principal;
 

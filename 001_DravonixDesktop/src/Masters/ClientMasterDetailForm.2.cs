@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Dravonix.Desktop.API;

@@ -14,7 +14,6 @@ using Dravonix.Desktop.API;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
 using Dravonix;
-using Dravonix.Models.Views;
 using Dravonix.Utility;
 using Dravonix.Desktop.Controls;
 using Dravonix.Models.MastersValidator;

@@ -8,7 +8,6 @@ using Newtonsoft.Json.Linq;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Controls;
 using Dravonix.Models;
-using Dravonix.Models.Client;
 using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
 using Dravonix.Models.Reports;
@@ -236,7 +235,7 @@ namespace Dravonix.Desktop.Masters
 
                 List<DirectorDocument> list =
                     (from xx in directorDocuments
-                     where (string.IsNullOrEmpty(xx.Delete) || !xx.Delete.Equals("N") ? false : !string.IsNullOrEmpty(xx.AccountID)) && !Convert.IsDBNull(xx.DocData)
+                     where (string.IsNullOrEmpty(xx.Delete) || !xx.Delete.Equals("N") ? false : !string.IsNullOrEmpty(xx.AccountID)) && xx.DocData != null
                      select xx).ToList();
                 List<DirectorDocument> list1 = (
                     from xx in directorDocuments
@@ -413,7 +412,7 @@ namespace Dravonix.Desktop.Masters
                     return;
                 }
                 DataTable dataTable1 = dataTable.GetChanges();
-                if (dataTable1 != null && dataTable1.Rows.Count < 0)
+                if (dataTable1 == null || dataTable1.Rows.Count < 0)
                 {
                     return;
                 }
@@ -464,7 +463,7 @@ namespace Dravonix.Desktop.Masters
                     return;
                 }
                 DataTable dataTable1 = dataTable.GetChanges();
-                if (dataTable1 != null && dataTable1.Rows.Count < 0)
+                if (dataTable1 == null || dataTable1.Rows.Count < 0)
                 {
                     return;
                 }

@@ -3,18 +3,19 @@ namespace Dravonix.Desktop.Masters
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
     using Dravonix.Desktop.API;
+    using Dravonix.Desktop.Controls;
     using Dravonix.Desktop.Repository;
     using Dravonix.Models;
     using Dravonix.Models.Masters;
     using Dravonix.Models.Reports.Financial;
     using Dravonix.Models.Reports.Masters;
-    using Dravonix.Models.RiskManagement;
     using Dravonix.Utility;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using System.Linq;
+    using System.Net.Http;
     using System.Windows.Forms;
 
     public partial class ClientMasterDetailForm : XtraForm
@@ -530,7 +531,7 @@ namespace Dravonix.Desktop.Masters
                     // one row nothing is shown.
                     if (dtResponse != null && dtResponse.Rows.Count > 1)
                     {
-                        Form frm = new DravonixGridDisplayForm(dtResponse);
+                        Form frm = new OrionGridDisplayForm(dtResponse);
                         frm.StartPosition = FormStartPosition.CenterScreen;
                         frm.ShowDialog();
                     }

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Dravonix.Desktop.Controls;
-using Dravonix.Desktop.Utility;
 using Dravonix.Models.Masters;
 using Dravonix.Utility;
 using System;

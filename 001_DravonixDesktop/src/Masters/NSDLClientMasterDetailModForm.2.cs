@@ -6,17 +6,13 @@ using System.Data;
 using System.Drawing.Printing;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Utility;
 using Dravonix.Utility;
-using Orion.BusinessLogic;
 using FluentValidation.Results;
 using Dravonix.Desktop.Controls.NSDLControls;
 using System.Net;
 using Dravonix.Desktop.API;
 using System.Net.Http;
-using Dravonix.Desktop.Controls.NDSLControls;
 using Dravonix.Models.MastersValidator;
-using Dravonix.Desktop.Controls.Masters;
 
 namespace Dravonix.Desktop.Masters
 {
@@ -159,19 +155,22 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
+                DataTable dtAuth;
                 DataTable dt;
                 if (clientMasterDetailModif != null)
                 {
-                    dt = Util.ToDataTable(clientMasterDetailModif.NSDLAuthDetail);
+                    dtAuth = Util.ToDataTable(clientMasterDetailModif.NSDLAuthDetail);
                     dt = Util.ToDataTable(clientMasterDetailModif.NSDLPOADetail);
                 }
                 else
                 {
-                    dt = Util.ToDataTable(clientMasterDetail.NSDLAuthDetail);
+                    dtAuth = Util.ToDataTable(clientMasterDetail.NSDLAuthDetail);
                     dt = Util.ToDataTable(clientMasterDetail.NSDLPOADetail);
                 }
-                // The table is marked as unchanged before binding, so row states reflect only
-                // edits made in the grid afterwards.
+                // The tables are marked as unchanged before binding, so row states reflect only
+                // edits made in the grids afterwards.
+                dtAuth.AcceptChanges();
+                this.oDepositoryDynamic1.AuthGridC.DataSource = dtAuth;
                 dt.AcceptChanges();
                 this.oDepositoryDynamic1.POAGridC.DataSource = dt;
                 G.ResetColumnWidth(this.oDepositoryDynamic1.POAGridV, 150);
@@ -242,6 +241,7 @@ namespace Dravonix.Desktop.Masters
                     if (!results.IsValid)
                     {
                         G.ShowError(new ExceptionModel("Data Validation Failed", results));
+                        return;
                     }
                     // Index 3 holds the related-person update count; 4 holds contacts, 5 holds
                     // nominees and 7 holds power of attorney.
@@ -317,6 +317,7 @@ namespace Dravonix.Desktop.Masters
                     if (!results.IsValid)
                     {
                         G.ShowError(new ExceptionModel("Data Validation Failed", results));
+                        return;
                     }
                     // Reset before the call so that only a successful response records a contact
                     // row count.
@@ -563,6 +564,7 @@ namespace Dravonix.Desktop.Masters
                     if (!results.IsValid)
                     {
                         G.ShowError(new ExceptionModel("Data Validation Failed", results));
+                        return;
                     }
                     // Reset before the call so that only a successful response records a nominee
                     // row count.

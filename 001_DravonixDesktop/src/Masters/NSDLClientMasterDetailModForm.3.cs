@@ -6,16 +6,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Linq;
 using DevExpress.Utils;
-using Orion.API;
-using Orion.Client.SessionManagement;
-using Orion.Client.UI;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Reports.Masters;
 using Dravonix.Utility;
-using Dravonix.Utility.CommonModels;
 using System.Net.Http;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars;
@@ -99,8 +95,7 @@ namespace Dravonix.Desktop.Masters
                     return;
                 }
 
-                // Slot 8 is set to zero here, while the server counts below are written into slot
-                // 7.
+                // Slot 8 holds the karta and coparcener count; it is cleared before posting.
                 UpdateCount[8] = 0;
                 // The karta header is posted only when both the karta name and the father's name
                 // are filled. The coparcener rows below are posted either way.
@@ -111,6 +106,7 @@ namespace Dravonix.Desktop.Masters
                     if (!result.IsValid)
                     {
                         G.ShowError(new ExceptionModel("Data Validation Failed", result));
+                        return;
                     }
                     API.ApiService apiService = new API.ApiService();
                     var response = apiService.PostResponse(@"Masters/NSDLKartaAccountOpeingMod/Post", ao);
@@ -120,7 +116,7 @@ namespace Dravonix.Desktop.Masters
                         // the nearest whole number.
                         var TXNNumber = response.Content.ReadAsAsync<decimal>();
                         TXNNumber.Wait();
-                        UpdateCount[7] = Convert.ToInt32(TXNNumber.Result);
+                        UpdateCount[8] = Convert.ToInt32(TXNNumber.Result);
                     }
                     else
                     {
@@ -145,8 +141,8 @@ namespace Dravonix.Desktop.Masters
                         var TXNNumber = response.Content.ReadAsAsync<decimal>();
                         TXNNumber.Wait();
                         // The coparcener count is added onto the karta count. For example, 1 karta
-                        // row and 3 coparcener rows leave 4 in slot 7.
-                        UpdateCount[7] = UpdateCount[7] + Convert.ToInt32(TXNNumber.Result);
+                        // row and 3 coparcener rows leave 4 in slot 8.
+                        UpdateCount[8] = UpdateCount[8] + Convert.ToInt32(TXNNumber.Result);
 
                     }
                     else

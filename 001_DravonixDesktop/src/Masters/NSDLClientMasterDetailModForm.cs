@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Controls;
-using Dravonix.Desktop.Controls.NDSLControls;
 using Dravonix.Desktop.Controls.NSDLControls;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
@@ -190,11 +189,11 @@ namespace Dravonix.Desktop.Masters
                         return;
                     }
                     var validation = new NSDLAddressAccOpenListValidation().Validate(address);
-                    // On failure the error is shown, but there is no return, so the post below
-                    // still runs.
+                    // On failure the error is shown and nothing is posted.
                     if (validation.IsValid == false)
                     {
                         G.ShowError(new ExceptionModel("Data Validation Failed", validation));
+                        return;
                     }
 
                     // The count is cleared only once a post is about to be made.
@@ -429,7 +428,7 @@ namespace Dravonix.Desktop.Masters
         #region Bank Details
         /// <summary>
         /// Posts every bank grid row and keeps the server's count in UpdateCount[2]. It follows the
-        /// same rules as the address save, including posting even after validation fails.
+        /// same rules as the address save: a failed validation posts nothing.
         /// </summary>
         public void SaveBankDetail()
         {
@@ -448,6 +447,7 @@ namespace Dravonix.Desktop.Masters
                     if (validation.IsValid == false)
                     {
                         G.ShowError(new ExceptionModel("Data Validation Failed", validation));
+                        return;
                     }
 
                     UpdateCount[2] = 0;

@@ -427,8 +427,8 @@ namespace Dravonix.Desktop.Masters
             try
             {
                 // Finds the grid row whose BankID matches the bank picked in ShowData. Only
-                // BankAccountNumber is taken from that row, and every other field comes from the
-                // editors. If no row matches, save is null and the exception is logged and shown
+                // BankAccountNumber and BankState are taken from that row, the client code from the
+                // code editor, and every other field comes from the editors. If no row matches, save is null and the exception is logged and shown
                 // by the catch below.
                 NSDLBankDetail save = Util.ToListof<NSDLBankDetail>(onsdlBankDetail1.BankGridControl.DataSource as DataTable)
                     .Where(xx => xx.BankID.Equals(Util.ToOrionString(onsdlBankDetail1.ShowData.EditValue)))
@@ -437,7 +437,9 @@ namespace Dravonix.Desktop.Masters
 
                 NSDLBankDetail ather = new NSDLBankDetail()
                 {
+                    ClientCode = Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue),
                     BankAccountNumber = save.BankAccountNumber,
+                    BankState = save.BankState,
                     PrimaryFlag = Util.ToOrionString(onsdlBankDetail1.ActiveCheckBoxText.EditValue),
                     BankID = Util.ToOrionString(onsdlBankDetail1.BankIDText.EditValue),
                     BankAccountType = Util.ToOrionString(onsdlBankDetail1.AccountTypeText.EditValue),

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Columns;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models;
-using Dravonix.Models.EntryOrders;
 using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
 using Dravonix.Models.Reports.Masters;
@@ -24,7 +23,6 @@ using Dravonix.Utility;
 using FluentValidation;
 using FluentValidation.Results;
 using DevExpress.XtraPdfViewer;
-using Dravonix.Desktop.Common;
 using System.Net.NetworkInformation;
 
 namespace Dravonix.Desktop.Masters
@@ -296,7 +294,7 @@ namespace Dravonix.Desktop.Masters
                     Task<decimal> data = response.Content.ReadAsAsync<decimal>();
                     data.Wait();
                     OrionMessageBox.Show(Convert.ToInt32(data.Result) + " Record Affected.");
-                    oClientBrokOfficeDetail1.RefresAction();
+                    onsdlOtherHolding1.RefreshAction();
                     ShowSavedClientDetail();
                 }
                 else
@@ -603,13 +601,13 @@ namespace Dravonix.Desktop.Masters
 
         public void ViewAction()
         {
-            // Looks up the client by the code typed in the box. Only the first matching row
-            // becomes the help object. No match clears G.HelpObject, so nothing from a previous
-            // client is carried over.
-            DataTable dataTable = DB.GetClientHelp(string.Empty, ClientCodeHelpButtonEdit.EditValue.ToOrionString(), AccountType.Client).ToDataTable<ClientMasterHelp>();
+            // Looks up the client by the code typed in the box with the NSDL client help (as the
+            // code editor does). Only the first matching row becomes the help object. No match
+            // clears G.HelpObject, so nothing from a previous client is carried over.
+            DataTable dataTable = DB.GetNSDLClientHelp(string.Empty, ClientCodeHelpButtonEdit.EditValue.ToOrionString(), AccountType.None).ToDataTable<NSDLClientMasterHelp>();
             if (dataTable != null && dataTable.Rows.Count > 0)
             {
-                G.SetHelpObject(this, HelpTypeEnum.Client, dataTable.Rows[0]);
+                G.SetNSDLHelpObject(this, NSDLHelpTypeEnum.Client, dataTable.Rows[0]);
             }
             else
             {

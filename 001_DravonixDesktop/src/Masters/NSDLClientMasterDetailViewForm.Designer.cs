@@ -74,7 +74,7 @@ namespace Dravonix.Desktop.Masters
             this.xtraTabPage8 = new DevExpress.XtraTab.XtraTabPage();
             this.onsdlOtherHolding1 = new Dravonix.Desktop.Controls.NSDLControls.ONSDLOtherHolding();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
-            this.onsdlBankDetail1 = new Dravonix.Desktop.Controls.NDSLControls.ONSDLBankDetailView();
+            this.onsdlBankDetail1 = new Dravonix.Desktop.Controls.NSDLControls.ONSDLBankDetailView();
             this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
             this.onsdlNomineeAddress1 = new Dravonix.Desktop.Controls.NSDLControls.ONSDLNomineeAddressView();
             this.xtraTabPage7 = new DevExpress.XtraTab.XtraTabPage();
@@ -82,7 +82,7 @@ namespace Dravonix.Desktop.Masters
             this.xtraTabPage6 = new DevExpress.XtraTab.XtraTabPage();
             this.oClientBrokOfficeDetail1 = new Dravonix.Desktop.Controls.NSDLControls.ONSDLClientBackOffice();
             this.xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
-            this.onsdlpoaCorpSignMapping1 = new Dravonix.Desktop.Controls.NDSLControls.ONSDLPOACorpSignMapping();
+            this.onsdlpoaCorpSignMapping1 = new Dravonix.Desktop.Controls.NSDLControls.ONSDLPOACorpSignMapping();
             this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.xtraScrollableControl4 = new DevExpress.XtraEditors.XtraScrollableControl();
@@ -125,7 +125,7 @@ namespace Dravonix.Desktop.Masters
             this.AnnualIncomeLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
             this.xtraTabPage9 = new DevExpress.XtraTab.XtraTabPage();
-            this.onsdlKartaAccountOpeningDetail1 = new Dravonix.Desktop.Controls.NDSLControls.ONSDLKartaAccountOpeningDetail();
+            this.onsdlKartaAccountOpeningDetail1 = new Dravonix.Desktop.Controls.NSDLControls.ONSDLKartaAccountOpeningDetail();
             this.xtraTabPage10 = new DevExpress.XtraTab.XtraTabPage();
             this.BOUCCLinkingGridControl = new DevExpress.XtraGrid.GridControl();
             this.BOUCCLinkingGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -139,7 +139,7 @@ namespace Dravonix.Desktop.Masters
             this.gridColumn28 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.xtraTabPage11 = new DevExpress.XtraTab.XtraTabPage();
-            this.onsdlCorpSignDetail1 = new Dravonix.Desktop.Controls.NDSLControls.ONSDLCorpSignDetail();
+            this.onsdlCorpSignDetail1 = new Dravonix.Desktop.Controls.NSDLControls.ONSDLCorpSignDetail();
             this.xtraTabPage12 = new DevExpress.XtraTab.XtraTabPage();
             this.ORemarkDetailControl = new Dravonix.Desktop.Controls.ORemarkDetail();
             this.labelControl38 = new DevExpress.XtraEditors.LabelControl();
@@ -653,9 +653,9 @@ namespace Dravonix.Desktop.Masters
             this.labelControl2.Text = "Client Name";
             // ClientCodeHelpButtonEdit
             this.ClientCodeHelpButtonEdit.AccountControlName = "";
-            this.ClientCodeHelpButtonEdit.ClientHelpAccountType = NSDLControls.AccountType.ClientMaster;
+            this.ClientCodeHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.ClientMaster;
             this.ClientCodeHelpButtonEdit.ControlName = "";
-            this.ClientCodeHelpButtonEdit.HelpType = Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.Client;
+            this.ClientCodeHelpButtonEdit.HelpType = Dravonix.Desktop.NSDLHelpTypeEnum.Client;
             this.ClientCodeHelpButtonEdit.Location = new System.Drawing.Point(127, 9);
             this.ClientCodeHelpButtonEdit.MainBranchControlName = "";
             this.ClientCodeHelpButtonEdit.Name = "ClientCodeHelpButtonEdit";
@@ -700,9 +700,9 @@ namespace Dravonix.Desktop.Masters
             this.labelControl28.Text = "Branch";
             // RMButtonEdit
             this.RMButtonEdit.AccountControlName = "";
-            this.RMButtonEdit.ClientHelpAccountType = NSDLControls.AccountType.RM;
+            this.RMButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RM;
             this.RMButtonEdit.ControlName = "";
-            this.RMButtonEdit.HelpType = Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.RM;
+            this.RMButtonEdit.HelpType = Dravonix.Desktop.NSDLHelpTypeEnum.RM;
             this.RMButtonEdit.Location = new System.Drawing.Point(409, 87);
             this.RMButtonEdit.MainBranchControlName = "";
             this.RMButtonEdit.Name = "RMButtonEdit";
@@ -721,9 +721,9 @@ namespace Dravonix.Desktop.Masters
             this.labelControl29.Text = "Sub Branch";
             // FamilyGroupHelpButtonEdit
             this.FamilyGroupHelpButtonEdit.AccountControlName = "";
-            this.FamilyGroupHelpButtonEdit.ClientHelpAccountType = NSDLControls.AccountType.ClientMaster;
+            this.FamilyGroupHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.ClientMaster;
             this.FamilyGroupHelpButtonEdit.ControlName = "";
-            this.FamilyGroupHelpButtonEdit.HelpType = Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.FamilyGroup;
+            this.FamilyGroupHelpButtonEdit.HelpType = Dravonix.Desktop.NSDLHelpTypeEnum.FamilyGroup;
             this.FamilyGroupHelpButtonEdit.Location = new System.Drawing.Point(598, 87);
             this.FamilyGroupHelpButtonEdit.MainBranchControlName = "";
             this.FamilyGroupHelpButtonEdit.Name = "FamilyGroupHelpButtonEdit";
@@ -736,9 +736,9 @@ namespace Dravonix.Desktop.Masters
             this.FamilyGroupHelpButtonEdit.TabIndex = 54;
             // BranchButtonEdit
             this.BranchButtonEdit.AccountControlName = "";
-            this.BranchButtonEdit.ClientHelpAccountType = NSDLControls.AccountType.RM;
+            this.BranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RM;
             this.BranchButtonEdit.ControlName = "";
-            this.BranchButtonEdit.HelpType = Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.Branch;
+            this.BranchButtonEdit.HelpType = Dravonix.Desktop.NSDLHelpTypeEnum.Branch;
             this.BranchButtonEdit.Location = new System.Drawing.Point(127, 87);
             this.BranchButtonEdit.MainBranchControlName = "";
             this.BranchButtonEdit.Name = "BranchButtonEdit";
@@ -751,9 +751,9 @@ namespace Dravonix.Desktop.Masters
             this.BranchButtonEdit.TabIndex = 48;
             // SubBranchButtonEdit
             this.SubBranchButtonEdit.AccountControlName = "";
-            this.SubBranchButtonEdit.ClientHelpAccountType = NSDLControls.AccountType.RM;
+            this.SubBranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RM;
             this.SubBranchButtonEdit.ControlName = "";
-            this.SubBranchButtonEdit.HelpType = Dravonix.Desktop.Controls.NSDLControls.NSDLHelpTypeEnum.SubBranch;
+            this.SubBranchButtonEdit.HelpType = Dravonix.Desktop.NSDLHelpTypeEnum.SubBranch;
             this.SubBranchButtonEdit.Location = new System.Drawing.Point(287, 87);
             this.SubBranchButtonEdit.MainBranchControlName = "";
             this.SubBranchButtonEdit.Name = "SubBranchButtonEdit";
@@ -851,7 +851,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlAddress1.Name = "onsdlAddress1";
             this.onsdlAddress1.Size = new System.Drawing.Size(1489, 502);
             this.onsdlAddress1.TabIndex = 12;
-            this.onsdlAddress1.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.onsdlAddress1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // xtraTabPage8
             this.xtraTabPage8.Controls.Add(this.onsdlOtherHolding1);
             this.xtraTabPage8.Name = "xtraTabPage8";
@@ -864,7 +864,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlOtherHolding1.Name = "onsdlOtherHolding1";
             this.onsdlOtherHolding1.Size = new System.Drawing.Size(1489, 502);
             this.onsdlOtherHolding1.TabIndex = 0;
-            this.onsdlOtherHolding1.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.onsdlOtherHolding1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // xtraTabPage2
             this.xtraTabPage2.Controls.Add(this.onsdlBankDetail1);
             this.xtraTabPage2.Name = "xtraTabPage2";
@@ -877,7 +877,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlBankDetail1.Name = "onsdlBankDetail1";
             this.onsdlBankDetail1.Size = new System.Drawing.Size(1489, 502);
             this.onsdlBankDetail1.TabIndex = 13;
-            this.onsdlBankDetail1.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.onsdlBankDetail1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // xtraTabPage4
             this.xtraTabPage4.Controls.Add(this.onsdlNomineeAddress1);
             this.xtraTabPage4.Name = "xtraTabPage4";
@@ -890,7 +890,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlNomineeAddress1.Name = "onsdlNomineeAddress1";
             this.onsdlNomineeAddress1.Size = new System.Drawing.Size(1489, 502);
             this.onsdlNomineeAddress1.TabIndex = 16;
-            this.onsdlNomineeAddress1.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.onsdlNomineeAddress1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // xtraTabPage7
             this.xtraTabPage7.Controls.Add(this.onsdlPictureEdit1);
             this.xtraTabPage7.Name = "xtraTabPage7";
@@ -926,7 +926,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlpoaCorpSignMapping1.Name = "onsdlpoaCorpSignMapping1";
             this.onsdlpoaCorpSignMapping1.Size = new System.Drawing.Size(1489, 502);
             this.onsdlpoaCorpSignMapping1.TabIndex = 0;
-            this.onsdlpoaCorpSignMapping1.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.onsdlpoaCorpSignMapping1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // xtraTabPage5
             this.xtraTabPage5.Controls.Add(this.groupControl1);
             this.xtraTabPage5.Name = "xtraTabPage5";
@@ -1327,7 +1327,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlKartaAccountOpeningDetail1.Name = "onsdlKartaAccountOpeningDetail1";
             this.onsdlKartaAccountOpeningDetail1.Size = new System.Drawing.Size(1489, 502);
             this.onsdlKartaAccountOpeningDetail1.TabIndex = 0;
-            this.onsdlKartaAccountOpeningDetail1.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.onsdlKartaAccountOpeningDetail1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // xtraTabPage10
             this.xtraTabPage10.Controls.Add(this.BOUCCLinkingGridControl);
             this.xtraTabPage10.Name = "xtraTabPage10";
@@ -1433,7 +1433,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlCorpSignDetail1.Name = "onsdlCorpSignDetail1";
             this.onsdlCorpSignDetail1.Size = new System.Drawing.Size(1489, 502);
             this.onsdlCorpSignDetail1.TabIndex = 0;
-            this.onsdlCorpSignDetail1.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.onsdlCorpSignDetail1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // xtraTabPage12
             this.xtraTabPage12.Controls.Add(this.ORemarkDetailControl);
             this.xtraTabPage12.Name = "xtraTabPage12";
@@ -1446,7 +1446,7 @@ namespace Dravonix.Desktop.Masters
             this.ORemarkDetailControl.Name = "ORemarkDetailControl";
             this.ORemarkDetailControl.Size = new System.Drawing.Size(1489, 502);
             this.ORemarkDetailControl.TabIndex = 0;
-            this.ORemarkDetailControl.UsedBy = Dravonix.Desktop.Controls.NSDLControls.ONSDLMasters.ControlUsed.UCC;
+            this.ORemarkDetailControl.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // labelControl38
             this.labelControl38.Location = new System.Drawing.Point(314, 168);
             this.labelControl38.Name = "labelControl38";

@@ -11,34 +11,20 @@ using DevExpress.XtraTreeList.Nodes;
 using System.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
-using Orion.BusinessRules;
-using Dravonix.Desktop.Modules.Other;
-using Dravonix.Models.Accounting;
-using Dravonix.Models.Characters;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Measurements;
 using Dravonix.Utility;
-using Orion.DataAccess;
-using Orion.ViewModels;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Security.Policy;
 using Dravonix.Models;
-using Orion.BulkData;
-using Orion.Receipt;
-using Dravonix.Desktop.Modules.MDIs;
 using DevExpress.XtraLayout;
 using Dravonix.Desktop.Properties;
-using Dravonix.Desktop.Masters.Bank;
 using System.Net.Http.Headers;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dravonix.Desktop.NSDLModule.Masters;
 using System.Net.NetworkInformation;
 using static Dravonix.Desktop.Masters.NSDLClientMasterDetailViewForm;
 using Dravonix.Desktop.Controls.NSDLControls;
-using Dravonix.Desktop.Masters.NSDLMaster;
-using Dravonix.Models.NSDLModule;
 using DevExpress.XtraRichEdit.Layout;
 
 
@@ -288,6 +274,51 @@ System.ComponentModel.CancelEventHandler(this.ClientCodeHelpButtonEdit_Validatin
             
         }
 
+        /// <summary>
+        /// The client type editor is hidden on this view and nothing else depends on its value, so
+        /// a change needs no further work here.
+        /// </summary>
+        private void ClientTypeLookUpEdit_EditValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ChargesMappingSimpleButton_Click(object sender, EventArgs e)
+        {
+            ShowScreen(typeof(Dravonix.Desktop.Masters.NSDLExpenseMappingForm), "NSDLChargesMapping");
+        }
+
+        private void BookConsumptionLedgerSimpleButton_Click(object sender, EventArgs e)
+        {
+            ShowScreen(typeof(Dravonix.Desktop.DIS.NSDLBookIssueRegistrationForm), "NSDLBookConsumptionLedger");
+        }
+
+        private void FinancialLedgerQuerySimpleButton_Click(object sender, EventArgs e)
+        {
+            ShowScreen(typeof(Dravonix.Desktop.Reports.Financial.NSDLFinancialLedgerQueryForm), "NSDLFinancialLedgerQuery");
+        }
+
+        private void ClientTransactionSimpleButton_Click(object sender, EventArgs e)
+        {
+            ShowScreen(typeof(Dravonix.Desktop.Reports.NSDL.NSDLTransactionStatementForm), "NSDLClientTransactionStatement");
+        }
+
+        private void ClientHoldingSimpleButton_Click(object sender, EventArgs e)
+        {
+            ShowScreen(typeof(Dravonix.Desktop.Reports.NSDL.NSDLHoldingStatementForm), "NSDLClientHoldingStatement");
+        }
+
+        /// <summary>
+        /// Opens the NSDL screen that the menu opens under the same role, in the same main window.
+        /// </summary>
+        void ShowScreen(Type form, string RoleID)
+        {
+            if (!G.IsInRole(RoleID, true))
+                return;
+            XtraForm client = (XtraForm)Activator.CreateInstance(form);
+            client.MdiParent = MdiParent;
+            client.Show();
+        }
+
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem ItemForMobileNo;
@@ -339,7 +370,7 @@ System.ComponentModel.CancelEventHandler(this.ClientCodeHelpButtonEdit_Validatin
         private DevExpress.XtraTab.XtraTabPage xtraTabPage8;
         private Dravonix.Desktop.Controls.NSDLControls.ONSDLOtherHolding onsdlOtherHolding1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private Dravonix.Desktop.Controls.NDSLControls.ONSDLBankDetailView onsdlBankDetail1;
+        private Dravonix.Desktop.Controls.NSDLControls.ONSDLBankDetailView onsdlBankDetail1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
         private Dravonix.Desktop.Controls.NSDLControls.ONSDLNomineeAddressView onsdlNomineeAddress1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage6;
@@ -347,7 +378,7 @@ System.ComponentModel.CancelEventHandler(this.ClientCodeHelpButtonEdit_Validatin
         private DevExpress.XtraTab.XtraTabPage xtraTabPage7;
         private Dravonix.Desktop.Controls.NSDLControls.ONSDLPictureEdit onsdlPictureEdit1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
-        private Dravonix.Desktop.Controls.NDSLControls.ONSDLPOACorpSignMapping onsdlpoaCorpSignMapping1;
+        private Dravonix.Desktop.Controls.NSDLControls.ONSDLPOACorpSignMapping onsdlpoaCorpSignMapping1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage5;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.LabelControl labelControl20;
@@ -386,7 +417,7 @@ System.ComponentModel.CancelEventHandler(this.ClientCodeHelpButtonEdit_Validatin
         private DevExpress.XtraEditors.LabelControl labelControl37;
         private Dravonix.Desktop.Controls.OTextEdit UIDTextEdit;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage9;
-        private Dravonix.Desktop.Controls.NDSLControls.ONSDLKartaAccountOpeningDetail onsdlKartaAccountOpeningDetail1;
+        private Dravonix.Desktop.Controls.NSDLControls.ONSDLKartaAccountOpeningDetail onsdlKartaAccountOpeningDetail1;
         private DevExpress.XtraEditors.SimpleButton ChargesMappingSimpleButton;
         private DevExpress.XtraEditors.SimpleButton BookConsumptionLedgerSimpleButton;
         private DevExpress.XtraEditors.SimpleButton FinancialLedgerQuerySimpleButton;
@@ -418,7 +449,7 @@ System.ComponentModel.CancelEventHandler(this.ClientCodeHelpButtonEdit_Validatin
         private DevExpress.XtraEditors.CheckEdit GSECIDTFlagCheckEdit;
         private DevExpress.XtraEditors.CheckEdit StandingInstIndicatorCheckEdit;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage11;
-        private Dravonix.Desktop.Controls.NDSLControls.ONSDLCorpSignDetail onsdlCorpSignDetail1;
+        private Dravonix.Desktop.Controls.NSDLControls.ONSDLCorpSignDetail onsdlCorpSignDetail1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage12;
         private Dravonix.Desktop.Controls.ORemarkDetail ORemarkDetailControl;
         private DevExpress.XtraEditors.CheckEdit DormetClientFlagCheckEdit;

@@ -257,7 +257,7 @@ public partial class PMClientMasterDetailForm : XtraForm
 		/// </summary>
 		public void SaveClientMaster()
 		{
-			if (ActiveControl.Text == "ClientCodeHelpButtonEdit")
+			if (FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
 			{
 				RefreshAction();
 				return;

@@ -346,11 +346,11 @@ namespace Dravonix.Desktop.Masters
             // ClientCodeHelpButtonEdit
             //
             this.ClientCodeHelpButtonEdit.ADVProductCodeControlName = "";
-            this.ClientCodeHelpButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.Client;
+            this.ClientCodeHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Client;
             this.ClientCodeHelpButtonEdit.ControlName = "";
             this.ClientCodeHelpButtonEdit.Exchange = "";
             this.ClientCodeHelpButtonEdit.ExpenditureType = "";
-            this.ClientCodeHelpButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.Client;
+            this.ClientCodeHelpButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.Client;
             this.ClientCodeHelpButtonEdit.Location = new System.Drawing.Point(105, 30);
             this.ClientCodeHelpButtonEdit.MainBranchControlName = "";
             this.ClientCodeHelpButtonEdit.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -415,11 +415,11 @@ namespace Dravonix.Desktop.Masters
             // RMButtonEdit
             //
             this.RMButtonEdit.ADVProductCodeControlName = "";
-            this.RMButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.RM;
+            this.RMButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RM;
             this.RMButtonEdit.ControlName = "";
             this.RMButtonEdit.Exchange = "";
             this.RMButtonEdit.ExpenditureType = "";
-            this.RMButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.RM;
+            this.RMButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.RM;
             this.RMButtonEdit.Location = new System.Drawing.Point(462, 94);
             this.RMButtonEdit.MainBranchControlName = "";
             this.RMButtonEdit.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -447,11 +447,11 @@ namespace Dravonix.Desktop.Masters
             // FamilyGroupHelpButtonEdit
             //
             this.FamilyGroupHelpButtonEdit.ADVProductCodeControlName = "";
-            this.FamilyGroupHelpButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.Client;
+            this.FamilyGroupHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Client;
             this.FamilyGroupHelpButtonEdit.ControlName = "";
             this.FamilyGroupHelpButtonEdit.Exchange = "";
             this.FamilyGroupHelpButtonEdit.ExpenditureType = "";
-            this.FamilyGroupHelpButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.FamilyGroup;
+            this.FamilyGroupHelpButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.FamilyGroup;
             this.FamilyGroupHelpButtonEdit.Location = new System.Drawing.Point(658, 94);
             this.FamilyGroupHelpButtonEdit.MainBranchControlName = "";
             this.FamilyGroupHelpButtonEdit.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -471,11 +471,11 @@ namespace Dravonix.Desktop.Masters
             // BranchButtonEdit
             //
             this.BranchButtonEdit.ADVProductCodeControlName = "";
-            this.BranchButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.RM;
+            this.BranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RM;
             this.BranchButtonEdit.ControlName = "";
             this.BranchButtonEdit.Exchange = "";
             this.BranchButtonEdit.ExpenditureType = "";
-            this.BranchButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.Branch;
+            this.BranchButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.Branch;
             this.BranchButtonEdit.Location = new System.Drawing.Point(105, 94);
             this.BranchButtonEdit.MainBranchControlName = "";
             this.BranchButtonEdit.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -495,11 +495,11 @@ namespace Dravonix.Desktop.Masters
             // SubBranchButtonEdit
             //
             this.SubBranchButtonEdit.ADVProductCodeControlName = "";
-            this.SubBranchButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.RM;
+            this.SubBranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RM;
             this.SubBranchButtonEdit.ControlName = "";
             this.SubBranchButtonEdit.Exchange = "";
             this.SubBranchButtonEdit.ExpenditureType = "";
-            this.SubBranchButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.SubBranch;
+            this.SubBranchButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.SubBranch;
             this.SubBranchButtonEdit.Location = new System.Drawing.Point(334, 94);
             this.SubBranchButtonEdit.MainBranchControlName = "";
             this.SubBranchButtonEdit.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -604,7 +604,7 @@ namespace Dravonix.Desktop.Masters
             this.oDirectorDynamic1.Name = "oDirectorDynamic1";
             this.oDirectorDynamic1.Size = new System.Drawing.Size(1630, 789);
             this.oDirectorDynamic1.TabIndex = 14;
-            this.oDirectorDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oDirectorDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // oNomineeAddress1
             //
@@ -615,7 +615,7 @@ namespace Dravonix.Desktop.Masters
             this.oNomineeAddress1.Name = "oNomineeAddress1";
             this.oNomineeAddress1.Size = new System.Drawing.Size(1630, 789);
             this.oNomineeAddress1.TabIndex = 13;
-            this.oNomineeAddress1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oNomineeAddress1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // oRiskProfile1
             //
@@ -625,7 +625,7 @@ namespace Dravonix.Desktop.Masters
             this.oRiskProfile1.Name = "oRiskProfile1";
             this.oRiskProfile1.Size = new System.Drawing.Size(1626, 545);
             this.oRiskProfile1.TabIndex = 12;
-            this.oRiskProfile1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oRiskProfile1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // oClientDocument1
             //
@@ -656,7 +656,7 @@ namespace Dravonix.Desktop.Masters
             this.oClientCustomField1.Name = "oClientCustomField1";
             this.oClientCustomField1.Size = new System.Drawing.Size(1630, 789);
             this.oClientCustomField1.TabIndex = 10;
-            this.oClientCustomField1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oClientCustomField1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // oBankDetailDynamic1
             //
@@ -667,7 +667,7 @@ namespace Dravonix.Desktop.Masters
             this.oBankDetailDynamic1.Name = "oBankDetailDynamic1";
             this.oBankDetailDynamic1.Size = new System.Drawing.Size(1630, 789);
             this.oBankDetailDynamic1.TabIndex = 3;
-            this.oBankDetailDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oBankDetailDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // oDepositoryDynamic1
             //
@@ -678,7 +678,7 @@ namespace Dravonix.Desktop.Masters
             this.oDepositoryDynamic1.Name = "oDepositoryDynamic1";
             this.oDepositoryDynamic1.Size = new System.Drawing.Size(1630, 789);
             this.oDepositoryDynamic1.TabIndex = 9;
-            this.oDepositoryDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oDepositoryDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // oAddressDynamic1
             //
@@ -689,7 +689,7 @@ namespace Dravonix.Desktop.Masters
             this.oAddressDynamic1.Name = "oAddressDynamic1";
             this.oAddressDynamic1.Size = new System.Drawing.Size(1630, 789);
             this.oAddressDynamic1.TabIndex = 2;
-            this.oAddressDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oAddressDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // okycMasterControl1
             //
@@ -710,7 +710,7 @@ namespace Dravonix.Desktop.Masters
             this.oContactDynamic1.Name = "oContactDynamic1";
             this.oContactDynamic1.Size = new System.Drawing.Size(1630, 789);
             this.oContactDynamic1.TabIndex = 6;
-            this.oContactDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+            this.oContactDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             //
             // MenuGroup
             //

@@ -534,11 +534,11 @@ namespace Dravonix.Desktop.Masters
       // ClientCodeHelpButtonEdit
       // 
       this.ClientCodeHelpButtonEdit.ADVProductCodeControlName = "";
-      this.ClientCodeHelpButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.Client;
+      this.ClientCodeHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.Client;
       this.ClientCodeHelpButtonEdit.ControlName = "";
       this.ClientCodeHelpButtonEdit.Exchange = "";
       this.ClientCodeHelpButtonEdit.ExpenditureType = "";
-      this.ClientCodeHelpButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.Client;
+      this.ClientCodeHelpButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.Client;
       this.ClientCodeHelpButtonEdit.Location = new System.Drawing.Point(90, 24);
       this.ClientCodeHelpButtonEdit.MainBranchControlName = "";
       this.ClientCodeHelpButtonEdit.Name = "ClientCodeHelpButtonEdit";
@@ -598,11 +598,11 @@ namespace Dravonix.Desktop.Masters
       // RMButtonEdit
       // 
       this.RMButtonEdit.ADVProductCodeControlName = "";
-      this.RMButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.RelationshipManager;
+      this.RMButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RelationshipManager;
       this.RMButtonEdit.ControlName = "RMNameTextEdit";
       this.RMButtonEdit.Exchange = "";
       this.RMButtonEdit.ExpenditureType = "";
-      this.RMButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.RM;
+      this.RMButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.RM;
       this.RMButtonEdit.Location = new System.Drawing.Point(90, 102);
       this.RMButtonEdit.MainBranchControlName = "";
       this.RMButtonEdit.Name = "RMButtonEdit";
@@ -629,11 +629,11 @@ namespace Dravonix.Desktop.Masters
       // FamilyGroupHelpButtonEdit
       // 
       this.FamilyGroupHelpButtonEdit.ADVProductCodeControlName = "";
-      this.FamilyGroupHelpButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.None;
+      this.FamilyGroupHelpButtonEdit.ClientHelpAccountType = Dravonix.AccountType.None;
       this.FamilyGroupHelpButtonEdit.ControlName = "";
       this.FamilyGroupHelpButtonEdit.Exchange = "";
       this.FamilyGroupHelpButtonEdit.ExpenditureType = "";
-      this.FamilyGroupHelpButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.FamilyGroup;
+      this.FamilyGroupHelpButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.FamilyGroup;
       this.FamilyGroupHelpButtonEdit.Location = new System.Drawing.Point(410, 76);
       this.FamilyGroupHelpButtonEdit.MainBranchControlName = "";
       this.FamilyGroupHelpButtonEdit.Name = "FamilyGroupHelpButtonEdit";
@@ -653,11 +653,11 @@ namespace Dravonix.Desktop.Masters
       // BranchButtonEdit
       // 
       this.BranchButtonEdit.ADVProductCodeControlName = "";
-      this.BranchButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.RelationshipManager;
+      this.BranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RelationshipManager;
       this.BranchButtonEdit.ControlName = "";
       this.BranchButtonEdit.Exchange = "";
       this.BranchButtonEdit.ExpenditureType = "";
-      this.BranchButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.Branch;
+      this.BranchButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.Branch;
       this.BranchButtonEdit.Location = new System.Drawing.Point(90, 76);
       this.BranchButtonEdit.MainBranchControlName = "";
       this.BranchButtonEdit.Name = "BranchButtonEdit";
@@ -677,11 +677,11 @@ namespace Dravonix.Desktop.Masters
       // SubBranchButtonEdit
       // 
       this.SubBranchButtonEdit.ADVProductCodeControlName = "";
-      this.SubBranchButtonEdit.ClientHelpAccountType = Dravonix.Desktop.Controls.AccountType.RelationshipManager;
+      this.SubBranchButtonEdit.ClientHelpAccountType = Dravonix.AccountType.RelationshipManager;
       this.SubBranchButtonEdit.ControlName = "";
       this.SubBranchButtonEdit.Exchange = "";
       this.SubBranchButtonEdit.ExpenditureType = "";
-      this.SubBranchButtonEdit.HelpType = Dravonix.Desktop.Controls.HelpTypeEnum.SubBranch;
+      this.SubBranchButtonEdit.HelpType = Dravonix.Desktop.HelpTypeEnum.SubBranch;
       this.SubBranchButtonEdit.Location = new System.Drawing.Point(261, 76);
       this.SubBranchButtonEdit.MainBranchControlName = "";
       this.SubBranchButtonEdit.Name = "SubBranchButtonEdit";

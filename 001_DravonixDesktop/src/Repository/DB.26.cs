@@ -135,7 +135,7 @@ namespace Dravonix.Desktop.Repository
         /// <summary>
         /// Security Holding Status Report - Depository &Physical Holding Matching
         /// </summary>
-        public static Reports.Securities.DepositoryHoldingStatus GetDepositoryHoldingStatus(DateTime? holdingdate)
+        public static Dravonix.Models.Reports.Securities.DepositoryHoldingStatus GetDepositoryHoldingStatus(DateTime? holdingdate)
         {
             ApiService api = new ApiService();
             // The nullable date goes through Util.ToISODateString, so the query value takes
@@ -145,7 +145,7 @@ namespace Dravonix.Desktop.Repository
 
             if (httpResult.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var _output = httpResult.Content.ReadAsAsync<Reports.Securities.DepositoryHoldingStatus>();
+                var _output = httpResult.Content.ReadAsAsync<Dravonix.Models.Reports.Securities.DepositoryHoldingStatus>();
                 _output.Wait();
                 return _output.Result;
             }
@@ -207,7 +207,7 @@ namespace Dravonix.Desktop.Repository
         /// <summary>
         /// Get Summary/PayinSummary - Securities Balance
         /// </summary>
-        public static List<Reports.Securities.PayinSummaryReport> GetPayinSummaryReport(string Exchange, DateTime? TradeDate, string SettlementNo, string SettlementType, string AccountID, string ScripCode)
+        public static List<Dravonix.Models.Reports.Securities.PayinSummaryReport> GetPayinSummaryReport(string Exchange, DateTime? TradeDate, string SettlementNo, string SettlementType, string AccountID, string ScripCode)
         {
             ApiService api = new ApiService();
             // Only AccountID and ScripCode are URL-encoded. Exchange, SettlementNo and
@@ -218,7 +218,7 @@ namespace Dravonix.Desktop.Repository
 
             if (httpResult.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var _output = httpResult.Content.ReadAsAsync<List<Reports.Securities.PayinSummaryReport>>();
+                var _output = httpResult.Content.ReadAsAsync<List<Dravonix.Models.Reports.Securities.PayinSummaryReport>>();
                 _output.Wait();
                 return _output.Result;
             }
@@ -256,7 +256,7 @@ namespace Dravonix.Desktop.Repository
         /// <summary>
         /// Get Early Payin Trade Basis Report
         /// </summary>
-        public static List<Reports.Securities.PayinSummaryReport> GetPEarlyPayingTradeBasisReport(string Exchange, DateTime? TradeDate, string SettlementNo, string SettlementType, string AccountID, string ScripCode)
+        public static List<Dravonix.Models.Reports.Securities.PayinSummaryReport> GetPEarlyPayingTradeBasisReport(string Exchange, DateTime? TradeDate, string SettlementNo, string SettlementType, string AccountID, string ScripCode)
         {
             ApiService api = new ApiService();
             // Takes the same parameters and encoding as GetPayinSummaryReport and reads the same
@@ -266,7 +266,7 @@ namespace Dravonix.Desktop.Repository
 
             if (httpResult.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var _output = httpResult.Content.ReadAsAsync<List<Reports.Securities.PayinSummaryReport>>();
+                var _output = httpResult.Content.ReadAsAsync<List<Dravonix.Models.Reports.Securities.PayinSummaryReport>>();
                 _output.Wait();
                 return _output.Result;
             }
@@ -280,7 +280,7 @@ namespace Dravonix.Desktop.Repository
         /// <summary>
         /// Get Global/Ultimate Report
         /// </summary>
-        public static Reports.Securities.GlobalUltimateReport GetGlobalUltimateReport(GlobalUltimateDeliveryReportRequest req)
+        public static Dravonix.Models.Reports.Securities.GlobalUltimateReport GetGlobalUltimateReport(GlobalUltimateDeliveryReportRequest req)
         {
             ApiService api = new ApiService();
             // This goes to the Reports controller, not Securities. The filter object travels in
@@ -289,7 +289,7 @@ namespace Dravonix.Desktop.Repository
 
             if (httpResult.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var _output = httpResult.Content.ReadAsAsync<Reports.Securities.GlobalUltimateReport>();
+                var _output = httpResult.Content.ReadAsAsync<Dravonix.Models.Reports.Securities.GlobalUltimateReport>();
                 _output.Wait();
                 return _output.Result;
             }
@@ -303,7 +303,7 @@ namespace Dravonix.Desktop.Repository
         /// <summary>
         /// Get Global/Ultimate Report Detail On Double Click in Report
         /// </summary>
-        public static List<Reports.Securities.GlobalUltimateReportDetail> GetGlobalUltimateDetail(DateTime? FromDate, DateTime? ToDate, string ScripCode, string Code)
+        public static List<Dravonix.Models.Reports.Securities.GlobalUltimateReportDetail> GetGlobalUltimateDetail(DateTime? FromDate, DateTime? ToDate, string ScripCode, string Code)
         {
             ApiService api = new ApiService();
             // Fetches the detail rows behind one report line, keyed by date range, ScripCode and
@@ -313,7 +313,7 @@ namespace Dravonix.Desktop.Repository
 
             if (httpResult.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var _output = httpResult.Content.ReadAsAsync<List<Reports.Securities.GlobalUltimateReportDetail>>();
+                var _output = httpResult.Content.ReadAsAsync<List<Dravonix.Models.Reports.Securities.GlobalUltimateReportDetail>>();
                 _output.Wait();
                 return _output.Result;
             }

@@ -189,6 +189,9 @@ namespace Dravonix.Desktop.Utilities
             this.RiskCategoryLookUpEdit.Properties.DataSource = G.GetStaticCode("00048");
             // The field starts empty, so no risk category is preselected.
             this.RiskCategoryLookUpEdit.EditValue = string.Empty;
+            // The firm's per-segment brokerage fixes (no client code, every segment), read by
+            // ShowFixes when the intro segment changes.
+            this.fixes = DB.GetClientBrokerageFixes(string.Empty, string.Empty);
             // These run after the segment combos are filled. Each wires its handlers before
             // assigning defaults, so those defaults already pass through the handlers.
             this.IntroBrokerageInit();
@@ -479,13 +482,13 @@ namespace Dravonix.Desktop.Utilities
                 this.IntroUpToDecComboBoxEdit.EditValue = fixes.BrokUpToDecimal;
                 this.RoundFlagComboBoxEdit.EditValue = fixes.BrokRoundFlag;
                 this.IntroOptionBrokMethodComboBoxEdit.EditValue = fixes.StrikePremium;
-                // The fixes row can overwrite the option method with its StrikePremium, so the CAP
-                // rule from the segment handler has to be applied again here.
-                if (Util.ToOrionString(this.IntroSegmentComboBoxEdit.EditValue) == "CAP")
-                {
-                    this.IntroOptionBrokMethodComboBoxEdit.EditValue = "P";
-                    this.IntroOptionBrokMethodComboBoxEdit.Enabled = false;
-                }
+            }
+            // Either branch above can overwrite the option method, so the CAP rule from the
+            // segment handler has to be applied again here.
+            if (Util.ToOrionString(this.IntroSegmentComboBoxEdit.EditValue) == "CAP")
+            {
+                this.IntroOptionBrokMethodComboBoxEdit.EditValue = "P";
+                this.IntroOptionBrokMethodComboBoxEdit.Enabled = false;
             }
         }
 

@@ -17,6 +17,7 @@ namespace OrionApi
         static readonly TimeSpan TokenLife = TimeSpan.FromHours(24);
 
         readonly Store store;
+        readonly Dis dis;
         readonly Dictionary<string, string> sessionKeys = new Dictionary<string, string>();
         readonly Dictionary<string, Tuple<JObject, DateTime>> tokens = new Dictionary<string, Tuple<JObject, DateTime>>();
         readonly Random random = new Random();
@@ -24,6 +25,7 @@ namespace OrionApi
         public Server(Store store)
         {
             this.store = store;
+            dis = new Dis(store);
         }
 
         public void Handle(HttpListenerContext ctx)
@@ -57,7 +59,14 @@ namespace OrionApi
                 string orionAction = ctx.Request.Headers["ORION_ACTION"];
 
                 JToken result;
-                if (route.Equals("Security/UserRoles", StringComparison.OrdinalIgnoreCase) && action == "Get")
+                if (dis.TryHandle(ctx.Request, route, action, firm, (string)user["UserName"], out result))
+                {
+                    Reply(ctx, HttpStatusCode.OK, result);
+                    return;
+                }
+                if (Store.IsVoucherRoute(route, action))
+                    result = store.Voucher(route, action, Query(ctx.Request), verb == "POST" ? JsonConvert.DeserializeObject<JToken>(Body(ctx.Request), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }) : null, firm, orionAction);
+                else if (route.Equals("Security/UserRoles", StringComparison.OrdinalIgnoreCase) && action == "Get")
                     result = store.RolesOf(user);
                 else if (action == "Get" && verb == "GET")
                     result = store.Get(route, Query(ctx.Request), orionAction == "ALLDATA" ? null : firm);

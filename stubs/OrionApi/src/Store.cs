@@ -13,6 +13,13 @@
 //   result     "first": the first matching row (or null) instead of the list
 //   id         fields that identify a row: a post replaces the row with the same values
 //   post       "query": a post is a filter (its body's fields as the parameters) and returns the list
+//   merge      true: a post onto a row with the same id sets only the posted non-null fields
+//   compose    property -> {table, match, firmScoped}: the answer is one object whose properties
+//              are the rows of those tables filtered by the same parameters (a detail of sections)
+//   postTable  the table a post writes to instead (when the route's Get lists another table)
+//   rows       a post's body is one object whose property of this name holds the rows to keep
+//   field      with result "value": the answer is this field of the first matching row
+//   exclude    query parameter -> field: rows whose field equals the parameter are left out
 // SearchString/SearchKey (unless matched) keep the rows where any field contains the text.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -24,7 +31,7 @@ using System.Linq;
 
 namespace OrionApi
 {
-    class Store
+    partial class Store
     {
         static readonly string[] SearchParams = { "SearchString", "SearchKey" };
 
@@ -65,11 +72,21 @@ namespace OrionApi
         public JToken Get(string route, IDictionary<string, string> query, string firm)
         {
             JObject options = Options(route);
+            if (options["compose"] != null)
+            {
+                var detail = new JObject();
+                lock (sync)
+                    foreach (JProperty part in ((JObject)options["compose"]).Properties())
+                        detail[part.Name] = new JArray(Filter((JObject)part.Value, Rows((string)part.Value["table"]), query, firm).Select(r => r.DeepClone()));
+                return detail;
+            }
             lock (sync)
             {
                 var rows = Filter(options, Rows(Table(route, options)), query, firm).Select(r => r.DeepClone()).ToList();
                 if ((string)options["result"] == "first")
                     return rows.FirstOrDefault() ?? JValue.CreateNull();
+                if ((string)options["result"] == "value")
+                    return rows.Count == 0 ? JValue.CreateNull() : Field((JObject)rows[0], (string)options["field"]) ?? JValue.CreateNull();
                 return new JArray(rows);
             }
         }
@@ -89,11 +106,14 @@ namespace OrionApi
             }
 
             var posted = body is JArray ? body.Children<JObject>().ToList() : new List<JObject> { (JObject)body };
+            if (options["rows"] != null)
+                posted = (body[(string)options["rows"]] ?? new JArray()).Children<JObject>().ToList();
+            bool delete = string.Equals(action, "D", StringComparison.OrdinalIgnoreCase);
             string[] id = options["id"] == null ? new string[0] : options["id"].Values<string>().ToArray();
             int count = 0;
             lock (sync)
             {
-                string name = Table(route, options);
+                string name = (string)options["postTable"] ?? Table(route, options);
                 List<JObject> rows;
                 if (!tables.TryGetValue(name, out rows))
                     tables[name] = rows = new List<JObject>();
@@ -102,8 +122,20 @@ namespace OrionApi
                     JProperty firmField = row.Properties().FirstOrDefault(p => p.Name.Equals("FirmID", StringComparison.OrdinalIgnoreCase));
                     if (firmField != null && firmField.Value.Type == JTokenType.Null && !string.IsNullOrEmpty(firm))
                         firmField.Value = firm;
-                    int removed = id.Length == 0 ? 0 : rows.RemoveAll(r => id.All(f => Same(Field(r, f), Field(row, f))));
-                    if (action == "D")
+                    // A row of another firm is not the same row, whatever its id fields hold.
+                    string rowFirm = Field(row, "FirmID") == null || Field(row, "FirmID").Type == JTokenType.Null ? firm : Text(Field(row, "FirmID"));
+                    Func<JObject, bool> sameRow = r => id.All(f => Same(Field(r, f), Field(row, f)))
+                        && ((bool?)options["firmScoped"] == false || string.IsNullOrEmpty(rowFirm) || Field(r, "FirmID") == null || Field(r, "FirmID").Type == JTokenType.Null || Same(Field(r, "FirmID"), rowFirm));
+                    JObject old = id.Length == 0 ? null : rows.FirstOrDefault(sameRow);
+                    if (old != null && !delete && (bool?)options["merge"] == true)
+                    {
+                        foreach (JProperty p in row.Properties().Where(p => p.Value.Type != JTokenType.Null))
+                            old[p.Name] = p.Value.DeepClone();
+                        count++;
+                        continue;
+                    }
+                    int removed = id.Length == 0 ? 0 : rows.RemoveAll(r => sameRow(r));
+                    if (delete)
                     {
                         count += removed;
                         continue;
@@ -155,6 +187,12 @@ namespace OrionApi
 
             var match = (JObject)options["match"] ?? new JObject();
             var kind = (JObject)options["kind"] ?? new JObject();
+            foreach (JProperty exclude in ((JObject)options["exclude"] ?? new JObject()).Properties())
+            {
+                string value;
+                if (query.TryGetValue(exclude.Name, out value) && !string.IsNullOrEmpty(value))
+                    result = result.Where(r => !Same(Field(r, (string)exclude.Value), value));
+            }
             foreach (var param in query)
             {
                 string value = param.Value;

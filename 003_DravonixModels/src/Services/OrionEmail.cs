@@ -1,0 +1,9 @@
+namespace Dravonix.Models.Services
+{
+    /// <summary>
+    /// Sent to or read from the server as is by the desktop's DB calls; members join as screens read them.
+    /// </summary>
+    public class OrionEmail
+    {
+    }
+}

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Dravonix;
+using Dravonix.Desktop;
+using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Controls.CDSLControls;
+using Dravonix.Desktop.Controls.NSDLControls;
+using Dravonix.Desktop.Repository;
+using Dravonix.Models.Login;
+using Dravonix.Models.Reports.Masters;
+using Dravonix.Models.Security;
+using Xunit;
+
+namespace Orion.Tests
+{
+    // The help editors check a typed code when focus leaves them (Validating): a known code sets
+    // their HelpObject and fills the linked name box, an unknown one is refused with a message.
+    [Collection("G")]
+    public class LookupTests
+    {
+        class ClientEdit : HelpButtonEdit
+        {
+            public bool Check() { CancelEventArgs e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
+        }
+
+        class NSDLClientEdit : ONSDLHelpButtonEdit
+        {
+            public bool Check() { CancelEventArgs e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
+        }
+
+        class CDSLClientEdit : OCDSLHelpButtonEdit
+        {
+            public bool Check() { CancelEventArgs e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
+        }
+
+        static void SignIn(string firm)
+        {
+            G.BASE_ADDRESS = ApiServer.Start();
+            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
+            G.AccessToken = response.AccessToken;
+            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
+            G.LoginUserID = response.UserName;
+            G.FirmID = firm;
+            G.FinancialYear = "2026-2027";
+            G.LoadCaches();
+        }
+
+        /// <summary>
+        /// Runs the check on a UI thread; the message boxes it shows are read and closed.
+        /// </summary>
+        static bool Run(Func<bool> check, List<string> messages)
+        {
+            bool result = false;
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                try { result = check(); }
+                catch (Exception ex) { error = ex; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw error;
+            return result;
+        }
+
+        [Fact]
+        public void ClientCodeIsLookedUp()
+        {
+            SignIn("TRD01");
+            List<string> messages = new List<string>();
+            bool known = false, unknown = true;
+            string name = null, unknownName = null;
+            object help = null;
+            Run(() =>
+            {
+                using (Form form = new Form())
+                {
+                    TextEdit nameBox = new TextEdit() { Name = "ClientNameTextEdit" };
+                    ClientEdit edit = new ClientEdit() { Name = "ClientCodeHelpButtonEdit", HelpType = HelpTypeEnum.Client, ControlName = "ClientNameTextEdit" };
+                    form.Controls.Add(edit);
+                    form.Controls.Add(nameBox);
+                    edit.EditValue = "C0001";
+                    known = edit.Check();
+                    help = edit.HelpObject;
+                    name = nameBox.EditValue as string;
+                    edit.EditValue = "ZZ999";
+                    unknown = edit.Check();
+                    unknownName = nameBox.EditValue as string;
+                }
+                return true;
+            }, messages);
+
+            Assert.True(known);
+            Assert.Equal("C0001", Assert.IsType<ClientMasterHelp>(help).ClientCode);
+            Assert.Equal("Rahul Sharma", name);
+            Assert.False(unknown);
+            Assert.Equal(string.Empty, unknownName);
+            Assert.Equal(new[] { "Invalid Client Code" }, messages);
+        }
+
+        [Theory]
+        [InlineData("10000002", true, "Priya Mehta")]
+        [InlineData("10000009", false, "")]
+        public void NSDLClientCodeIsLookedUp(string code, bool valid, string name)
+        {
+            SignIn("NSDL01");
+            List<string> messages = new List<string>();
+            string shown = null;
+            bool result = Run(() =>
+            {
+                using (Form form = new Form())
+                {
+                    TextEdit nameBox = new TextEdit() { Name = "ClientNameTextEdit" };
+                    NSDLClientEdit edit = new NSDLClientEdit() { Name = "ClientCodeHelpButtonEdit", HelpType = NSDLHelpTypeEnum.Client, ControlName = "ClientNameTextEdit" };
+                    form.Controls.Add(edit);
+                    form.Controls.Add(nameBox);
+                    edit.EditValue = code;
+                    bool ok = edit.Check();
+                    shown = nameBox.EditValue as string ?? string.Empty;
+                    return ok;
+                }
+            }, messages);
+
+            Assert.Equal(valid, result);
+            Assert.Equal(name, shown);
+            Assert.Equal(valid ? 0 : 1, messages.Count);
+        }
+
+        [Fact]
+        public void ShortCDSLClientCodeIsRetriedZeroPadded()
+        {
+            SignIn("CDSL01");
+            List<string> messages = new List<string>();
+            string code = null, name = null;
+            bool result = Run(() =>
+            {
+                using (Form form = new Form())
+                {
+                    TextEdit nameBox = new TextEdit() { Name = "ClientNameTextEdit" };
+                    CDSLClientEdit edit = new CDSLClientEdit() { Name = "ClientCodeHelpButtonEdit", HelpType = CDSLHelpTypeEnum.Client, ClientHelpAccountType = AccountType.CLIENT, ControlName = "ClientNameTextEdit" };
+                    form.Controls.Add(edit);
+                    form.Controls.Add(nameBox);
+                    edit.EditValue = "3";
+                    bool ok = edit.Check();
+                    code = edit.EditValue as string;
+                    name = nameBox.EditValue as string;
+                    return ok;
+                }
+            }, messages);
+
+            Assert.True(result);
+            Assert.Equal("00000003", code);
+            Assert.Equal("Sunrise Traders Pvt Ltd", name);
+            Assert.Empty(messages);
+        }
+    }
+}

@@ -29,6 +29,8 @@ namespace Dravonix.Desktop
             AddMenu(group, "Branch Master", string.Empty, typeof(BranchMasterForm));
             AddMenu(group, "SubBranch Master", string.Empty, typeof(BranchMasterForm));
             AddMenu(group, "Client Master Entry/Edit", string.Empty, typeof(ClientMasterDetailForm));
+            AddMenu(group, "TM Client Master", string.Empty, typeof(TMClientMasterDetailForm));
+            AddMenu(group, "UCC Modification", string.Empty, typeof(UCCModificationForm));
             AddMenu(group, "Brokerage/Expense Slab Master", string.Empty, typeof(BrokerageExpenseSlabMasterForm));
             AddMenu(group, "Equity Brokerage Slab Detail", string.Empty, typeof(BrokerageSlabDetailForm));
             AddMenu(group, "Derivative Brokerage Slab Detail", string.Empty, typeof(FOBrokerageSlabDetailForm));

@@ -24,6 +24,16 @@ namespace Dravonix.Models
             ExceptionMessage = result == null ? string.Empty : string.Join(Environment.NewLine, result.Errors.Select(x => x.ErrorMessage));
         }
 
+        /// <summary>
+        /// ExceptionMessage lists the error messages of every failed result, one per line.
+        /// </summary>
+        public ExceptionModel(string message, System.Collections.Generic.IEnumerable<ValidationResult> results)
+        {
+            Message = message;
+            ExceptionType = "ValidationException";
+            ExceptionMessage = results == null ? string.Empty : string.Join(Environment.NewLine, results.SelectMany(r => r.Errors).Select(x => x.ErrorMessage));
+        }
+
         public string Message { get; set; }
 
         public string ExceptionMessage { get; set; }

@@ -55,27 +55,26 @@ namespace Dravonix.Desktop.Controls
 
         /// <summary>
         /// Ties an entry editor to a field of the grid's focused row: the editor shows the field of
-        /// the row that gets the focus, and what is entered is written into that row.
+        /// the row that gets the focus, and what is entered is written into that row. While a row
+        /// is being shown, no editor of the grid writes into it.
         /// </summary>
         public static void Bind(GridView view, BaseEdit edit, string field)
         {
-            bool loading = false;
-            Action load = () =>
+            Binding binding;
+            if (!bindings.TryGetValue(view, out binding))
+            {
+                binding = bindings.GetOrCreateValue(view);
+                view.FocusedRowChanged += (s, e) => ShowFocused(view);
+            }
+            binding.Loaders.Add(() =>
             {
                 DataRow row = view.GetFocusedDataRow();
-                loading = true;
-                try
-                {
-                    edit.EditValue = row == null || !row.Table.Columns.Contains(field) || row[field] == DBNull.Value ? null : row[field];
-                }
-                finally { loading = false; }
-            };
-            view.FocusedRowChanged += (s, e) => load();
-            loaders.GetOrCreateValue(view).Add(load);
+                edit.EditValue = row == null || !row.Table.Columns.Contains(field) || row[field] == DBNull.Value ? null : row[field];
+            });
             edit.EditValueChanged += (s, e) =>
             {
                 DataRow row = view.GetFocusedDataRow();
-                if (loading || row == null || !row.Table.Columns.Contains(field))
+                if (binding.Loading || row == null || !row.Table.Columns.Contains(field))
                 {
                     return;
                 }
@@ -87,16 +86,29 @@ namespace Dravonix.Desktop.Controls
             };
         }
 
-        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<GridView, System.Collections.Generic.List<Action>> loaders = new System.Runtime.CompilerServices.ConditionalWeakTable<GridView, System.Collections.Generic.List<Action>>();
+        /// <summary>The entry editors of a grid: how each shows the focused row, and whether a row is being shown.</summary>
+        class Binding
+        {
+            public readonly System.Collections.Generic.List<Action> Loaders = new System.Collections.Generic.List<Action>();
+            public bool Loading;
+        }
+
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<GridView, Binding> bindings = new System.Runtime.CompilerServices.ConditionalWeakTable<GridView, Binding>();
 
         /// <summary>Shows the focused row of the grid in its entry editors (after new rows are bound).</summary>
         public static void ShowFocused(GridView view)
         {
-            System.Collections.Generic.List<Action> list;
-            if (loaders.TryGetValue(view, out list))
+            Binding binding;
+            if (!bindings.TryGetValue(view, out binding) || binding.Loading)
             {
-                list.ForEach(load => load());
+                return;
             }
+            binding.Loading = true;
+            try
+            {
+                binding.Loaders.ForEach(load => load());
+            }
+            finally { binding.Loading = false; }
         }
 
         /// <summary>

@@ -90,7 +90,7 @@ namespace Dravonix.Desktop.Controls
             // 
             // UCCLinkingDetail
             // 
-            this.UCCLinkingDetail.Location = new System.Drawing.Point(80, 3);
+            this.UCCLinkingDetail.Location = new System.Drawing.Point(76, 3);
             this.UCCLinkingDetail.Name = "UCCLinkingDetail";
             this.UCCLinkingDetail.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("UCC", "UCC"),
@@ -101,7 +101,7 @@ namespace Dravonix.Desktop.Controls
             this.UCCLinkingDetail.Properties.DisplayMember = "CombineDisplay";
             this.UCCLinkingDetail.Properties.ValueMember = "CombineValue";
             this.UCCLinkingDetail.Properties.NullText = "";
-            this.UCCLinkingDetail.Size = new System.Drawing.Size(330, 20);
+            this.UCCLinkingDetail.Size = new System.Drawing.Size(300, 20);
             this.UCCLinkingDetail.TabIndex = 1;
             // 
             // OUCCLinkingDetail
@@ -109,7 +109,7 @@ namespace Dravonix.Desktop.Controls
             this.Controls.Add(this.UCCLinkingDetail);
             this.Controls.Add(this.UCCLinkingLabelControl);
             this.Name = "OUCCLinkingDetail";
-            this.Size = new System.Drawing.Size(415, 26);
+            this.Size = new System.Drawing.Size(380, 26);
             ((System.ComponentModel.ISupportInitialize)(this.UCCLinkingDetail.Properties)).EndInit();
             this.ResumeLayout(false);
         }

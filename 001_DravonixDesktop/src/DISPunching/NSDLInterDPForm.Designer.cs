@@ -61,14 +61,14 @@ namespace Dravonix.Desktop.DISPunching
             this.NSDLSettlementNoTextEdit = new Dravonix.Desktop.Controls.OTextEdit();
             this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
             this.CDSLSettlementNoDetailTextEdit = new Dravonix.Desktop.Controls.OTextEdit();
-            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
-            this.FromDateEdit = new Dravonix.Desktop.Controls.ODateEdit();
-            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
-            this.ToDateEdit = new Dravonix.Desktop.Controls.ODateEdit();
             this.labelControl20 = new DevExpress.XtraEditors.LabelControl();
             this.TradeReasonLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
             this.FamilyTreeListLookUpEdit = new DevExpress.XtraEditors.TreeListLookUpEdit();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.FromDateEdit = new Dravonix.Desktop.Controls.ODateEdit();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.ToDateEdit = new Dravonix.Desktop.Controls.ODateEdit();
             this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
             this.BlockIndLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
@@ -128,10 +128,10 @@ namespace Dravonix.Desktop.DISPunching
             ((System.ComponentModel.ISupportInitialize)(this.MarketTypeLookUpEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NSDLSettlementNoTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CDSLSettlementNoDetailTextEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FromDateEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ToDateEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TradeReasonLookUpEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FamilyTreeListLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FromDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ToDateEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BlockIndLookUpEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BuyerPanNoTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ClientIDRepository)).BeginInit();
@@ -141,9 +141,6 @@ namespace Dravonix.Desktop.DISPunching
             ((System.ComponentModel.ISupportInitialize)(this.WCFCheckEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PaymentModeLookUpEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.StampDutyLookUpEdit)).BeginInit();
-            this.splitContainerControl1.Panel1.SuspendLayout();
-            this.splitContainerControl1.Panel2.SuspendLayout();
-            this.splitContainerControl1.SuspendLayout();
             this.SuspendLayout();
             // 
             // splitContainerControl1
@@ -154,7 +151,7 @@ namespace Dravonix.Desktop.DISPunching
             this.splitContainerControl1.Name = "splitContainerControl1";
             this.splitContainerControl1.Panel1.Controls.Add(this.splitContainerControl2);
             this.splitContainerControl1.Panel2.Controls.Add(this.gridControl1);
-            this.splitContainerControl1.Size = new System.Drawing.Size(1284, 701);
+            this.splitContainerControl1.Size = new System.Drawing.Size(1100, 680);
             this.splitContainerControl1.SplitterPosition = 262;
             this.splitContainerControl1.TabIndex = 0;
             // 
@@ -166,8 +163,8 @@ namespace Dravonix.Desktop.DISPunching
             this.splitContainerControl2.Name = "splitContainerControl2";
             this.splitContainerControl2.Panel1.Controls.Add(this.groupControl1);
             this.splitContainerControl2.Panel2.Controls.Add(this.onsdlPictureEdit1);
-            this.splitContainerControl2.Size = new System.Drawing.Size(1284, 262);
-            this.splitContainerControl2.SplitterPosition = 300;
+            this.splitContainerControl2.Size = new System.Drawing.Size(1100, 262);
+            this.splitContainerControl2.SplitterPosition = 200;
             this.splitContainerControl2.TabIndex = 0;
             // 
             // groupControl1
@@ -210,14 +207,14 @@ namespace Dravonix.Desktop.DISPunching
             this.groupControl1.Controls.Add(this.NSDLSettlementNoTextEdit);
             this.groupControl1.Controls.Add(this.labelControl18);
             this.groupControl1.Controls.Add(this.CDSLSettlementNoDetailTextEdit);
-            this.groupControl1.Controls.Add(this.labelControl16);
-            this.groupControl1.Controls.Add(this.FromDateEdit);
-            this.groupControl1.Controls.Add(this.labelControl17);
-            this.groupControl1.Controls.Add(this.ToDateEdit);
             this.groupControl1.Controls.Add(this.labelControl20);
             this.groupControl1.Controls.Add(this.TradeReasonLookUpEdit);
             this.groupControl1.Controls.Add(this.labelControl19);
             this.groupControl1.Controls.Add(this.FamilyTreeListLookUpEdit);
+            this.groupControl1.Controls.Add(this.labelControl16);
+            this.groupControl1.Controls.Add(this.FromDateEdit);
+            this.groupControl1.Controls.Add(this.labelControl17);
+            this.groupControl1.Controls.Add(this.ToDateEdit);
             this.groupControl1.Controls.Add(this.labelControl21);
             this.groupControl1.Controls.Add(this.BlockIndLookUpEdit);
             this.groupControl1.Controls.Add(this.labelControl22);
@@ -226,7 +223,7 @@ namespace Dravonix.Desktop.DISPunching
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl1.Location = new System.Drawing.Point(0, 0);
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Size = new System.Drawing.Size(979, 262);
+            this.groupControl1.Size = new System.Drawing.Size(895, 262);
             this.groupControl1.TabIndex = 0;
             this.groupControl1.Text = "Slip Detail";
             // 
@@ -235,7 +232,7 @@ namespace Dravonix.Desktop.DISPunching
             this.onsdlPictureEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.onsdlPictureEdit1.Location = new System.Drawing.Point(0, 0);
             this.onsdlPictureEdit1.Name = "onsdlPictureEdit1";
-            this.onsdlPictureEdit1.Size = new System.Drawing.Size(300, 262);
+            this.onsdlPictureEdit1.Size = new System.Drawing.Size(200, 262);
             this.onsdlPictureEdit1.TabIndex = 0;
             // 
             // gridControl1
@@ -252,7 +249,7 @@ namespace Dravonix.Desktop.DISPunching
             this.WCFCheckEdit,
             this.PaymentModeLookUpEdit,
             this.StampDutyLookUpEdit});
-            this.gridControl1.Size = new System.Drawing.Size(1284, 434);
+            this.gridControl1.Size = new System.Drawing.Size(1100, 413);
             this.gridControl1.TabIndex = 0;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
@@ -337,7 +334,7 @@ namespace Dravonix.Desktop.DISPunching
             this.StatusTextEdit.Properties.ReadOnly = true;
             this.StatusTextEdit.Location = new System.Drawing.Point(496, 30);
             this.StatusTextEdit.Name = "StatusTextEdit";
-            this.StatusTextEdit.Size = new System.Drawing.Size(420, 20);
+            this.StatusTextEdit.Size = new System.Drawing.Size(300, 20);
             this.StatusTextEdit.TabIndex = 6;
             // 
             // labelControl2
@@ -590,45 +587,13 @@ namespace Dravonix.Desktop.DISPunching
             this.CDSLSettlementNoDetailTextEdit.Size = new System.Drawing.Size(120, 20);
             this.CDSLSettlementNoDetailTextEdit.TabIndex = 37;
             // 
-            // labelControl16
-            // 
-            this.labelControl16.Text = "From Date";
-            this.labelControl16.Location = new System.Drawing.Point(692, 173);
-            this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Size = new System.Drawing.Size(60, 13);
-            this.labelControl16.TabIndex = 38;
-            // 
-            // FromDateEdit
-            // 
-            this.FromDateEdit.Properties.ReadOnly = true;
-            this.FromDateEdit.Location = new System.Drawing.Point(758, 170);
-            this.FromDateEdit.Name = "FromDateEdit";
-            this.FromDateEdit.Size = new System.Drawing.Size(100, 20);
-            this.FromDateEdit.TabIndex = 39;
-            // 
-            // labelControl17
-            // 
-            this.labelControl17.Text = "To Date";
-            this.labelControl17.Location = new System.Drawing.Point(864, 173);
-            this.labelControl17.Name = "labelControl17";
-            this.labelControl17.Size = new System.Drawing.Size(50, 13);
-            this.labelControl17.TabIndex = 40;
-            // 
-            // ToDateEdit
-            // 
-            this.ToDateEdit.Properties.ReadOnly = true;
-            this.ToDateEdit.Location = new System.Drawing.Point(920, 170);
-            this.ToDateEdit.Name = "ToDateEdit";
-            this.ToDateEdit.Size = new System.Drawing.Size(100, 20);
-            this.ToDateEdit.TabIndex = 41;
-            // 
             // labelControl20
             // 
             this.labelControl20.Text = "Trade Reason";
             this.labelControl20.Location = new System.Drawing.Point(10, 201);
             this.labelControl20.Name = "labelControl20";
             this.labelControl20.Size = new System.Drawing.Size(80, 13);
-            this.labelControl20.TabIndex = 42;
+            this.labelControl20.TabIndex = 38;
             // 
             // TradeReasonLookUpEdit
             // 
@@ -638,7 +603,7 @@ namespace Dravonix.Desktop.DISPunching
             this.TradeReasonLookUpEdit.Location = new System.Drawing.Point(96, 198);
             this.TradeReasonLookUpEdit.Name = "TradeReasonLookUpEdit";
             this.TradeReasonLookUpEdit.Size = new System.Drawing.Size(156, 20);
-            this.TradeReasonLookUpEdit.TabIndex = 43;
+            this.TradeReasonLookUpEdit.TabIndex = 39;
             // 
             // labelControl19
             // 
@@ -646,7 +611,7 @@ namespace Dravonix.Desktop.DISPunching
             this.labelControl19.Location = new System.Drawing.Point(258, 201);
             this.labelControl19.Name = "labelControl19";
             this.labelControl19.Size = new System.Drawing.Size(95, 13);
-            this.labelControl19.TabIndex = 44;
+            this.labelControl19.TabIndex = 40;
             // 
             // FamilyTreeListLookUpEdit
             // 
@@ -656,7 +621,39 @@ namespace Dravonix.Desktop.DISPunching
             this.FamilyTreeListLookUpEdit.Location = new System.Drawing.Point(359, 198);
             this.FamilyTreeListLookUpEdit.Name = "FamilyTreeListLookUpEdit";
             this.FamilyTreeListLookUpEdit.Size = new System.Drawing.Size(160, 20);
-            this.FamilyTreeListLookUpEdit.TabIndex = 45;
+            this.FamilyTreeListLookUpEdit.TabIndex = 41;
+            // 
+            // labelControl16
+            // 
+            this.labelControl16.Text = "From Date";
+            this.labelControl16.Location = new System.Drawing.Point(525, 201);
+            this.labelControl16.Name = "labelControl16";
+            this.labelControl16.Size = new System.Drawing.Size(60, 13);
+            this.labelControl16.TabIndex = 42;
+            // 
+            // FromDateEdit
+            // 
+            this.FromDateEdit.Properties.ReadOnly = true;
+            this.FromDateEdit.Location = new System.Drawing.Point(591, 198);
+            this.FromDateEdit.Name = "FromDateEdit";
+            this.FromDateEdit.Size = new System.Drawing.Size(100, 20);
+            this.FromDateEdit.TabIndex = 43;
+            // 
+            // labelControl17
+            // 
+            this.labelControl17.Text = "To Date";
+            this.labelControl17.Location = new System.Drawing.Point(697, 201);
+            this.labelControl17.Name = "labelControl17";
+            this.labelControl17.Size = new System.Drawing.Size(50, 13);
+            this.labelControl17.TabIndex = 44;
+            // 
+            // ToDateEdit
+            // 
+            this.ToDateEdit.Properties.ReadOnly = true;
+            this.ToDateEdit.Location = new System.Drawing.Point(753, 198);
+            this.ToDateEdit.Name = "ToDateEdit";
+            this.ToDateEdit.Size = new System.Drawing.Size(100, 20);
+            this.ToDateEdit.TabIndex = 45;
             // 
             // labelControl21
             // 
@@ -693,7 +690,7 @@ namespace Dravonix.Desktop.DISPunching
             // 
             this.UCCLinkingDetail.Location = new System.Drawing.Point(485, 226);
             this.UCCLinkingDetail.Name = "UCCLinkingDetail";
-            this.UCCLinkingDetail.Size = new System.Drawing.Size(415, 26);
+            this.UCCLinkingDetail.Size = new System.Drawing.Size(380, 26);
             this.UCCLinkingDetail.TabIndex = 50;
             // 
             // gridColumn1
@@ -939,7 +936,7 @@ namespace Dravonix.Desktop.DISPunching
             // 
             // NSDLInterDPForm
             // 
-            this.ClientSize = new System.Drawing.Size(1284, 701);
+            this.ClientSize = new System.Drawing.Size(1100, 680);
             this.Controls.Add(this.splitContainerControl1);
             this.Name = "NSDLInterDPForm";
             this.Text = "NSDL Inter Depository";
@@ -952,10 +949,10 @@ namespace Dravonix.Desktop.DISPunching
             ((System.ComponentModel.ISupportInitialize)(this.ClientIDRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BuyerPanNoTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BlockIndLookUpEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FamilyTreeListLookUpEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TradeReasonLookUpEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ToDateEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.FromDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FamilyTreeListLookUpEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TradeReasonLookUpEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CDSLSettlementNoDetailTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NSDLSettlementNoTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.MarketTypeLookUpEdit.Properties)).EndInit();
@@ -983,9 +980,6 @@ namespace Dravonix.Desktop.DISPunching
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
-            this.splitContainerControl1.Panel1.ResumeLayout(false);
-            this.splitContainerControl1.Panel2.ResumeLayout(false);
-            this.splitContainerControl1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

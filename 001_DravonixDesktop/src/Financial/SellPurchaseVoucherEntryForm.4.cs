@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Dravonix.Desktop.Repository;
@@ -49,11 +50,15 @@ namespace Dravonix.Desktop.Financial
                     VoucherNumberTextEdit.EditValue = string.Format("{0}/{1}/{2:0}", prefix, VoucherTypeLookUpEdit.EditValue, VoucherNo);
                     VoucherTypeLookUpEdit.ReadOnly = true;
                     VoucherPrefixGridLookUpEdit.ReadOnly = true;
-                    (gridControl1.DataSource as System.Data.DataTable).RowChanged += new System.Data.DataRowChangeEventHandler(Tbl_RowChanged);
+                    // As for a loaded voucher, the total follows every line kept or removed.
+                    DataTable table = gridControl1.DataSource as DataTable;
+                    table.RowChanged += new DataRowChangeEventHandler(Tbl_RowChanged);
+                    table.RowDeleted += new DataRowChangeEventHandler(Tbl_RowChanged);
                 }
                 gridControl1.Enabled = true;
                 gridView1.AddNewRow();
                 gridView1.FocusedColumn = gridView1.Columns["AccountID"];
+                gridControl1.Focus();
             }
             catch (Exception ex)
             {

@@ -108,7 +108,7 @@ namespace Dravonix.Desktop.Financial
             this.splitContainerControl1.Name = "splitContainerControl1";
             this.splitContainerControl1.Panel1.Controls.Add(this.xtraScrollableControl3);
             this.splitContainerControl1.Panel2.Controls.Add(this.gridControl1);
-            this.splitContainerControl1.SplitterPosition = 226;
+            this.splitContainerControl1.SplitterPosition = 232;
             // 
             // xtraScrollableControl3
             // 
@@ -136,136 +136,136 @@ namespace Dravonix.Desktop.Financial
             // 
             this.labelControl1.Location = new System.Drawing.Point(10, 13);
             this.labelControl1.Text = "Voucher Type";
-            this.VoucherTypeLookUpEdit.Location = new System.Drawing.Point(110, 10);
+            this.VoucherTypeLookUpEdit.Location = new System.Drawing.Point(90, 10);
             this.VoucherTypeLookUpEdit.Name = "VoucherTypeLookUpEdit";
-            this.VoucherTypeLookUpEdit.Size = new System.Drawing.Size(150, 22);
+            this.VoucherTypeLookUpEdit.Size = new System.Drawing.Size(140, 22);
             this.VoucherTypeLookUpEdit.Properties.ValueMember = "VoucherType";
             this.VoucherTypeLookUpEdit.Properties.DisplayMember = "VoucherDescription";
             this.VoucherTypeLookUpEdit.Properties.NullText = "";
             this.VoucherTypeLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("VoucherType", "Type"),
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("VoucherDescription", "Description") });
-            this.labelControl6.Location = new System.Drawing.Point(275, 13);
+            this.labelControl6.Location = new System.Drawing.Point(240, 13);
             this.labelControl6.Text = "Prefix";
-            this.VoucherPrefixGridLookUpEdit.Location = new System.Drawing.Point(330, 10);
+            this.VoucherPrefixGridLookUpEdit.Location = new System.Drawing.Point(297, 10);
             this.VoucherPrefixGridLookUpEdit.Name = "VoucherPrefixGridLookUpEdit";
             this.VoucherPrefixGridLookUpEdit.Size = new System.Drawing.Size(90, 22);
             this.VoucherPrefixGridLookUpEdit.Properties.ValueMember = "Prefix";
             this.VoucherPrefixGridLookUpEdit.Properties.DisplayMember = "Prefix";
             this.VoucherPrefixGridLookUpEdit.Properties.NullText = "";
-            this.labelControl11.Location = new System.Drawing.Point(435, 13);
+            this.labelControl11.Location = new System.Drawing.Point(385, 13);
             this.labelControl11.Text = "Serial No.";
-            this.VoucherSerialNoTextEdit.Location = new System.Drawing.Point(510, 10);
+            this.VoucherSerialNoTextEdit.Location = new System.Drawing.Point(450, 10);
             this.VoucherSerialNoTextEdit.Name = "VoucherSerialNoTextEdit";
             this.VoucherSerialNoTextEdit.Properties.ReadOnly = true;
-            this.VoucherSerialNoTextEdit.Size = new System.Drawing.Size(70, 22);
-            this.labelControl2.Location = new System.Drawing.Point(595, 13);
+            this.VoucherSerialNoTextEdit.Size = new System.Drawing.Size(65, 22);
+            this.labelControl2.Location = new System.Drawing.Point(525, 13);
             this.labelControl2.Text = "Voucher No.";
-            this.VoucherNumberTextEdit.Location = new System.Drawing.Point(680, 10);
+            this.VoucherNumberTextEdit.Location = new System.Drawing.Point(600, 10);
             this.VoucherNumberTextEdit.Name = "VoucherNumberTextEdit";
             this.VoucherNumberTextEdit.Properties.ReadOnly = true;
-            this.VoucherNumberTextEdit.Size = new System.Drawing.Size(110, 22);
-            this.labelControl3.Location = new System.Drawing.Point(805, 13);
+            this.VoucherNumberTextEdit.Size = new System.Drawing.Size(100, 22);
+            this.labelControl3.Location = new System.Drawing.Point(705, 13);
             this.labelControl3.Text = "Date";
-            this.VoucherDateEdit.Location = new System.Drawing.Point(850, 10);
+            this.VoucherDateEdit.Location = new System.Drawing.Point(755, 10);
             this.VoucherDateEdit.Name = "VoucherDateEdit";
-            this.VoucherDateEdit.Size = new System.Drawing.Size(110, 22);
+            this.VoucherDateEdit.Size = new System.Drawing.Size(100, 22);
             // 
             // second line: party account and branch
             // 
             this.labelControl4.Location = new System.Drawing.Point(10, 43);
             this.labelControl4.Text = "Party Account";
-            this.AccountIdHelpButtonEdit.Location = new System.Drawing.Point(110, 40);
+            this.AccountIdHelpButtonEdit.Location = new System.Drawing.Point(90, 40);
             this.AccountIdHelpButtonEdit.Name = "AccountIdHelpButtonEdit";
             this.AccountIdHelpButtonEdit.HelpType = HelpTypeEnum.Client;
             this.AccountIdHelpButtonEdit.ControlName = "AccountNameTextEdit";
-            this.AccountIdHelpButtonEdit.Size = new System.Drawing.Size(150, 22);
-            this.AccountNameTextEdit.Location = new System.Drawing.Point(265, 40);
+            this.AccountIdHelpButtonEdit.Size = new System.Drawing.Size(140, 22);
+            this.AccountNameTextEdit.Location = new System.Drawing.Point(240, 40);
             this.AccountNameTextEdit.Name = "AccountNameTextEdit";
             this.AccountNameTextEdit.Properties.ReadOnly = true;
-            this.AccountNameTextEdit.Size = new System.Drawing.Size(315, 22);
-            this.labelControl12.Location = new System.Drawing.Point(595, 43);
+            this.AccountNameTextEdit.Size = new System.Drawing.Size(250, 22);
+            this.labelControl12.Location = new System.Drawing.Point(525, 43);
             this.labelControl12.Text = "Branch";
-            this.BranchHelpButtonEdit.Location = new System.Drawing.Point(680, 40);
+            this.BranchHelpButtonEdit.Location = new System.Drawing.Point(600, 40);
             this.BranchHelpButtonEdit.Name = "BranchHelpButtonEdit";
             this.BranchHelpButtonEdit.HelpType = HelpTypeEnum.Branch;
             this.BranchHelpButtonEdit.ControlName = "BranchNameTextEdit";
-            this.BranchHelpButtonEdit.Size = new System.Drawing.Size(110, 22);
-            this.BranchNameTextEdit.Location = new System.Drawing.Point(795, 40);
+            this.BranchHelpButtonEdit.Size = new System.Drawing.Size(100, 22);
+            this.BranchNameTextEdit.Location = new System.Drawing.Point(705, 40);
             this.BranchNameTextEdit.Name = "BranchNameTextEdit";
             this.BranchNameTextEdit.Properties.ReadOnly = true;
-            this.BranchNameTextEdit.Size = new System.Drawing.Size(165, 22);
+            this.BranchNameTextEdit.Size = new System.Drawing.Size(145, 22);
             // 
             // third line: exchange, segment, invoice and narration
             // 
             this.labelControl5.Location = new System.Drawing.Point(10, 73);
             this.labelControl5.Text = "Exchange";
-            this.ExchangeComboBoxEdit.Location = new System.Drawing.Point(110, 70);
+            this.ExchangeComboBoxEdit.Location = new System.Drawing.Point(90, 70);
             this.ExchangeComboBoxEdit.Name = "ExchangeComboBoxEdit";
-            this.ExchangeComboBoxEdit.Size = new System.Drawing.Size(150, 22);
-            this.labelControl7.Location = new System.Drawing.Point(275, 73);
+            this.ExchangeComboBoxEdit.Size = new System.Drawing.Size(140, 22);
+            this.labelControl7.Location = new System.Drawing.Point(240, 73);
             this.labelControl7.Text = "Segment";
-            this.SegmentComboBoxEdit.Location = new System.Drawing.Point(330, 70);
+            this.SegmentComboBoxEdit.Location = new System.Drawing.Point(297, 70);
             this.SegmentComboBoxEdit.Name = "SegmentComboBoxEdit";
             this.SegmentComboBoxEdit.Size = new System.Drawing.Size(90, 22);
-            this.labelControl8.Location = new System.Drawing.Point(435, 73);
+            this.labelControl8.Location = new System.Drawing.Point(385, 73);
             this.labelControl8.Text = "Invoice No.";
-            this.InvoiceNoTextEdit.Location = new System.Drawing.Point(510, 70);
+            this.InvoiceNoTextEdit.Location = new System.Drawing.Point(450, 70);
             this.InvoiceNoTextEdit.Name = "InvoiceNoTextEdit";
-            this.InvoiceNoTextEdit.Size = new System.Drawing.Size(70, 22);
-            this.labelControl16.Location = new System.Drawing.Point(595, 73);
+            this.InvoiceNoTextEdit.Size = new System.Drawing.Size(65, 22);
+            this.labelControl16.Location = new System.Drawing.Point(525, 73);
             this.labelControl16.Text = "Invoice Date";
-            this.InvoiceDateEdit.Location = new System.Drawing.Point(680, 70);
+            this.InvoiceDateEdit.Location = new System.Drawing.Point(600, 70);
             this.InvoiceDateEdit.Name = "InvoiceDateEdit";
-            this.InvoiceDateEdit.Size = new System.Drawing.Size(110, 22);
+            this.InvoiceDateEdit.Size = new System.Drawing.Size(100, 22);
             this.labelControl9.Location = new System.Drawing.Point(10, 103);
             this.labelControl9.Text = "Narration";
-            this.NarrationTextEdit.Location = new System.Drawing.Point(110, 100);
+            this.NarrationTextEdit.Location = new System.Drawing.Point(90, 100);
             this.NarrationTextEdit.Name = "NarrationTextEdit";
-            this.NarrationTextEdit.Size = new System.Drawing.Size(470, 22);
+            this.NarrationTextEdit.Size = new System.Drawing.Size(400, 22);
             // 
             // GST states and registrations
             // 
-            this.labelControl18.Location = new System.Drawing.Point(595, 103);
+            this.labelControl18.Location = new System.Drawing.Point(525, 103);
             this.labelControl18.Text = "Party GST State";
-            this.ClientGSTGridLookUpEdit.Location = new System.Drawing.Point(680, 100);
+            this.ClientGSTGridLookUpEdit.Location = new System.Drawing.Point(600, 100);
             this.ClientGSTGridLookUpEdit.Name = "ClientGSTGridLookUpEdit";
-            this.ClientGSTGridLookUpEdit.Size = new System.Drawing.Size(110, 22);
+            this.ClientGSTGridLookUpEdit.Size = new System.Drawing.Size(90, 22);
             this.ClientGSTGridLookUpEdit.Properties.ValueMember = "StateID";
             this.ClientGSTGridLookUpEdit.Properties.DisplayMember = "StateName";
             this.ClientGSTGridLookUpEdit.Properties.NullText = "";
-            this.labelControl19.Location = new System.Drawing.Point(805, 103);
-            this.labelControl19.Text = "Branch State";
-            this.BranchGSTGridLookUpEdit.Location = new System.Drawing.Point(880, 100);
+            this.labelControl19.Location = new System.Drawing.Point(697, 103);
+            this.labelControl19.Text = "Br. State";
+            this.BranchGSTGridLookUpEdit.Location = new System.Drawing.Point(750, 100);
             this.BranchGSTGridLookUpEdit.Name = "BranchGSTGridLookUpEdit";
-            this.BranchGSTGridLookUpEdit.Size = new System.Drawing.Size(110, 22);
+            this.BranchGSTGridLookUpEdit.Size = new System.Drawing.Size(95, 22);
             this.BranchGSTGridLookUpEdit.Properties.ValueMember = "StateID";
             this.BranchGSTGridLookUpEdit.Properties.DisplayMember = "StateName";
             this.BranchGSTGridLookUpEdit.Properties.NullText = "";
             this.labelControl21.Location = new System.Drawing.Point(10, 133);
             this.labelControl21.Text = "Party GST No.";
-            this.GSTRegistrationNoTextEdit.Location = new System.Drawing.Point(110, 130);
+            this.GSTRegistrationNoTextEdit.Location = new System.Drawing.Point(90, 130);
             this.GSTRegistrationNoTextEdit.Name = "GSTRegistrationNoTextEdit";
-            this.GSTRegistrationNoTextEdit.Size = new System.Drawing.Size(150, 22);
-            this.labelControl24.Location = new System.Drawing.Point(275, 133);
+            this.GSTRegistrationNoTextEdit.Size = new System.Drawing.Size(140, 22);
+            this.labelControl24.Location = new System.Drawing.Point(240, 133);
             this.labelControl24.Text = "Our GST No.";
-            this.BrGSTISDRegistrationNoTextEdit.Location = new System.Drawing.Point(355, 130);
+            this.BrGSTISDRegistrationNoTextEdit.Location = new System.Drawing.Point(330, 130);
             this.BrGSTISDRegistrationNoTextEdit.Name = "BrGSTISDRegistrationNoTextEdit";
             this.BrGSTISDRegistrationNoTextEdit.Properties.ReadOnly = true;
-            this.BrGSTISDRegistrationNoTextEdit.Size = new System.Drawing.Size(225, 22);
-            this.labelControl20.Location = new System.Drawing.Point(595, 133);
+            this.BrGSTISDRegistrationNoTextEdit.Size = new System.Drawing.Size(190, 22);
+            this.labelControl20.Location = new System.Drawing.Point(525, 133);
             this.labelControl20.Text = "GST Invoice No.";
-            this.GSTInvoiceNoTextEdit.Location = new System.Drawing.Point(680, 130);
+            this.GSTInvoiceNoTextEdit.Location = new System.Drawing.Point(600, 130);
             this.GSTInvoiceNoTextEdit.Name = "GSTInvoiceNoTextEdit";
-            this.GSTInvoiceNoTextEdit.Size = new System.Drawing.Size(110, 22);
+            this.GSTInvoiceNoTextEdit.Size = new System.Drawing.Size(100, 22);
             // 
             // withholding tax, reverse charge, ISD and rounding
             // 
             this.labelControl13.Location = new System.Drawing.Point(10, 163);
             this.labelControl13.Text = "TDS Section";
-            this.TDSSectionLookUpEdit.Location = new System.Drawing.Point(110, 160);
+            this.TDSSectionLookUpEdit.Location = new System.Drawing.Point(90, 160);
             this.TDSSectionLookUpEdit.Name = "TDSSectionLookUpEdit";
-            this.TDSSectionLookUpEdit.Size = new System.Drawing.Size(150, 22);
+            this.TDSSectionLookUpEdit.Size = new System.Drawing.Size(140, 22);
             this.TDSSectionLookUpEdit.Properties.ValueMember = "Section";
             this.TDSSectionLookUpEdit.Properties.DisplayMember = "Section";
             this.TDSSectionLookUpEdit.Properties.NullText = "";
@@ -273,56 +273,56 @@ namespace Dravonix.Desktop.Financial
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Section", "Section"),
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "Description"),
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Percentage", "%") });
-            this.labelControl14.Location = new System.Drawing.Point(275, 163);
+            this.labelControl14.Location = new System.Drawing.Point(240, 163);
             this.labelControl14.Text = "TDS %";
-            this.TDSPercentNumberEdit.Location = new System.Drawing.Point(330, 160);
+            this.TDSPercentNumberEdit.Location = new System.Drawing.Point(297, 160);
             this.TDSPercentNumberEdit.Name = "TDSPercentNumberEdit";
             this.TDSPercentNumberEdit.Size = new System.Drawing.Size(90, 22);
-            this.labelControl15.Location = new System.Drawing.Point(435, 163);
+            this.labelControl15.Location = new System.Drawing.Point(385, 163);
             this.labelControl15.Text = "TDS A/c";
-            this.TDSCodeTextEdit.Location = new System.Drawing.Point(510, 160);
+            this.TDSCodeTextEdit.Location = new System.Drawing.Point(450, 160);
             this.TDSCodeTextEdit.Name = "TDSCodeTextEdit";
             this.TDSCodeTextEdit.Properties.ReadOnly = true;
-            this.TDSCodeTextEdit.Size = new System.Drawing.Size(70, 22);
-            this.labelControl22.Location = new System.Drawing.Point(595, 163);
+            this.TDSCodeTextEdit.Size = new System.Drawing.Size(65, 22);
+            this.labelControl22.Location = new System.Drawing.Point(525, 163);
             this.labelControl22.Text = "RCM";
-            this.RCMComboBoxEdit.Location = new System.Drawing.Point(680, 160);
+            this.RCMComboBoxEdit.Location = new System.Drawing.Point(600, 160);
             this.RCMComboBoxEdit.Name = "RCMComboBoxEdit";
             this.RCMComboBoxEdit.Size = new System.Drawing.Size(50, 22);
             this.RCMComboBoxEdit.Properties.Items.AddRange(new object[] { "Y", "N" });
             this.RCMComboBoxEdit.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.labelControl23.Location = new System.Drawing.Point(740, 163);
+            this.labelControl23.Location = new System.Drawing.Point(655, 163);
             this.labelControl23.Text = "ISD Invoice";
-            this.ISDInvoiceComboBoxEdit.Location = new System.Drawing.Point(805, 160);
+            this.ISDInvoiceComboBoxEdit.Location = new System.Drawing.Point(705, 160);
             this.ISDInvoiceComboBoxEdit.Name = "ISDInvoiceComboBoxEdit";
             this.ISDInvoiceComboBoxEdit.Size = new System.Drawing.Size(50, 22);
             this.ISDInvoiceComboBoxEdit.Properties.Items.AddRange(new object[] { "Y", "N" });
             this.ISDInvoiceComboBoxEdit.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.RoundAmountCheckEdit.Location = new System.Drawing.Point(870, 160);
+            this.RoundAmountCheckEdit.Location = new System.Drawing.Point(765, 160);
             this.RoundAmountCheckEdit.Name = "RoundAmountCheckEdit";
             this.RoundAmountCheckEdit.Properties.Caption = "Round Off";
             this.RoundAmountCheckEdit.Properties.ValueChecked = "Y";
             this.RoundAmountCheckEdit.Properties.ValueUnchecked = "N";
-            this.RoundAmountCheckEdit.Size = new System.Drawing.Size(90, 22);
+            this.RoundAmountCheckEdit.Size = new System.Drawing.Size(85, 22);
             // 
             // buttons and total
             // 
-            this.AddRowSimpleButton.Location = new System.Drawing.Point(110, 192);
+            this.AddRowSimpleButton.Location = new System.Drawing.Point(90, 192);
             this.AddRowSimpleButton.Name = "AddRowSimpleButton";
             this.AddRowSimpleButton.Size = new System.Drawing.Size(100, 26);
             this.AddRowSimpleButton.Text = "Add Line";
             this.AddRowSimpleButton.Click += (sender, e) => this.AddRowAction();
-            this.DocumnetSimpleButton.Location = new System.Drawing.Point(220, 192);
+            this.DocumnetSimpleButton.Location = new System.Drawing.Point(200, 192);
             this.DocumnetSimpleButton.Name = "DocumnetSimpleButton";
             this.DocumnetSimpleButton.Size = new System.Drawing.Size(100, 26);
             this.DocumnetSimpleButton.Text = "Document";
-            this.DeleteDocSimpleButton.Location = new System.Drawing.Point(330, 192);
+            this.DeleteDocSimpleButton.Location = new System.Drawing.Point(297, 192);
             this.DeleteDocSimpleButton.Name = "DeleteDocSimpleButton";
-            this.DeleteDocSimpleButton.Size = new System.Drawing.Size(120, 26);
+            this.DeleteDocSimpleButton.Size = new System.Drawing.Size(115, 26);
             this.DeleteDocSimpleButton.Text = "Delete Document";
-            this.labelControl10.Location = new System.Drawing.Point(595, 197);
+            this.labelControl10.Location = new System.Drawing.Point(525, 197);
             this.labelControl10.Text = "Total";
-            this.TotalDebitLabelControl.Location = new System.Drawing.Point(680, 197);
+            this.TotalDebitLabelControl.Location = new System.Drawing.Point(600, 197);
             this.TotalDebitLabelControl.Name = "TotalDebitLabelControl";
             this.TotalDebitLabelControl.Text = "0.00";
             // 
@@ -424,7 +424,7 @@ namespace Dravonix.Desktop.Financial
             // 
             // SellPurchaseVoucherEntryForm
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.ClientSize = new System.Drawing.Size(880, 560);
             this.Controls.Add(this.splitContainerControl1);
             this.Name = "SellPurchaseVoucherEntryForm";
             this.Text = "Sell/Purchase Voucher Entry";

@@ -31,10 +31,15 @@ namespace Dravonix.Desktop.Financial
                     VoucherNumberTextEdit.EditValue = string.Format("{0}/{1}/{2:0}", prefix, VoucherTypeLookUpEdit.EditValue, VoucherNo);
                     VoucherTypeLookUpEdit.ReadOnly = true;
                     VoucherPrefixGridLookUpEdit.ReadOnly = true;
+                    // As for a loaded voucher, the totals follow every line kept or removed.
+                    DataTable table = gridControl1.DataSource as DataTable;
+                    table.RowChanged += new DataRowChangeEventHandler(Tbl_RowChanged);
+                    table.RowDeleted += new DataRowChangeEventHandler(Tbl_RowChanged);
                 }
                 gridControl1.Enabled = true;
                 gridView1.AddNewRow();
                 gridView1.FocusedColumn = gridView1.Columns["AccountID"];
+                gridControl1.Focus();
             }
             catch (Exception ex)
             {
@@ -164,7 +169,7 @@ namespace Dravonix.Desktop.Financial
             this.splitContainerControl1.Name = "splitContainerControl1";
             this.splitContainerControl1.Panel1.Controls.Add(this.xtraScrollableControl3);
             this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl3);
-            this.splitContainerControl1.SplitterPosition = 166;
+            this.splitContainerControl1.SplitterPosition = 172;
             // 
             // xtraScrollableControl3
             // 
@@ -188,72 +193,72 @@ namespace Dravonix.Desktop.Financial
             // 
             this.labelControl1.Location = new System.Drawing.Point(10, 13);
             this.labelControl1.Text = "Voucher Type";
-            this.VoucherTypeLookUpEdit.Location = new System.Drawing.Point(100, 10);
+            this.VoucherTypeLookUpEdit.Location = new System.Drawing.Point(90, 10);
             this.VoucherTypeLookUpEdit.Name = "VoucherTypeLookUpEdit";
-            this.VoucherTypeLookUpEdit.Size = new System.Drawing.Size(150, 22);
+            this.VoucherTypeLookUpEdit.Size = new System.Drawing.Size(140, 22);
             this.VoucherTypeLookUpEdit.Properties.ValueMember = "VoucherType";
             this.VoucherTypeLookUpEdit.Properties.DisplayMember = "VoucherDescription";
             this.VoucherTypeLookUpEdit.Properties.NullText = "";
             this.VoucherTypeLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("VoucherType", "Type"),
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("VoucherDescription", "Description") });
-            this.labelControl6.Location = new System.Drawing.Point(265, 13);
+            this.labelControl6.Location = new System.Drawing.Point(240, 13);
             this.labelControl6.Text = "Prefix";
-            this.VoucherPrefixGridLookUpEdit.Location = new System.Drawing.Point(320, 10);
+            this.VoucherPrefixGridLookUpEdit.Location = new System.Drawing.Point(297, 10);
             this.VoucherPrefixGridLookUpEdit.Name = "VoucherPrefixGridLookUpEdit";
             this.VoucherPrefixGridLookUpEdit.Size = new System.Drawing.Size(90, 22);
             this.VoucherPrefixGridLookUpEdit.Properties.ValueMember = "Prefix";
             this.VoucherPrefixGridLookUpEdit.Properties.DisplayMember = "Prefix";
             this.VoucherPrefixGridLookUpEdit.Properties.NullText = "";
-            this.labelControl11.Location = new System.Drawing.Point(425, 13);
+            this.labelControl11.Location = new System.Drawing.Point(385, 13);
             this.labelControl11.Text = "Serial No.";
-            this.VoucherSerialNoTextEdit.Location = new System.Drawing.Point(500, 10);
+            this.VoucherSerialNoTextEdit.Location = new System.Drawing.Point(450, 10);
             this.VoucherSerialNoTextEdit.Name = "VoucherSerialNoTextEdit";
             this.VoucherSerialNoTextEdit.Properties.ReadOnly = true;
-            this.VoucherSerialNoTextEdit.Size = new System.Drawing.Size(70, 22);
-            this.labelControl2.Location = new System.Drawing.Point(585, 13);
+            this.VoucherSerialNoTextEdit.Size = new System.Drawing.Size(65, 22);
+            this.labelControl2.Location = new System.Drawing.Point(525, 13);
             this.labelControl2.Text = "Voucher No.";
-            this.VoucherNumberTextEdit.Location = new System.Drawing.Point(670, 10);
+            this.VoucherNumberTextEdit.Location = new System.Drawing.Point(600, 10);
             this.VoucherNumberTextEdit.Name = "VoucherNumberTextEdit";
             this.VoucherNumberTextEdit.Properties.ReadOnly = true;
-            this.VoucherNumberTextEdit.Size = new System.Drawing.Size(110, 22);
-            this.labelControl3.Location = new System.Drawing.Point(795, 13);
+            this.VoucherNumberTextEdit.Size = new System.Drawing.Size(100, 22);
+            this.labelControl3.Location = new System.Drawing.Point(705, 13);
             this.labelControl3.Text = "Date";
-            this.VoucherDateEdit.Location = new System.Drawing.Point(840, 10);
+            this.VoucherDateEdit.Location = new System.Drawing.Point(755, 10);
             this.VoucherDateEdit.Name = "VoucherDateEdit";
-            this.VoucherDateEdit.Size = new System.Drawing.Size(110, 22);
+            this.VoucherDateEdit.Size = new System.Drawing.Size(100, 22);
             // 
             // second line: exchange, segment, settlement and product
             // 
             this.labelControl5.Location = new System.Drawing.Point(10, 43);
             this.labelControl5.Text = "Exchange";
-            this.ExchangeComboBoxEdit.Location = new System.Drawing.Point(100, 40);
+            this.ExchangeComboBoxEdit.Location = new System.Drawing.Point(90, 40);
             this.ExchangeComboBoxEdit.Name = "ExchangeComboBoxEdit";
-            this.ExchangeComboBoxEdit.Size = new System.Drawing.Size(150, 22);
-            this.labelControl9.Location = new System.Drawing.Point(265, 43);
+            this.ExchangeComboBoxEdit.Size = new System.Drawing.Size(140, 22);
+            this.labelControl9.Location = new System.Drawing.Point(240, 43);
             this.labelControl9.Text = "Segment";
-            this.SegmentComboBoxEdit.Location = new System.Drawing.Point(320, 40);
+            this.SegmentComboBoxEdit.Location = new System.Drawing.Point(297, 40);
             this.SegmentComboBoxEdit.Name = "SegmentComboBoxEdit";
             this.SegmentComboBoxEdit.Size = new System.Drawing.Size(90, 22);
-            this.labelControl10.Location = new System.Drawing.Point(425, 43);
+            this.labelControl10.Location = new System.Drawing.Point(385, 43);
             this.labelControl10.Text = "Sett. Type";
-            this.SettlementTypeLookUpEdit.Location = new System.Drawing.Point(500, 40);
+            this.SettlementTypeLookUpEdit.Location = new System.Drawing.Point(450, 40);
             this.SettlementTypeLookUpEdit.Name = "SettlementTypeLookUpEdit";
-            this.SettlementTypeLookUpEdit.Size = new System.Drawing.Size(70, 22);
+            this.SettlementTypeLookUpEdit.Size = new System.Drawing.Size(65, 22);
             this.SettlementTypeLookUpEdit.Properties.ValueMember = "SettlementType";
             this.SettlementTypeLookUpEdit.Properties.DisplayMember = "SettlementType";
             this.SettlementTypeLookUpEdit.Properties.NullText = "";
-            this.labelControl12.Location = new System.Drawing.Point(585, 43);
+            this.labelControl12.Location = new System.Drawing.Point(525, 43);
             this.labelControl12.Text = "Settlement";
             this.SettlementHelpButtonEdit.HelpType = HelpTypeEnum.Settlement;
-            this.SettlementHelpButtonEdit.Location = new System.Drawing.Point(670, 40);
+            this.SettlementHelpButtonEdit.Location = new System.Drawing.Point(600, 40);
             this.SettlementHelpButtonEdit.Name = "SettlementHelpButtonEdit";
-            this.SettlementHelpButtonEdit.Size = new System.Drawing.Size(110, 22);
-            this.labelControl16.Location = new System.Drawing.Point(795, 43);
+            this.SettlementHelpButtonEdit.Size = new System.Drawing.Size(100, 22);
+            this.labelControl16.Location = new System.Drawing.Point(705, 43);
             this.labelControl16.Text = "Product";
-            this.ProductGridLookUpEdit.Location = new System.Drawing.Point(840, 40);
+            this.ProductGridLookUpEdit.Location = new System.Drawing.Point(755, 40);
             this.ProductGridLookUpEdit.Name = "ProductGridLookUpEdit";
-            this.ProductGridLookUpEdit.Size = new System.Drawing.Size(110, 22);
+            this.ProductGridLookUpEdit.Size = new System.Drawing.Size(100, 22);
             this.ProductGridLookUpEdit.Properties.ValueMember = "Code";
             this.ProductGridLookUpEdit.Properties.DisplayMember = "Name";
             this.ProductGridLookUpEdit.Properties.NullText = "";
@@ -262,74 +267,74 @@ namespace Dravonix.Desktop.Financial
             // 
             this.labelControl7.Location = new System.Drawing.Point(10, 73);
             this.labelControl7.Text = "Bank / Cash";
-            this.BankCashGridLookUpEdit.Location = new System.Drawing.Point(100, 70);
+            this.BankCashGridLookUpEdit.Location = new System.Drawing.Point(90, 70);
             this.BankCashGridLookUpEdit.Name = "BankCashGridLookUpEdit";
-            this.BankCashGridLookUpEdit.Size = new System.Drawing.Size(150, 22);
+            this.BankCashGridLookUpEdit.Size = new System.Drawing.Size(140, 22);
             this.BankCashGridLookUpEdit.Properties.ValueMember = "BankCashCode";
             this.BankCashGridLookUpEdit.Properties.DisplayMember = "BankCashName";
             this.BankCashGridLookUpEdit.Properties.NullText = "";
-            this.labelControl19.Location = new System.Drawing.Point(265, 73);
+            this.labelControl19.Location = new System.Drawing.Point(240, 73);
             this.labelControl19.Text = "Balance";
-            this.BankCashBalanceLabelControl.Location = new System.Drawing.Point(320, 73);
+            this.BankCashBalanceLabelControl.Location = new System.Drawing.Point(297, 73);
             this.BankCashBalanceLabelControl.Name = "BankCashBalanceLabelControl";
             this.BankCashBalanceLabelControl.Text = "0.00";
-            this.labelControl4.Location = new System.Drawing.Point(425, 73);
+            this.labelControl4.Location = new System.Drawing.Point(385, 73);
             this.labelControl4.Text = "Purpose";
-            this.PurposeGridLookUpEdit.Location = new System.Drawing.Point(500, 70);
+            this.PurposeGridLookUpEdit.Location = new System.Drawing.Point(450, 70);
             this.PurposeGridLookUpEdit.Name = "PurposeGridLookUpEdit";
-            this.PurposeGridLookUpEdit.Size = new System.Drawing.Size(150, 22);
+            this.PurposeGridLookUpEdit.Size = new System.Drawing.Size(140, 22);
             this.PurposeGridLookUpEdit.Properties.ValueMember = "Code";
             this.PurposeGridLookUpEdit.Properties.DisplayMember = "Name";
             this.PurposeGridLookUpEdit.Properties.NullText = "";
             this.PurposeOthersTextEdit.Enabled = false;
-            this.PurposeOthersTextEdit.Location = new System.Drawing.Point(660, 70);
+            this.PurposeOthersTextEdit.Location = new System.Drawing.Point(605, 70);
             this.PurposeOthersTextEdit.Name = "PurposeOthersTextEdit";
-            this.PurposeOthersTextEdit.Size = new System.Drawing.Size(290, 22);
+            this.PurposeOthersTextEdit.Size = new System.Drawing.Size(245, 22);
             // 
             // fourth line: currency, rate and the amount in words
             // 
             this.lblCurrency.Location = new System.Drawing.Point(10, 103);
             this.lblCurrency.Text = "Currency";
-            this.CurGridLookUpEdit.Location = new System.Drawing.Point(100, 100);
+            this.CurGridLookUpEdit.Location = new System.Drawing.Point(90, 100);
             this.CurGridLookUpEdit.Name = "CurGridLookUpEdit";
-            this.CurGridLookUpEdit.Size = new System.Drawing.Size(150, 22);
+            this.CurGridLookUpEdit.Size = new System.Drawing.Size(140, 22);
             this.CurGridLookUpEdit.Properties.ValueMember = "Code";
             this.CurGridLookUpEdit.Properties.DisplayMember = "Name";
-            this.lblCurrencyRate.Location = new System.Drawing.Point(265, 103);
+            this.lblCurrencyRate.Location = new System.Drawing.Point(240, 103);
             this.lblCurrencyRate.Text = "Rate";
-            this.CurRateoTextEdit.Location = new System.Drawing.Point(320, 100);
+            this.CurRateoTextEdit.Location = new System.Drawing.Point(297, 100);
             this.CurRateoTextEdit.Name = "CurRateoTextEdit";
             this.CurRateoTextEdit.Size = new System.Drawing.Size(90, 22);
-            this.labelControl8.Location = new System.Drawing.Point(425, 103);
+            this.labelControl8.Location = new System.Drawing.Point(385, 103);
             this.labelControl8.Text = "In Words";
-            this.AmountInWordTextEdit.Location = new System.Drawing.Point(500, 100);
+            this.AmountInWordTextEdit.Location = new System.Drawing.Point(450, 100);
             this.AmountInWordTextEdit.Name = "AmountInWordTextEdit";
             this.AmountInWordTextEdit.Properties.ReadOnly = true;
-            this.AmountInWordTextEdit.Size = new System.Drawing.Size(450, 22);
+            this.AmountInWordTextEdit.Size = new System.Drawing.Size(400, 22);
             // 
             // buttons and totals
             // 
-            this.AddRowSimpleButton.Location = new System.Drawing.Point(100, 132);
+            this.AddRowSimpleButton.Location = new System.Drawing.Point(90, 132);
             this.AddRowSimpleButton.Name = "AddRowSimpleButton";
             this.AddRowSimpleButton.Size = new System.Drawing.Size(100, 26);
             this.AddRowSimpleButton.Text = "Add Line";
             this.AddRowSimpleButton.Click += (sender, e) => this.AddRowAction();
-            this.DocumnetSimpleButton.Location = new System.Drawing.Point(210, 132);
+            this.DocumnetSimpleButton.Location = new System.Drawing.Point(200, 132);
             this.DocumnetSimpleButton.Name = "DocumnetSimpleButton";
             this.DocumnetSimpleButton.Size = new System.Drawing.Size(100, 26);
             this.DocumnetSimpleButton.Text = "Document";
-            this.DeleteDocSimpleButton.Location = new System.Drawing.Point(320, 132);
+            this.DeleteDocSimpleButton.Location = new System.Drawing.Point(297, 132);
             this.DeleteDocSimpleButton.Name = "DeleteDocSimpleButton";
-            this.DeleteDocSimpleButton.Size = new System.Drawing.Size(120, 26);
+            this.DeleteDocSimpleButton.Size = new System.Drawing.Size(115, 26);
             this.DeleteDocSimpleButton.Text = "Delete Document";
-            this.labelControl13.Location = new System.Drawing.Point(585, 137);
+            this.labelControl13.Location = new System.Drawing.Point(525, 137);
             this.labelControl13.Text = "Total Debit";
-            this.TotalDebitLabelControl.Location = new System.Drawing.Point(670, 137);
+            this.TotalDebitLabelControl.Location = new System.Drawing.Point(600, 137);
             this.TotalDebitLabelControl.Name = "TotalDebitLabelControl";
             this.TotalDebitLabelControl.Text = "0.00";
-            this.labelControl15.Location = new System.Drawing.Point(765, 137);
+            this.labelControl15.Location = new System.Drawing.Point(680, 137);
             this.labelControl15.Text = "Total Credit";
-            this.TotalCreditLabelControl.Location = new System.Drawing.Point(840, 137);
+            this.TotalCreditLabelControl.Location = new System.Drawing.Point(755, 137);
             this.TotalCreditLabelControl.Name = "TotalCreditLabelControl";
             this.TotalCreditLabelControl.Text = "0.00";
             // 
@@ -494,7 +499,7 @@ namespace Dravonix.Desktop.Financial
             // 
             // VoucherEntryForm
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.ClientSize = new System.Drawing.Size(880, 560);
             this.Controls.Add(this.splitContainerControl1);
             this.Name = "VoucherEntryForm";
             this.Text = "Voucher Entry";

@@ -92,6 +92,8 @@ namespace Dravonix.Desktop.Financial
                 new GridColumn() { FieldName = "BankCashCode", Caption = "Bank/Cash", Visible = true, Width = 80 },
                 new GridColumn() { FieldName = "Amount", Caption = "Amount", Visible = true, Width = 80 },
                 new GridColumn() { FieldName = "Narration", Caption = "Narration", Visible = true, Width = 200 } });
+            this.gridView1.Columns["VoucherDate"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.gridView1.Columns["VoucherDate"].DisplayFormat.FormatString = G.DateFormat;
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.DoubleClick += new EventHandler(this.EditSimpleButton_Click);

@@ -4,13 +4,13 @@ namespace Dravonix.Desktop.Masters
     using System.Data;
     using DevExpress.XtraEditors;
     using Dravonix;
-    using Dravonix.Desktop.Utility;
     using Dravonix.Models;
     using Dravonix.Utility;
     using Dravonix.Models.Masters;
     using Dravonix.Desktop.API;
     using Dravonix.Models.MastersValidator;
     using System.Net;
+    using System.Net.Http;
     using System.Linq;
 
     public partial class CAOMCAODetailForm : XtraForm

@@ -13,16 +13,9 @@ using FluentValidation;
 using log4net;
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.UtilityConn;
-using Orion.Interface.Common;
-using Orion.IO;
 using Dravonix.Models;
-using Dravonix.Models.Accounting;
-using Dravonix.Models.Dashboard;
-using Dravonix.Models.FormLinks;
 using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
-using Dravonix.Models.Reports.Accounting;
 using Dravonix.Models.Reports.Masters;
 using Dravonix.Utility;
 using System;
@@ -37,9 +30,6 @@ using Dravonix.Desktop.Properties;
 using System.Drawing;
 using DevExpress.XtraEditors.DXErrorProvider;
 using LookUpColumnInfo = DevExpress.XtraEditors.Controls.LookUpColumnInfo;
-using Dravonix.Models.Reports.Common;
-using Dravonix.Models.Reports.Accounting.Mutual;
-using System.Windows.Forms.DataVisualization;
 namespace Dravonix.Desktop.Masters
 {
     public partial class CAOMCAODetailForm : XtraForm

@@ -9,7 +9,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Dravonix.Desktop.Properties;
 using Newtonsoft.Json;
-using Dravonix.Desktop.Helpers;
 using System.Collections.Generic;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -85,7 +84,7 @@ namespace Dravonix.Desktop.Masters
             oBankDetailDynamic1 = new Dravonix.Desktop.Controls.OBankDetail();
             oDepositoryDynamic1 = new Dravonix.Desktop.Controls.ODepository();
             oAddressDynamic1 = new Dravonix.Desktop.Controls.OAddress();
-            okycMasterControl1 = new Dravonix.Desktop.Controls.OKYCMasterControl();
+            okycMasterControl1 = new Dravonix.Desktop.Controls.OTMKYCMasterControl();
             oClientExchange1 = new Dravonix.Desktop.Controls.OClientExchange();
             MenuGroup = new Dravonix.Desktop.Controls.OGroupControl();
             accordionControl1 = new DevExpress.XtraBars.Navigation.AccordionControl();
@@ -776,7 +775,7 @@ namespace Dravonix.Desktop.Masters
             this.oPaymentDetailAndScheme1.Name = "oPaymentDetailAndScheme1";
             this.oPaymentDetailAndScheme1.Size = new System.Drawing.Size(1115, 588);
             this.oPaymentDetailAndScheme1.TabIndex = 0;
-            this.oPaymentDetailAndScheme1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oPaymentDetailAndScheme1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oClientCallingLog1
             // 
@@ -786,7 +785,7 @@ namespace Dravonix.Desktop.Masters
             this.oClientCallingLog1.Name = "oClientCallingLog1";
             this.oClientCallingLog1.Size = new System.Drawing.Size(1115, 588);
             this.oClientCallingLog1.TabIndex = 15;
-            this.oClientCallingLog1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oClientCallingLog1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oClientBrokOfficeDetail1
             // 
@@ -805,7 +804,7 @@ namespace Dravonix.Desktop.Masters
             this.oClientBrokerageMappingDynamic1.Name = "oClientBrokerageMappingDynamic1";
             this.oClientBrokerageMappingDynamic1.Size = new System.Drawing.Size(1115, 588);
             this.oClientBrokerageMappingDynamic1.TabIndex = 0;
-            this.oClientBrokerageMappingDynamic1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oClientBrokerageMappingDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oNomineeAddress1
             // 
@@ -815,7 +814,7 @@ namespace Dravonix.Desktop.Masters
             this.oNomineeAddress1.Name = "oNomineeAddress1";
             this.oNomineeAddress1.Size = new System.Drawing.Size(1115, 588);
             this.oNomineeAddress1.TabIndex = 7;
-            this.oNomineeAddress1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oNomineeAddress1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oContactDynamic1
             // 
@@ -825,7 +824,7 @@ namespace Dravonix.Desktop.Masters
             this.oContactDynamic1.Name = "oContactDynamic1";
             this.oContactDynamic1.Size = new System.Drawing.Size(1115, 588);
             this.oContactDynamic1.TabIndex = 6;
-            this.oContactDynamic1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oContactDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oDirectorDynamic1
             // 
@@ -835,7 +834,7 @@ namespace Dravonix.Desktop.Masters
             this.oDirectorDynamic1.Name = "oDirectorDynamic1";
             this.oDirectorDynamic1.Size = new System.Drawing.Size(1115, 588);
             this.oDirectorDynamic1.TabIndex = 5;
-            this.oDirectorDynamic1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oDirectorDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oOtherHolderDetail1
             // 
@@ -845,7 +844,7 @@ namespace Dravonix.Desktop.Masters
             this.oOtherHolderDetail1.Name = "oOtherHolderDetail1";
             this.oOtherHolderDetail1.Size = new System.Drawing.Size(1115, 588);
             this.oOtherHolderDetail1.TabIndex = 13;
-            this.oOtherHolderDetail1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oOtherHolderDetail1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oDirectorDocument1
             // 
@@ -873,7 +872,7 @@ namespace Dravonix.Desktop.Masters
             this.oBankDetailDynamic1.Name = "oBankDetailDynamic1";
             this.oBankDetailDynamic1.Size = new System.Drawing.Size(1115, 588);
             this.oBankDetailDynamic1.TabIndex = 3;
-            this.oBankDetailDynamic1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oBankDetailDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oDepositoryDynamic1
             // 
@@ -883,7 +882,7 @@ namespace Dravonix.Desktop.Masters
             this.oDepositoryDynamic1.Name = "oDepositoryDynamic1";
             this.oDepositoryDynamic1.Size = new System.Drawing.Size(1115, 588);
             this.oDepositoryDynamic1.TabIndex = 9;
-            this.oDepositoryDynamic1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oDepositoryDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // oAddressDynamic1
             // 
@@ -893,7 +892,7 @@ namespace Dravonix.Desktop.Masters
             this.oAddressDynamic1.Name = "oAddressDynamic1";
             this.oAddressDynamic1.Size = new System.Drawing.Size(1115, 588);
             this.oAddressDynamic1.TabIndex = 2;
-            this.oAddressDynamic1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oAddressDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // okycMasterControl1
             // 
@@ -916,7 +915,7 @@ namespace Dravonix.Desktop.Masters
             this.oClientExchange1.Name = "oClientExchange1";
             this.oClientExchange1.Size = new System.Drawing.Size(1115, 588);
             this.oClientExchange1.TabIndex = 0;
-            this.oClientExchange1.UsedBy = Dravonix.Models.ControlUsed.UCC;
+            this.oClientExchange1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
             // MenuGroup
             // 
@@ -1132,5 +1131,93 @@ namespace Dravonix.Desktop.Masters
             splitContainerControl3.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForMobileNo;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForFirmID;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
+        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl3;
+        private DevExpress.XtraEditors.GroupControl MainDetailGroup;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private Dravonix.Desktop.Controls.ODateEdit OpenDateEdit;
+        private Dravonix.Desktop.Controls.OTextEdit ClientCodeHelpButtonEdit;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.SimpleButton ValidatePANButton;
+        private DevExpress.XtraEditors.LookUpEdit AadharSeededLookUpEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.LabelControl labelControl13;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.LookUpEdit ClientTypeLookUpEdit;
+        private DevExpress.XtraEditors.LookUpEdit StatusLookUpEdit;
+        private Dravonix.Desktop.Controls.ODateEdit DateOfBirthEdit;
+        private Dravonix.Desktop.Controls.HelpButtonEdit SubBranchButtonEdit;
+        private Dravonix.Desktop.Controls.HelpButtonEdit RegionHelpButtonEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl29;
+        private Dravonix.Desktop.Controls.OTextEdit PANNoTextEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private Dravonix.Desktop.Controls.HelpButtonEdit RMButtonEdit;
+        private Dravonix.Desktop.Controls.HelpButtonEdit ZoneHelpButtonEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl30;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private Dravonix.Desktop.Controls.OTextEdit ClientNameTextEdit;
+        private DevExpress.XtraEditors.ComboBoxEdit ClientPrefixComboBoxEdit;
+        private DevExpress.XtraEditors.LookUpEdit AccountTypeLookUpEdit;
+        private Dravonix.Desktop.Controls.OTextEdit ServiceProviderTextEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private Dravonix.Desktop.Controls.OTextEdit FormNoTextEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private Dravonix.Desktop.Controls.OTextEdit PODTextEdit;
+        private Dravonix.Desktop.Controls.OTextEdit UCCCodeTextEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.ComboBoxEdit CAOMCAOComboBoxEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl28;
+        private Dravonix.Desktop.Controls.HelpButtonEdit BranchButtonEdit;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl2;
+        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl4;
+        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl2;
+        private Dravonix.Desktop.Controls.OModificationSubRequestsMaster oModificationSubRequestsMaster1;
+        private Dravonix.Desktop.Controls.OPaymentDetailAndScheme oPaymentDetailAndScheme1;
+        private Dravonix.Desktop.Controls.OClientCallingLog oClientCallingLog1;
+        private Dravonix.Desktop.Controls.OClientBrokOfficeDetail oClientBrokOfficeDetail1;
+        private Dravonix.Desktop.Controls.OClientBrokerageMapping oClientBrokerageMappingDynamic1;
+        private Dravonix.Desktop.Controls.ONomineeAddress oNomineeAddress1;
+        private Dravonix.Desktop.Controls.OContact oContactDynamic1;
+        private Dravonix.Desktop.Controls.ODirector oDirectorDynamic1;
+        private Dravonix.Desktop.Controls.OOtherHolderDetail oOtherHolderDetail1;
+        private Dravonix.Desktop.Controls.ODirectorDocument oDirectorDocument1;
+        private Dravonix.Desktop.Controls.OClientDocument oClientDocument1;
+        private Dravonix.Desktop.Controls.OBankDetail oBankDetailDynamic1;
+        private Dravonix.Desktop.Controls.ODepository oDepositoryDynamic1;
+        private Dravonix.Desktop.Controls.OAddress oAddressDynamic1;
+        private Dravonix.Desktop.Controls.OTMKYCMasterControl okycMasterControl1;
+        private Dravonix.Desktop.Controls.OClientExchange oClientExchange1;
+        private Dravonix.Desktop.Controls.OGroupControl MenuGroup;
+        private DevExpress.XtraBars.Navigation.AccordionControl accordionControl1;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement KYCRegistrationAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement KYCDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement AddressDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement BankDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement DepositoryDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement DirectoryDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement ContactDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement NomineeDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement ExchangeAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement BrokerageDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement ClientDocumentAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement LegalEntityDocumentsAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement OtherHolderAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement BackOfficeDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement PaymentDetailAccordionControlElement;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement CallLogAccordionControlElement;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl3;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement CustodianDetailAccordionControlElement;
     }
 }

@@ -160,7 +160,7 @@ public partial class ClientMasterDetailForm : XtraForm
     public void SaveClientMaster()
     {
         // Saving while the client code editor has focus reloads the client instead of posting.
-        if (ActiveControl.Name == "ClientCodeHelpButtonEdit")
+        if (ActiveControl?.Name == "ClientCodeHelpButtonEdit")
         {
             RefreshAction();
             return;

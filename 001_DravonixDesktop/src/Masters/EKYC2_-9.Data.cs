@@ -9,9 +9,7 @@
  using System.Net.Http;
  using System.Windows.Forms;
  using DevExpress.XtraEditors;
- using Dravonix.Desktop.Library;
  using Dravonix.Desktop.Repository;
- using Dravonix.Desktop.Utils;
  using Dravonix.Models;
  using Dravonix.Models.Masters;
  using Dravonix.Utility;

@@ -13,7 +13,6 @@ using Dravonix.Models;
 using Dravonix.Models.MastersValidator;
 using System.Net.Http;
 using Dravonix.Utility;
-using Dravonix.Models.DynamicGrid;
 using System.Globalization;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
@@ -26,7 +25,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Columns;
 using Dravonix.Models.EPahchan;
 using System.Security.Policy;
-using Ionic.Zip;
 
 namespace Dravonix.Desktop.Masters
 {

@@ -3,8 +3,6 @@ using FluentValidation.Results;
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
 using Dravonix.Desktop.Masters;
-using Dravonix.Desktop.Models;
-using Dravonix.Desktop.Models.Masters;
 using Dravonix.Desktop.Properties;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models;

@@ -16,11 +16,9 @@ using Dravonix.Utility;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Ionic.Zip;
 using System.Net.Http;
 using System.Globalization;
 using Dravonix.Models.Common;
-using Dravonix.Desktop.Common;
 using Dravonix.Desktop.API;
 
 namespace Dravonix.Desktop.Masters

@@ -41,7 +41,7 @@ namespace Dravonix.Desktop.Masters
                 AddToLog(string.Format("Account(" + data.RowList.Trades.Main.CLIENT_CODE + ") Insertion Started"));
                 // An existing client with this code stops the whole import before any mapping or
                 // posting, so re-importing the same record never overwrites an account.
-                ClientKYCMaster cli = Repository.DB.GetClient(data.RowList.Trades.Main.CLIENT_CODE, "A");
+                ClientMaster cli = Repository.DB.GetClient(data.RowList.Trades.Main.CLIENT_CODE, "A");
                 if (cli != null)
                 {
                     OrionMessageBox.Show("Account(" + data.RowList.Trades.Main.CLIENT_CODE + ") Detail Already Exist");

@@ -5,21 +5,13 @@ using FluentValidation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.API.MasterDownload;
 using Dravonix.Desktop.Controls;
-using Dravonix.Desktop.Jalvilin;
-using Dravonix.Desktop.Helper;
-using Orion.EKYC;
 using Dravonix.Models.Cazin;
 using Dravonix.Models.EPahchan;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Meon;
-using Dravonix.Models.MNM;
 using Dravonix.Models.NorthEast;
-using Dravonix.Models.Orion;
-using Dravonix.Models.Orion.Masters;
 using Dravonix.Utility;
-using QuickType;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -36,11 +28,10 @@ using static DevExpress.XtraEditors.Mask.MaskSettings;
 
 namespace Dravonix.Desktop.Masters
 {
-    using static TaskHelper;
     using Path = System.IO.Path;
+    using Process = System.Diagnostics.Process;
     using XmlReader = System.Xml.XmlReader;
     using System.Data.Common;
-    using Dravonix.Desktop.Masters.UserControls;
 
     public partial class EKYCAccountOpenForm : XtraForm
     {

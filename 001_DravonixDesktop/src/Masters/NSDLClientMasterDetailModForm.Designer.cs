@@ -134,8 +134,8 @@ namespace Dravonix.Desktop.Masters
             this.splitContainerControl1.Name = "splitContainerControl1";
             this.splitContainerControl1.Panel1.Controls.Add(this.MainDetailGroup);
             this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl2);
-            this.splitContainerControl1.Size = new System.Drawing.Size(1264, 761);
-            this.splitContainerControl1.SplitterPosition = 214;
+            this.splitContainerControl1.Size = new System.Drawing.Size(1090, 800);
+            this.splitContainerControl1.SplitterPosition = 240;
             this.splitContainerControl1.TabIndex = 0;
             // 
             // MainDetailGroup
@@ -185,7 +185,7 @@ namespace Dravonix.Desktop.Masters
             this.MainDetailGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.MainDetailGroup.Location = new System.Drawing.Point(0, 0);
             this.MainDetailGroup.Name = "MainDetailGroup";
-            this.MainDetailGroup.Size = new System.Drawing.Size(1264, 214);
+            this.MainDetailGroup.Size = new System.Drawing.Size(1090, 240);
             this.MainDetailGroup.TabIndex = 0;
             this.MainDetailGroup.Text = "Client Detail";
             // 
@@ -564,7 +564,7 @@ namespace Dravonix.Desktop.Masters
             this.splitContainerControl2.Name = "splitContainerControl2";
             this.splitContainerControl2.Panel1.Controls.Add(this.MenuGroup);
             this.splitContainerControl2.Panel2.Controls.Add(this.splitContainerControl4);
-            this.splitContainerControl2.Size = new System.Drawing.Size(1264, 542);
+            this.splitContainerControl2.Size = new System.Drawing.Size(1090, 555);
             this.splitContainerControl2.SplitterPosition = 200;
             this.splitContainerControl2.TabIndex = 1;
             // 
@@ -574,7 +574,7 @@ namespace Dravonix.Desktop.Masters
             this.MenuGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.MenuGroup.Location = new System.Drawing.Point(0, 0);
             this.MenuGroup.Name = "MenuGroup";
-            this.MenuGroup.Size = new System.Drawing.Size(200, 542);
+            this.MenuGroup.Size = new System.Drawing.Size(200, 555);
             this.MenuGroup.TabIndex = 0;
             this.MenuGroup.Text = "Sections";
             // 
@@ -593,7 +593,7 @@ namespace Dravonix.Desktop.Masters
             this.KartaDetailAccordionControlElement});
             this.accordionControl1.Location = new System.Drawing.Point(2, 20);
             this.accordionControl1.Name = "accordionControl1";
-            this.accordionControl1.Size = new System.Drawing.Size(196, 520);
+            this.accordionControl1.Size = new System.Drawing.Size(196, 533);
             this.accordionControl1.TabIndex = 0;
             // 
             // KYCDetailAccordionControlElement
@@ -659,7 +659,7 @@ namespace Dravonix.Desktop.Masters
             this.splitContainerControl4.Panel1.Controls.Add(this.onsdlPictureEdit1);
             this.splitContainerControl4.Panel2.Controls.Add(this.xtraScrollableControl1);
             this.splitContainerControl4.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel2;
-            this.splitContainerControl4.Size = new System.Drawing.Size(1059, 542);
+            this.splitContainerControl4.Size = new System.Drawing.Size(885, 555);
             this.splitContainerControl4.SplitterPosition = 260;
             this.splitContainerControl4.TabIndex = 0;
             // 
@@ -669,7 +669,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlPictureEdit1.Location = new System.Drawing.Point(0, 0);
             this.onsdlPictureEdit1.MainDetail = null;
             this.onsdlPictureEdit1.Name = "onsdlPictureEdit1";
-            this.onsdlPictureEdit1.Size = new System.Drawing.Size(260, 542);
+            this.onsdlPictureEdit1.Size = new System.Drawing.Size(260, 555);
             this.onsdlPictureEdit1.TabIndex = 0;
             // 
             // xtraScrollableControl1
@@ -686,7 +686,7 @@ namespace Dravonix.Desktop.Masters
             this.xtraScrollableControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraScrollableControl1.Location = new System.Drawing.Point(0, 0);
             this.xtraScrollableControl1.Name = "xtraScrollableControl1";
-            this.xtraScrollableControl1.Size = new System.Drawing.Size(794, 542);
+            this.xtraScrollableControl1.Size = new System.Drawing.Size(620, 555);
             this.xtraScrollableControl1.TabIndex = 0;
             // 
             // okycMasterControl1
@@ -694,7 +694,7 @@ namespace Dravonix.Desktop.Masters
             this.okycMasterControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.okycMasterControl1.Location = new System.Drawing.Point(0, 0);
             this.okycMasterControl1.Name = "okycMasterControl1";
-            this.okycMasterControl1.Size = new System.Drawing.Size(794, 542);
+            this.okycMasterControl1.Size = new System.Drawing.Size(620, 555);
             this.okycMasterControl1.TabIndex = 0;
             this.okycMasterControl1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -703,7 +703,7 @@ namespace Dravonix.Desktop.Masters
             this.oAddressDynamic1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.oAddressDynamic1.Location = new System.Drawing.Point(0, 0);
             this.oAddressDynamic1.Name = "oAddressDynamic1";
-            this.oAddressDynamic1.Size = new System.Drawing.Size(794, 542);
+            this.oAddressDynamic1.Size = new System.Drawing.Size(620, 555);
             this.oAddressDynamic1.TabIndex = 1;
             this.oAddressDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -712,7 +712,7 @@ namespace Dravonix.Desktop.Masters
             this.oBankDetailDynamic1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.oBankDetailDynamic1.Location = new System.Drawing.Point(0, 0);
             this.oBankDetailDynamic1.Name = "oBankDetailDynamic1";
-            this.oBankDetailDynamic1.Size = new System.Drawing.Size(794, 542);
+            this.oBankDetailDynamic1.Size = new System.Drawing.Size(620, 555);
             this.oBankDetailDynamic1.TabIndex = 2;
             this.oBankDetailDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -721,7 +721,7 @@ namespace Dravonix.Desktop.Masters
             this.oDirectorDynamic1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.oDirectorDynamic1.Location = new System.Drawing.Point(0, 0);
             this.oDirectorDynamic1.Name = "oDirectorDynamic1";
-            this.oDirectorDynamic1.Size = new System.Drawing.Size(794, 542);
+            this.oDirectorDynamic1.Size = new System.Drawing.Size(620, 555);
             this.oDirectorDynamic1.TabIndex = 3;
             this.oDirectorDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -730,7 +730,7 @@ namespace Dravonix.Desktop.Masters
             this.oContactDynamic1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.oContactDynamic1.Location = new System.Drawing.Point(0, 0);
             this.oContactDynamic1.Name = "oContactDynamic1";
-            this.oContactDynamic1.Size = new System.Drawing.Size(794, 542);
+            this.oContactDynamic1.Size = new System.Drawing.Size(620, 555);
             this.oContactDynamic1.TabIndex = 4;
             this.oContactDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -739,7 +739,7 @@ namespace Dravonix.Desktop.Masters
             this.oNomineeAddress1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.oNomineeAddress1.Location = new System.Drawing.Point(0, 0);
             this.oNomineeAddress1.Name = "oNomineeAddress1";
-            this.oNomineeAddress1.Size = new System.Drawing.Size(794, 542);
+            this.oNomineeAddress1.Size = new System.Drawing.Size(620, 555);
             this.oNomineeAddress1.TabIndex = 5;
             this.oNomineeAddress1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -748,7 +748,7 @@ namespace Dravonix.Desktop.Masters
             this.oDepositoryDynamic1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.oDepositoryDynamic1.Location = new System.Drawing.Point(0, 0);
             this.oDepositoryDynamic1.Name = "oDepositoryDynamic1";
-            this.oDepositoryDynamic1.Size = new System.Drawing.Size(794, 542);
+            this.oDepositoryDynamic1.Size = new System.Drawing.Size(620, 555);
             this.oDepositoryDynamic1.TabIndex = 6;
             this.oDepositoryDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -757,7 +757,7 @@ namespace Dravonix.Desktop.Masters
             this.oClientDocument1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.oClientDocument1.Location = new System.Drawing.Point(0, 0);
             this.oClientDocument1.Name = "oClientDocument1";
-            this.oClientDocument1.Size = new System.Drawing.Size(794, 542);
+            this.oClientDocument1.Size = new System.Drawing.Size(620, 555);
             this.oClientDocument1.TabIndex = 7;
             // 
             // onsdlKartaAccountOpeningDetail1
@@ -765,7 +765,7 @@ namespace Dravonix.Desktop.Masters
             this.onsdlKartaAccountOpeningDetail1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.onsdlKartaAccountOpeningDetail1.Location = new System.Drawing.Point(0, 0);
             this.onsdlKartaAccountOpeningDetail1.Name = "onsdlKartaAccountOpeningDetail1";
-            this.onsdlKartaAccountOpeningDetail1.Size = new System.Drawing.Size(794, 542);
+            this.onsdlKartaAccountOpeningDetail1.Size = new System.Drawing.Size(620, 555);
             this.onsdlKartaAccountOpeningDetail1.TabIndex = 8;
             this.onsdlKartaAccountOpeningDetail1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
             // 
@@ -789,7 +789,7 @@ namespace Dravonix.Desktop.Masters
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1264, 761);
+            this.ClientSize = new System.Drawing.Size(1090, 800);
             this.Controls.Add(this.splitContainerControl1);
             this.Name = "NSDLClientMasterDetailModForm";
             this.Text = "NSDL Account Modification";

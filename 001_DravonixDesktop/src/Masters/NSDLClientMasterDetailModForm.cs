@@ -124,8 +124,8 @@ namespace Dravonix.Desktop.Masters
         public void SaveClientMaster()
         {
             // When focus sits on the client code editor, the form is refreshed instead of being
-            // saved.
-            if (ActiveControl.Text == "ClientCodeHelpButtonEdit")
+            // saved. A form with no active control (focus in the main window) goes on to save.
+            if (ActiveControl != null && ActiveControl.Text == "ClientCodeHelpButtonEdit")
             {
                 RefreshAction();
                 return;

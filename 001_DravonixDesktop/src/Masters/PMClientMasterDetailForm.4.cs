@@ -302,7 +302,9 @@ namespace Dravonix.Desktop.Masters
 
         public void ViewAction()
         {
-            DataTable dtClient = Util.ToDataTable(DB.GetClientHelp(string.Empty, Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue), AccountType.Client));
+            // The PMS KYC record carries no account type (ClientMasterControlToObject sets none),
+            // so the code is looked up among all account types.
+            DataTable dtClient = Util.ToDataTable(DB.GetClientHelp(string.Empty, Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue), AccountType.All));
             if (dtClient != null && dtClient.Rows.Count > 0)
             {
                 G.SetHelpObject(this, HelpTypeEnum.Client, dtClient.Rows[0]);

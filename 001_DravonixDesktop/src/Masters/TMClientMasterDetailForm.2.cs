@@ -4,14 +4,11 @@ using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using Dravonix.Desktop.Controls;
 using DevExpress.XtraEditors.Controls;
-using Dravonix.Desktop.LookUp;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
 using Dravonix.Models.KYC;
 using Dravonix.Models.Reports.Masters;
-using Dravonix.Models.ReportModel;
 using Dravonix.Models.Services;
-using Orion.Resources;
 using Dravonix.Utility;
 using System;
 using System.Collections.Generic;
@@ -19,9 +16,7 @@ using System.Data;
 using System.Windows.Forms;
 using Dravonix.Desktop.API;
 using System.Linq;
-using Dravonix.Models.StaticData;
-using Dravonix.Models.DeviceData;
-using Dravonix.Desktop.Helpers;
+using System.Net.Http;
 #endregion
 
 namespace Dravonix.Desktop.Masters

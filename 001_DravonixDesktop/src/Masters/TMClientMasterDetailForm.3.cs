@@ -11,13 +11,10 @@ using FluentValidation.Results;
 using log4net;
 using Newtonsoft.Json;
 using Dravonix.Desktop.API;
-using Dravonix.Desktop.Common.Model;
 using Dravonix.Desktop.Controls;
 using Dravonix.Models;
-using Dravonix.Models.Enum;
 using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
-using Dravonix.Models.TranscationModels;
 using Dravonix.Utility;
 using System;
 using System.Collections;
@@ -185,9 +182,8 @@ namespace Dravonix.Desktop.Masters
         /// </summary>
         public void SaveClientMaster()
         {
-            // When the active control's text equals this name, the call refreshes the form instead
-            // of saving.
-            if (ActiveControl.Text == "ClientCodeHelpButtonEdit")
+            // Saving while the client code editor has focus reloads the client instead of posting.
+            if (ActiveControl?.Name == "ClientCodeHelpButtonEdit")
             {
                 RefreshAction();
                 return;
@@ -325,7 +321,7 @@ namespace Dravonix.Desktop.Masters
             try
             {
                 // The list is copied into a new DataTable each time it is shown.
-                DataTable dt = Util.ToDataTable<AddressMaster>((IList<AddressMaster>)this.clientMasterDetail.addDetail);
+                DataTable dt = Util.ToDataTable<AddressMaster>((List<AddressMaster>)this.clientMasterDetail.addDetail);
                 // AcceptChanges marks the loaded rows as unchanged; without it every loaded row
                 // would count as a change and be posted again on the next save.
                 dt.AcceptChanges();
@@ -406,7 +402,7 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
-                DataTable dt = Util.ToDataTable<BankDetail>((IList<BankDetail>)this.clientMasterDetail.bankDetail);
+                DataTable dt = Util.ToDataTable<BankDetail>((List<BankDetail>)this.clientMasterDetail.bankDetail);
                 // Same as the address grid: rows start unchanged so only later edits are posted.
                 dt.AcceptChanges();
                 this.oBankDetailDynamic1.BankGridControl.DataSource = dt;
@@ -428,7 +424,7 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
-                DataTable dt = Util.ToDataTable<DepositoryDetail>((IList<DepositoryDetail>)this.clientMasterDetail.dpDetail);
+                DataTable dt = Util.ToDataTable<DepositoryDetail>((List<DepositoryDetail>)this.clientMasterDetail.dpDetail);
                 // Loaded rows start unchanged so SaveDPDetail sends only user edits.
                 dt.AcceptChanges();
                 this.oDepositoryDynamic1.DepositoryGridControl.DataSource = dt;
@@ -562,7 +558,7 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
-                DataTable dt = Util.ToDataTable<RelatedPersonDetail>((IList<RelatedPersonDetail>)this.clientMasterDetail.relatedPersonDetail);
+                DataTable dt = Util.ToDataTable<RelatedPersonDetail>((List<RelatedPersonDetail>)this.clientMasterDetail.relatedPersonDetail);
                 // Loaded rows start unchanged so SaveDirectorDetail sends only user edits.
                 dt.AcceptChanges();
                 this.oDirectorDynamic1.DirectorGridControl.DataSource = dt;
@@ -653,7 +649,7 @@ namespace Dravonix.Desktop.Masters
 
 
 
-                DataTable dt = Util.ToDataTable<ContactDetail>((IList<ContactDetail>)this.clientMasterDetail.contactDetail);
+                DataTable dt = Util.ToDataTable<ContactDetail>((List<ContactDetail>)this.clientMasterDetail.contactDetail);
                 // AcceptChanges runs after masking, so the masked values become the baseline and
                 // count as changes only when edited again.
                 dt.AcceptChanges();
@@ -770,7 +766,7 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
-                DataTable dt = Util.ToDataTable<Nominee>((IList<Nominee>)this.clientMasterDetail.nomineeDetail);
+                DataTable dt = Util.ToDataTable<Nominee>((List<Nominee>)this.clientMasterDetail.nomineeDetail);
                 // Loaded nominee rows start unchanged so SaveNomineeDetail sends only user edits.
                 dt.AcceptChanges();
                 this.oNomineeAddress1.NomineeGridControl.DataSource = (object)dt;

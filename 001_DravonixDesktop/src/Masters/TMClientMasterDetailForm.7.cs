@@ -15,8 +15,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Dravonix.Desktop.API;
+using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Masters;
-using Dravonix.Desktop.Operation;
 using Dravonix.Desktop.Properties;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models;

@@ -780,7 +780,7 @@ namespace Dravonix.Desktop.Masters
       this.oClientExchange1.Name = "oClientExchange1";
       this.oClientExchange1.Size = new System.Drawing.Size(1115, 609);
       this.oClientExchange1.TabIndex = 0;
-      this.oClientExchange1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oClientExchange1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // OUBOClientDetailControl
       // 
@@ -791,7 +791,7 @@ namespace Dravonix.Desktop.Masters
       this.OUBOClientDetailControl.Name = "OUBOClientDetailControl";
       this.OUBOClientDetailControl.Size = new System.Drawing.Size(1115, 609);
       this.OUBOClientDetailControl.TabIndex = 18;
-      this.OUBOClientDetailControl.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.OUBOClientDetailControl.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oExpenceDetail1
       // 
@@ -811,7 +811,7 @@ namespace Dravonix.Desktop.Masters
       this.oClientBrokerageMappingDynamic1.Name = "oClientBrokerageMappingDynamic1";
       this.oClientBrokerageMappingDynamic1.Size = new System.Drawing.Size(1115, 609);
       this.oClientBrokerageMappingDynamic1.TabIndex = 8;
-      this.oClientBrokerageMappingDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oClientBrokerageMappingDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oNomineeAddress1
       // 
@@ -822,7 +822,7 @@ namespace Dravonix.Desktop.Masters
       this.oNomineeAddress1.Name = "oNomineeAddress1";
       this.oNomineeAddress1.Size = new System.Drawing.Size(1115, 609);
       this.oNomineeAddress1.TabIndex = 7;
-      this.oNomineeAddress1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oNomineeAddress1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oContactDynamic1
       // 
@@ -833,7 +833,7 @@ namespace Dravonix.Desktop.Masters
       this.oContactDynamic1.Name = "oContactDynamic1";
       this.oContactDynamic1.Size = new System.Drawing.Size(1115, 609);
       this.oContactDynamic1.TabIndex = 6;
-      this.oContactDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oContactDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oDirectorDynamic1
       // 
@@ -844,7 +844,7 @@ namespace Dravonix.Desktop.Masters
       this.oDirectorDynamic1.Name = "oDirectorDynamic1";
       this.oDirectorDynamic1.Size = new System.Drawing.Size(1115, 609);
       this.oDirectorDynamic1.TabIndex = 5;
-      this.oDirectorDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oDirectorDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // ORemarkDetailControl
       // 
@@ -855,7 +855,7 @@ namespace Dravonix.Desktop.Masters
       this.ORemarkDetailControl.Name = "ORemarkDetailControl";
       this.ORemarkDetailControl.Size = new System.Drawing.Size(1115, 609);
       this.ORemarkDetailControl.TabIndex = 16;
-      this.ORemarkDetailControl.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.ORemarkDetailControl.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // omfDetail1
       // 
@@ -866,7 +866,7 @@ namespace Dravonix.Desktop.Masters
       this.omfDetail1.Name = "omfDetail1";
       this.omfDetail1.Size = new System.Drawing.Size(1115, 609);
       this.omfDetail1.TabIndex = 0;
-      this.omfDetail1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.omfDetail1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oOtherHolderDetail1
       // 
@@ -877,7 +877,7 @@ namespace Dravonix.Desktop.Masters
       this.oOtherHolderDetail1.Name = "oOtherHolderDetail1";
       this.oOtherHolderDetail1.Size = new System.Drawing.Size(1115, 609);
       this.oOtherHolderDetail1.TabIndex = 13;
-      this.oOtherHolderDetail1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oOtherHolderDetail1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oDirectorDocument1
       // 
@@ -918,7 +918,7 @@ namespace Dravonix.Desktop.Masters
       this.oClientCustomField1.Name = "oClientCustomField1";
       this.oClientCustomField1.Size = new System.Drawing.Size(1115, 609);
       this.oClientCustomField1.TabIndex = 10;
-      this.oClientCustomField1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oClientCustomField1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oBankDetailDynamic1
       // 
@@ -929,7 +929,7 @@ namespace Dravonix.Desktop.Masters
       this.oBankDetailDynamic1.Name = "oBankDetailDynamic1";
       this.oBankDetailDynamic1.Size = new System.Drawing.Size(1115, 609);
       this.oBankDetailDynamic1.TabIndex = 3;
-      this.oBankDetailDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oBankDetailDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oDepositoryDynamic1
       // 
@@ -940,7 +940,7 @@ namespace Dravonix.Desktop.Masters
       this.oDepositoryDynamic1.Name = "oDepositoryDynamic1";
       this.oDepositoryDynamic1.Size = new System.Drawing.Size(1115, 609);
       this.oDepositoryDynamic1.TabIndex = 9;
-      this.oDepositoryDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oDepositoryDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // oAddressDynamic1
       // 
@@ -951,7 +951,7 @@ namespace Dravonix.Desktop.Masters
       this.oAddressDynamic1.Name = "oAddressDynamic1";
       this.oAddressDynamic1.Size = new System.Drawing.Size(1115, 609);
       this.oAddressDynamic1.TabIndex = 2;
-      this.oAddressDynamic1.UsedBy = Dravonix.Desktop.Controls.ControlUsed.UCC;
+      this.oAddressDynamic1.UsedBy = Dravonix.Desktop.ControlUsed.UCC;
       // 
       // okycMasterControl1
       // 

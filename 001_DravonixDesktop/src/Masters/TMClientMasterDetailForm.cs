@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dravonix.Desktop.UserDefinedCondition;
 using DevExpress.XtraBars.Navigation;
 using System.Windows.Forms;
 using System.Security;
@@ -171,7 +170,7 @@ namespace Dravonix.Desktop.Masters
             ClientTypeLookUpEdit.Properties.ValueMember = "Code";
             // The "I" code is left out of the list, so a user can never pick it from this lookup.
             // Any "I" value can only arrive through code that sets EditValue directly.
-            ClientTypeLookUpEdit.Properties.DataSource = StaticData.Where(xx => !xx.Code.Equals("I"));//excluding IN client type
+            ClientTypeLookUpEdit.Properties.DataSource = StaticData.Where(xx => !xx.Code.Equals("I")).ToList();//excluding IN client type
             // "NI" must be one of the codes returned for list "00005", or the lookup shows a value
             // that has no matching row.
             ClientTypeLookUpEdit.EditValue = "NI";

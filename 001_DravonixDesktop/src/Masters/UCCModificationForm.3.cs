@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using Dravonix.Desktop.API;
 using Dravonix.Models;
 using Dravonix.Models.Masters;
-using Dravonix.Models.Report;
 using Dravonix.Utility;
 using System;
 using System.Linq;
@@ -107,7 +106,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     // Tags must be set before the controls are filled. They hold the values that
                     // edited fields are compared against.
-                    ClientMasterModels cmm = clientMasterTagDetail;
+                    ClientMasterDetail cmm = clientMasterTagDetail;
                     ClientMasterTagData(cmm.kycDetail.FirstOrDefault(), cmm.backofficeDetail.FirstOrDefault());
                     // A pending modification takes precedence over the stored master for what the
                     // user sees.

@@ -13,6 +13,7 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using Dravonix.Desktop.Controls;
 
+using Dravonix.Models;
 using Dravonix.Models.Masters;
 using Dravonix.Desktop.Repository;
 

@@ -567,7 +567,7 @@ namespace Dravonix.Desktop.Masters
             MenuGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             MenuGroup.Location = new System.Drawing.Point(0, 0);
             MenuGroup.Name = "MenuGroup";
-            MenuGroup.ShowHideDirection = Controls.OrionDirection.LeftWrite;
+            MenuGroup.ShowHideDirection = Dravonix.Desktop.Controls.OrionDirection.LeftWrite;
             MenuGroup.Size = new System.Drawing.Size(193, 773);
             MenuGroup.TabIndex = 0;
             MenuGroup.Text = "Menu";

@@ -165,10 +165,7 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.BrokerageClientCodeMemoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl2)).BeginInit();
-            this.splitContainerControl2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
-            this.splitContainerControl1.SuspendLayout();
-            this.xtraTabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.BranchHelpButtonEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.BranchNameTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SubBranchHelpButtonEdit.Properties)).BeginInit();
@@ -176,36 +173,24 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.BranchClientCodeMemoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl4)).BeginInit();
-            this.splitContainerControl4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl3)).BeginInit();
-            this.splitContainerControl3.SuspendLayout();
-            this.xtraTabPage2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.RMCodeHelpButtonEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RMNameTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RMClientCodeMemoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit3.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl6)).BeginInit();
-            this.splitContainerControl6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl5)).BeginInit();
-            this.splitContainerControl5.SuspendLayout();
-            this.xtraTabPage3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.FamilyGroupHelpButtonEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FamilyGroupNameTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FamilyGroupClientCodeMemoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit5.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl8)).BeginInit();
-            this.splitContainerControl8.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl7)).BeginInit();
-            this.splitContainerControl7.SuspendLayout();
-            this.xtraTabPage4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.RiskCategoryLookUpEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RiskCategoryClientCodeMemoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit4.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl10)).BeginInit();
-            this.splitContainerControl10.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl9)).BeginInit();
-            this.splitContainerControl9.SuspendLayout();
-            this.xtraTabPage5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.IntroCodeHelpButtonEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.IntroNameTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.AccountTypeTextEdit.Properties)).BeginInit();
@@ -231,10 +216,7 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.IntroBrokerageSlabMmoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit6.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl12)).BeginInit();
-            this.splitContainerControl12.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl11)).BeginInit();
-            this.splitContainerControl11.SuspendLayout();
-            this.xtraTabPage7.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabHelpButtonEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabIDNameTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabStartDateEdit.Properties.CalendarTimeProperties)).BeginInit();
@@ -249,10 +231,7 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabClientCodeMemoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit7.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl14)).BeginInit();
-            this.splitContainerControl14.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl13)).BeginInit();
-            this.splitContainerControl13.SuspendLayout();
-            this.xtraTabPage6.SuspendLayout();
             this.SuspendLayout();
             //
             // labelControl2
@@ -494,7 +473,7 @@ namespace Dravonix.Desktop.Utilities
             this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl2);
             this.splitContainerControl1.Panel2.Text = "Panel2";
             this.splitContainerControl1.Size = new System.Drawing.Size(1000, 600);
-            this.splitContainerControl1.SplitterPosition = 600;
+            this.splitContainerControl1.SplitterPosition = 640;
             this.splitContainerControl1.TabIndex = 0;
             //
             // xtraTabPage1
@@ -642,7 +621,7 @@ namespace Dravonix.Desktop.Utilities
             this.splitContainerControl3.Panel2.Controls.Add(this.splitContainerControl4);
             this.splitContainerControl3.Panel2.Text = "Panel2";
             this.splitContainerControl3.Size = new System.Drawing.Size(1000, 600);
-            this.splitContainerControl3.SplitterPosition = 600;
+            this.splitContainerControl3.SplitterPosition = 640;
             this.splitContainerControl3.TabIndex = 0;
             //
             // xtraTabPage2
@@ -741,7 +720,7 @@ namespace Dravonix.Desktop.Utilities
             this.splitContainerControl5.Panel2.Controls.Add(this.splitContainerControl6);
             this.splitContainerControl5.Panel2.Text = "Panel2";
             this.splitContainerControl5.Size = new System.Drawing.Size(1000, 600);
-            this.splitContainerControl5.SplitterPosition = 600;
+            this.splitContainerControl5.SplitterPosition = 640;
             this.splitContainerControl5.TabIndex = 0;
             //
             // xtraTabPage3
@@ -840,7 +819,7 @@ namespace Dravonix.Desktop.Utilities
             this.splitContainerControl7.Panel2.Controls.Add(this.splitContainerControl8);
             this.splitContainerControl7.Panel2.Text = "Panel2";
             this.splitContainerControl7.Size = new System.Drawing.Size(1000, 600);
-            this.splitContainerControl7.SplitterPosition = 600;
+            this.splitContainerControl7.SplitterPosition = 640;
             this.splitContainerControl7.TabIndex = 0;
             //
             // xtraTabPage4
@@ -909,7 +888,7 @@ namespace Dravonix.Desktop.Utilities
             this.splitContainerControl9.Panel2.Controls.Add(this.splitContainerControl10);
             this.splitContainerControl9.Panel2.Text = "Panel2";
             this.splitContainerControl9.Size = new System.Drawing.Size(1000, 600);
-            this.splitContainerControl9.SplitterPosition = 600;
+            this.splitContainerControl9.SplitterPosition = 640;
             this.splitContainerControl9.TabIndex = 0;
             //
             // xtraTabPage5
@@ -1346,7 +1325,7 @@ namespace Dravonix.Desktop.Utilities
             this.splitContainerControl11.Panel2.Controls.Add(this.splitContainerControl12);
             this.splitContainerControl11.Panel2.Text = "Panel2";
             this.splitContainerControl11.Size = new System.Drawing.Size(1000, 600);
-            this.splitContainerControl11.SplitterPosition = 600;
+            this.splitContainerControl11.SplitterPosition = 640;
             this.splitContainerControl11.TabIndex = 0;
             //
             // xtraTabPage7
@@ -1546,7 +1525,7 @@ namespace Dravonix.Desktop.Utilities
             this.splitContainerControl13.Panel2.Controls.Add(this.splitContainerControl14);
             this.splitContainerControl13.Panel2.Text = "Panel2";
             this.splitContainerControl13.Size = new System.Drawing.Size(1000, 600);
-            this.splitContainerControl13.SplitterPosition = 600;
+            this.splitContainerControl13.SplitterPosition = 640;
             this.splitContainerControl13.TabIndex = 0;
             //
             // xtraTabPage6
@@ -1562,15 +1541,15 @@ namespace Dravonix.Desktop.Utilities
             this.xtraTabControl1.Location = new System.Drawing.Point(0, 0);
             this.xtraTabControl1.Name = "xtraTabControl1";
             this.xtraTabControl1.SelectedTabPage = this.xtraTabPage1;
-            this.xtraTabControl1.Size = new System.Drawing.Size(1000, 630);
+            this.xtraTabControl1.Size = new System.Drawing.Size(1200, 680);
             this.xtraTabControl1.TabIndex = 0;
             this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2, this.xtraTabPage3, this.xtraTabPage4, this.xtraTabPage5, this.xtraTabPage7, this.xtraTabPage6 });
             //
             // BulkChangeForm
             //
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 630);
+            this.ClientSize = new System.Drawing.Size(1200, 680);
             this.Controls.Add(this.xtraTabControl1);
             this.Name = "BulkChangeForm";
             this.Text = "Bulk Miscellaneous Modification";
@@ -1590,10 +1569,7 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.BrokerageClientCodeMemoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl2)).EndInit();
-            this.splitContainerControl2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
-            this.splitContainerControl1.ResumeLayout(false);
-            this.xtraTabPage1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.BranchHelpButtonEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BranchNameTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SubBranchHelpButtonEdit.Properties)).EndInit();
@@ -1601,36 +1577,24 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.BranchClientCodeMemoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl4)).EndInit();
-            this.splitContainerControl4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl3)).EndInit();
-            this.splitContainerControl3.ResumeLayout(false);
-            this.xtraTabPage2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.RMCodeHelpButtonEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RMNameTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RMClientCodeMemoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit3.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl6)).EndInit();
-            this.splitContainerControl6.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl5)).EndInit();
-            this.splitContainerControl5.ResumeLayout(false);
-            this.xtraTabPage3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.FamilyGroupHelpButtonEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.FamilyGroupNameTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.FamilyGroupClientCodeMemoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit5.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl8)).EndInit();
-            this.splitContainerControl8.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl7)).EndInit();
-            this.splitContainerControl7.ResumeLayout(false);
-            this.xtraTabPage4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.RiskCategoryLookUpEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RiskCategoryClientCodeMemoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit4.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl10)).EndInit();
-            this.splitContainerControl10.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl9)).EndInit();
-            this.splitContainerControl9.ResumeLayout(false);
-            this.xtraTabPage5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.IntroCodeHelpButtonEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.IntroNameTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AccountTypeTextEdit.Properties)).EndInit();
@@ -1657,10 +1621,7 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.IntroBrokerageSlabMmoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit6.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl12)).EndInit();
-            this.splitContainerControl12.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl11)).EndInit();
-            this.splitContainerControl11.ResumeLayout(false);
-            this.xtraTabPage7.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabHelpButtonEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabIDNameTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabStartDateEdit.Properties.CalendarTimeProperties)).EndInit();
@@ -1676,10 +1637,7 @@ namespace Dravonix.Desktop.Utilities
             ((System.ComponentModel.ISupportInitialize)(this.InterestSlabClientCodeMemoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEdit7.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl14)).EndInit();
-            this.splitContainerControl14.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl13)).EndInit();
-            this.splitContainerControl13.ResumeLayout(false);
-            this.xtraTabPage6.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
             this.xtraTabControl1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -112,6 +112,8 @@ namespace OrionApi
             {
                 foreach (string field in new[] { "FirmID", "BookType", "DISType", "Prefix", "DISNo", "TokenNo", "AccountID", "AccountName", "FromDPID", "LastTradingDate", "ReceivedDate", "DISStatus" })
                     row[field] = slip[field] == null ? null : slip[field].DeepClone();
+                if (row["ExecutionDate"] == null || row["ExecutionDate"].Type == JTokenType.Null)
+                    row["ExecutionDate"] = slip["ExecutionDate"] == null ? null : slip["ExecutionDate"].DeepClone();
                 row["SerialNo"] = ++serial;
                 row["NoOfInstruction"] = rows.Count;
                 row["Maker"] = user;

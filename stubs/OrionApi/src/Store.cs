@@ -11,7 +11,8 @@
 //              field's values (an umbrella value such as "All" lists every row)
 //   firmScoped false: rows are not limited to the FIRMID header's firm
 //   result     "first": the first matching row (or null) instead of the list
-//   id         fields that identify a row: a post replaces the row with the same values
+//   id         fields that identify a row: a post replaces the row with the same values (a row
+//              of another firm is another row)
 //   post       "query": a post is a filter (its body's fields as the parameters) and returns the list
 //   merge      true: a post onto a row with the same id sets only the posted non-null fields
 //   compose    property -> {table, match, firmScoped}: the answer is one object whose properties

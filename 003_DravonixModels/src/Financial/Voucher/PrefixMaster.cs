@@ -8,7 +8,6 @@ namespace Dravonix.Models.Financial.Voucher
     /// </summary>
     public class PrefixMaster
     {
-        public string FirmID { get; set; }
         public string VoucherType { get; set; }
         public string Prefix { get; set; }
         public string Description { get; set; }

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Dravonix.Desktop;
+using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Repository;
+using Dravonix.Desktop.Utilities;
+using Dravonix.Models.Login;
+using Dravonix.Models.Security;
+using Xunit;
+
+namespace Orion.Tests
+{
+    /// <summary>Signs in to the PMS firm and runs screen steps on a UI thread, reading (and answering Yes to) the message boxes they show.</summary>
+    static class PmsScreen
+    {
+        public static void SignIn()
+        {
+            G.BASE_ADDRESS = ApiServer.Start();
+            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
+            G.AccessToken = response.AccessToken;
+            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
+            G.LoginUserID = response.UserName;
+            G.FirmID = "PMS01";
+            G.SoftwareType = "PMS";
+            G.FinancialYear = "2026-2027";
+            G.LoadCaches();
+        }
+
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        public static List<string> Run(Action steps)
+        {
+            List<string> messages = new List<string>();
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                        Button yes = form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
+                        if (yes != null) yes.PerformClick(); else form.Close();
+                    }
+                };
+                timer.Start();
+                try { steps(); }
+                catch (Exception ex) { error = ex; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw error;
+            return messages;
+        }
+    }
+
+    // Bulk change: the pasted client codes of the chosen tab get the tab's values; unknown codes
+    // are reported.
+    [Collection("G")]
+    public class BulkChangeTests
+    {
+        static List<string> Apply(string page, Action<BulkChangeForm> fill)
+        {
+            return PmsScreen.Run(() =>
+            {
+                using (BulkChangeForm form = new BulkChangeForm())
+                {
+                    form.Show();
+                    PmsScreen.Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = PmsScreen.Field<XtraTabPage>(form, page);
+                    fill(form);
+                    form.SaveAction();
+                }
+            });
+        }
+
+        [Fact]
+        public void NewRMIsAppliedToTheListedClientsAndAnUnknownCodeIsReported()
+        {
+            PmsScreen.SignIn();
+            List<string> messages = Apply("xtraTabPage3", form =>
+            {
+                PmsScreen.Field<HelpButtonEdit>(form, "RMCodeHelpButtonEdit").EditValue = "RM01";
+                PmsScreen.Field<MemoEdit>(form, "RMClientCodeMemoEdit").EditValue = "c0002\r\nC0003\r\nC0004\r\nXX999";
+            });
+
+            Assert.Contains("3 Record Affected." + Environment.NewLine + "Client Not Found: XX999", messages);
+            Assert.All(new[] { "C0002", "C0003", "C0004" }, code => Assert.Equal("RM01", DB.GetAdvClientMasterDetail(code, "A").kycDetail.Single().RMCode));
+        }
+
+        [Fact]
+        public void BrokerageWithoutSlabIsRefusedByTheValidator()
+        {
+            PmsScreen.SignIn();
+            List<string> messages = Apply("xtraTabPage1", form =>
+            {
+                PmsScreen.Field<ComboBoxEdit>(form, "SegmentComboBoxEdit").EditValue = "CAP";
+                PmsScreen.Field<ODateEdit>(form, "StartDateEdit").EditValue = DateTime.Today;
+                PmsScreen.Field<MemoEdit>(form, "BrokerageClientCodeMemoEdit").EditValue = "C0001";
+            });
+
+            Assert.Contains(messages, xx => xx.Contains("Slab ID Can't Be Empty"));
+            Assert.Empty(DB.GetClientBrokMapping("ALL", "CAP", "C0001"));
+        }
+
+        /// <summary>The introducer's decimals, round flag and option method come from the firm's fixes of the segment; CAP keeps option method "P".</summary>
+        [Theory]
+        [InlineData("CAP", null, "P", false)]
+        [InlineData("FNO", "T", "SP", true)]
+        [InlineData("CUR", null, null, true)]
+        public void IntroducerSegmentTakesTheFirmsFixes(string segment, string roundFlag, string optionMethod, bool optionEnabled)
+        {
+            PmsScreen.SignIn();
+            object round = null, option = null;
+            bool enabled = false;
+            PmsScreen.Run(() =>
+            {
+                using (BulkChangeForm form = new BulkChangeForm())
+                {
+                    PmsScreen.Field<ComboBoxEdit>(form, "IntroSegmentComboBoxEdit").EditValue = segment;
+                    round = PmsScreen.Field<ComboBoxEdit>(form, "RoundFlagComboBoxEdit").EditValue;
+                    option = PmsScreen.Field<ComboBoxEdit>(form, "IntroOptionBrokMethodComboBoxEdit").EditValue;
+                    enabled = PmsScreen.Field<ComboBoxEdit>(form, "IntroOptionBrokMethodComboBoxEdit").Enabled;
+                }
+            });
+
+            Assert.Equal(roundFlag, round);
+            Assert.Equal(optionMethod, option);
+            Assert.Equal(optionEnabled, enabled);
+        }
+    }
+}

@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Dravonix.Desktop;
+using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Masters;
+using Dravonix.Desktop.Repository;
+using Dravonix.Models.Login;
+using Dravonix.Models.Security;
+using Dravonix.Models.Masters;
+using Dravonix.Models.MastersValidator;
+using FluentValidation;
+using Xunit;
+
+namespace Orion.Tests
+{
+    // Trading client master: a client is created from its KYC header, its sections are saved one
+    // by one, and the form refuses what the client's status or the validators do not allow.
+    [Collection("G")]
+    public class ClientMasterTests
+    {
+        static void SignIn(string user, string password)
+        {
+            G.BASE_ADDRESS = ApiServer.Start();
+            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = user, Password = password, Grant_type = "password" });
+            G.AccessToken = response.AccessToken;
+            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
+            G.LoginUserID = response.UserName;
+            G.FirmID = "TRD01";
+            G.SoftwareType = "TRADING";
+            G.FinancialYear = "2026-2027";
+            G.FinancialYearDetail = DB.GetFirmYearMaster().First(xx => xx.FirmID == G.FirmID);
+            G.LoadCaches();
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Runs the steps on a UI thread; the message boxes they show are read, and answered Yes where they ask.</summary>
+        static List<string> Run(Action steps)
+        {
+            List<string> messages = new List<string>();
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                        Button yes = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                        if (yes != null) yes.PerformClick(); else form.Close();
+                    }
+                };
+                timer.Start();
+                try { steps(); }
+                catch (Exception ex) { error = ex; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw error;
+            return messages;
+        }
+
+        /// <summary>Opens the client's section as a click on its accordion element does.</summary>
+        static void Open(ClientMasterDetailForm form, string element)
+        {
+            form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, new ElementClickEventArgs(Field<AccordionControlElement>(form, element)) });
+        }
+
+        /// <summary>
+        /// Types a new code (answering Yes to opening it, as leaving the code box asks), then the
+        /// KYC header, and saves it from the name box.
+        /// </summary>
+        static void SaveNewClient(string code, string pan)
+        {
+            using (ClientMasterDetailForm form = new ClientMasterDetailForm())
+            {
+                Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = code;
+                form.ValidateData("TAB");
+                Field<OTextEdit>(form, "PANNoTextEdit").EditValue = pan;
+                Field<OTextEdit>(form, "ClientNameTextEdit").EditValue = "NEW CLIENT " + code;
+                Field<ODateEdit>(form, "DateOfBirthEdit").EditValue = new DateTime(1990, 1, 15);
+                Field<HelpButtonEdit>(form, "BranchButtonEdit").EditValue = "HO";
+                form.ActiveControl = Field<OTextEdit>(form, "ClientNameTextEdit");
+                form.SaveAction();
+            }
+        }
+
+        [Fact]
+        public void NewClientIsSavedThenReloadedWithItsAddress()
+        {
+            SignIn("admin", "admin123");
+            List<string> saved = Run(() => SaveNewClient("N0001", "ABCPN1234Q"));
+            Assert.Contains("1 Record Added Or Updated.", saved);
+
+            string name = null;
+            List<string> address = Run(() =>
+            {
+                using (ClientMasterDetailForm form = new ClientMasterDetailForm("N0001"))
+                {
+                    name = Util(Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
+                    Open(form, "AddressDetailAccordionControlElement");
+                    GridView view = Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
+                    view.AddNewRow();
+                    foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "7 PARK STREET" }, { "AddressPincode", "700016" }, { "AddressState", "WB" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
+                        view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
+                    view.UpdateCurrentRow();
+                    form.SaveAction();
+                }
+            });
+            Assert.Equal("NEW CLIENT N0001", name);
+            Assert.Contains("1 Record Affected.", address);
+
+            DataTable rows = null;
+            Run(() =>
+            {
+                using (ClientMasterDetailForm form = new ClientMasterDetailForm("N0001"))
+                    rows = Field<OAddress>(form, "oAddressDynamic1").AddressGridControl.DataSource as DataTable;
+            });
+            DataRow row = rows.Rows.Cast<DataRow>().Single();
+            Assert.Equal("N0001", row["ClientCode"]);
+            Assert.Equal("7 PARK STREET", row["AddressLine1"]);
+        }
+
+        static string Util(object value) { return Convert.ToString(value); }
+
+        [Fact]
+        public void KYCWithoutPANIsRefusedWithTheValidatorsMessage()
+        {
+            SignIn("admin", "admin123");
+            List<string> messages = Run(() => SaveNewClient("N0002", string.Empty));
+            Assert.Contains(messages, xx => xx.Contains("Pan No") || xx.Contains("PanNo"));
+            Assert.Empty(DB.GetClientHelp(string.Empty, "N0002"));
+        }
+
+        [Theory]
+        [InlineData("admin", "admin123", "05", "Financial Balance Exist Can Not Close This Account")]
+        [InlineData("admin", "admin123", "07", "Client Status Can Not Change Back to Registered.")]
+        [InlineData("user1", "user123", "A", "Masked Information Found.Can Not Save.")]
+        public void SaveIsRefusedByTheClientsStatusAndTheUsersRights(string user, string password, string status, string expected)
+        {
+            SignIn(user, password);
+            List<string> messages = Run(() =>
+            {
+                using (ClientMasterDetailForm form = new ClientMasterDetailForm("C0001"))
+                {
+                    Field<LookUpEdit>(form, "StatusLookUpEdit").EditValue = status;
+                    form.SaveAction();
+                }
+            });
+            Assert.Contains(expected, messages);
+        }
+
+        [Fact]
+        public void OnlyARegisteredClientIsDeleted()
+        {
+            SignIn("admin", "admin123");
+            Assert.Contains("1 Record Added Or Updated.", Run(() => SaveNewClient("N0003", "ABCPN3456Q")));
+            Func<string, List<string>> delete = code => Run(() =>
+            {
+                using (ClientMasterDetailForm form = new ClientMasterDetailForm(code))
+                    form.DeleteAction();
+            });
+
+            Assert.Contains("Only Registered Account Can Be Deleted.", delete("C0001"));
+            Assert.Contains("1 Record Deleted.", delete("N0003"));
+            Assert.Empty(DB.GetClientHelp(string.Empty, "N0003"));
+        }
+
+        static ClientKYCMaster Kyc() { return new ClientKYCMaster { ClientCode = "N1", PanNo = "ABCPN1234Q", ClientType = "I", Dob = new DateTime(1990, 1, 1) }; }
+        static AddressMaster Address() { return new AddressMaster { ClientCode = "N1", AddressType = "C", AddressLine1 = "L1", AddressPincode = "400001", AddressState = "MH", AddressCountry = "IN", AddressPrimary = "Y" }; }
+        static BankDetail Bank() { return new BankDetail { ClientCode = "N1", PrimaryFlag = "Y", BankAccountNumber = "123", BankAccountType = "SB", BankCode = "HDFC", BankAddress1 = "A1", BankPincode = "400001", BankState = "MH", BankCountry = "IN" }; }
+        static DepositoryDetail Depository() { return new DepositoryDetail { ClientCode = "N1", DepositoryType = "CDSL", DepositoryID = "12081600", DepositoryClientID = "00012345", POAFlag = "N", PrimaryFlag = "Y" }; }
+        static ContactDetail Contact() { return new ContactDetail { ClientCode = "N1", ContactType = "M", PrimaryFlag = "Y", ActiveFlag = "Y", ContactNo = "9820012345" }; }
+        static ClientSegmentMaster Segment() { return new ClientSegmentMaster { ClientCode = "N1", ExchangeID = "NSE", SegmentID = "CAP", TradingAllow = "Y" }; }
+        static ClientBrokerageMapping Brokerage() { return new ClientBrokerageMapping { AccountID = "N1", ExchangeID = "ALL", SegmentID = "CAP", SlabID = "STD", StartDate = DateTime.Today, UpToDec = 2, RoundTruncFlag = "R" }; }
+
+        /// <summary>A valid record passes; the same record without the field fails on that field (list validators on its row).</summary>
+        [Theory]
+        [InlineData("KYC", "PanNo")]
+        [InlineData("KYC", "Dob")]
+        [InlineData("Address", "AddressLine1")]
+        [InlineData("Address", "AddressPincode")]
+        [InlineData("Bank", "BankAccountNumber")]
+        [InlineData("Depository", "DepositoryClientID")]
+        [InlineData("Contact", "ActiveFlag")]
+        [InlineData("Segment", "TradingAllow")]
+        [InlineData("Brokerage", "SlabID")]
+        public void ValidatorsRequireTheirFields(string section, string field)
+        {
+            Func<Func<object>, IValidator, object[]> pair = (make, validator) => new object[] { make, validator };
+            var cases = new Dictionary<string, object[]>
+            {
+                { "KYC", pair(Kyc, new ClientKYCMasterValidation()) },
+                { "Address", pair(() => new List<AddressMaster> { Address() }, new AAddressMasterValidation()) },
+                { "Bank", pair(() => new List<BankDetail> { Bank() }, new BBankDetailValidation()) },
+                { "Depository", pair(() => new List<DepositoryDetail> { Depository() }, new DDepositoryDetailValidation()) },
+                { "Contact", pair(() => new List<ContactDetail> { Contact() }, new CContactDetailValidation()) },
+                { "Segment", pair(() => new List<ClientSegmentMaster> { Segment() }, new CClientSegmentMasterValidation()) },
+                { "Brokerage", pair(Brokerage, new ClientBrokerageMappingValidation()) },
+            };
+            var make = (Func<object>)cases[section][0];
+            var validator = (IValidator)cases[section][1];
+            Assert.True(validator.Validate(new ValidationContext<object>(make())).IsValid);
+
+            object record = make();
+            object row = record is System.Collections.IList list ? list[0] : record;
+            row.GetType().GetProperty(field).SetValue(row, null);
+            var result = validator.Validate(new ValidationContext<object>(record));
+            Assert.False(result.IsValid);
+            Assert.All(result.Errors, xx => Assert.EndsWith(field, xx.PropertyName));
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraGrid.Views.Grid;
+using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Masters;
+using Dravonix.Desktop.Repository;
+using Xunit;
+
+namespace Orion.Tests
+{
+    // PMS client master: a client is created from its KYC header, an address is saved in its
+    // section and both come back when the client is loaded again.
+    [Collection("G")]
+    public class PMClientMasterTests
+    {
+        static void SaveNewClient(string code, string pan)
+        {
+            using (PMClientMasterDetailForm form = new PMClientMasterDetailForm())
+            {
+                form.Show();
+                PmsScreen.Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = code;
+                PmsScreen.Field<OTextEdit>(form, "PANNoTextEdit").EditValue = pan;
+                PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue = "PMS CLIENT " + code;
+                PmsScreen.Field<ODateEdit>(form, "DateOfBirthEdit").EditValue = new DateTime(1985, 6, 1);
+                PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").Focus();
+                form.SaveAction();
+            }
+        }
+
+        [Fact]
+        public void NewClientIsSavedWithAnAddressThenReloaded()
+        {
+            PmsScreen.SignIn();
+            Assert.Contains("1 Record Added Or Updated.", PmsScreen.Run(() => SaveNewClient("PM0101", "ABCPM0101K")));
+
+            List<string> address = PmsScreen.Run(() =>
+            {
+                using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("PM0101"))
+                {
+                    form.Show();
+                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
+                    GridView view = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
+                    view.AddNewRow();
+                    foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "4 FC ROAD" }, { "AddressPincode", "411004" }, { "AddressState", "MH" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
+                        view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
+                    view.UpdateCurrentRow();
+                    form.SaveAction();
+                }
+            });
+            Assert.Contains("1 Record Affected.", address);
+
+            string name = null;
+            DataTable rows = null;
+            PmsScreen.Run(() =>
+            {
+                using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("PM0101"))
+                {
+                    name = Convert.ToString(PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
+                    rows = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridControl.DataSource as DataTable;
+                }
+            });
+            Assert.Equal("PMS CLIENT PM0101", name);
+            Assert.Equal("4 FC ROAD", rows.Rows.Cast<DataRow>().Single()["AddressLine1"]);
+            // A client saved for the first time gets the firm's segments.
+            Assert.NotEmpty(DB.GetAdvClientMasterDetail("PM0101", "A").segmentDetail);
+        }
+
+        [Fact]
+        public void KYCWithoutPANIsRefusedWithTheValidatorsMessage()
+        {
+            PmsScreen.SignIn();
+            List<string> messages = PmsScreen.Run(() => SaveNewClient("PM0102", string.Empty));
+            Assert.Contains(messages, xx => xx.Contains("'Pan No' must not be empty."));
+            Assert.Empty(DB.GetClientHelp(string.Empty, "PM0102"));
+        }
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Grid;
+using Dravonix;
+using Dravonix.Desktop;
+using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Financial;
+using Dravonix.Desktop.Repository;
+using Dravonix.Models.Financial.Voucher;
+using Dravonix.Models.Login;
+using Dravonix.Models.Security;
+using Xunit;
+
+namespace Orion.Tests
+{
+    // Voucher entry: lines are keyed into the grid as its cell editor does (the screen's
+    // ValidatingEditor, then the cell), a line is accepted by ValidateRow, and the toolbar's
+    // SaveAction posts the voucher; the saved lines are read back from the report route.
+    [Collection("G")]
+    public class VoucherTests
+    {
+        static void SignIn(string firm)
+        {
+            G.BASE_ADDRESS = ApiServer.Start();
+            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
+            G.AccessToken = response.AccessToken;
+            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
+            G.LoginUserID = response.UserName;
+            G.FirmID = firm;
+            G.FirmMasterDetail = DB.GetFirmMaster().First(xx => xx.FirmID == firm);
+            G.SoftwareType = G.FirmMasterDetail.SoftwareType;
+            G.FinancialYear = "2026-2027";
+            G.FinancialYearDetail = DB.GetFirmYearMaster().First();
+            G.LoadCaches();
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Runs the steps on a UI thread; message boxes are read and answered Yes (or closed).</summary>
+        static List<string> Run(Action steps)
+        {
+            List<string> messages = new List<string>();
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                        Button yes = form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
+                        if (yes != null) yes.PerformClick(); else form.Close();
+                    }
+                };
+                timer.Start();
+                try { steps(); }
+                catch (Exception ex) { error = ex; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw error;
+            return messages;
+        }
+
+        /// <summary>
+        /// Keys a cell of the focused line as the grid's editor does: the screen's ValidatingEditor
+        /// checks the value, then it is written to the cell. A code cell is looked up first, as its
+        /// help editor does.
+        /// </summary>
+        static bool Key(Form form, string field, object value)
+        {
+            GridView view = Field<GridView>(form, "gridView1");
+            if (field == "AccountID")
+                Field<RepositoryHelpButtonEdit>(form, "ClientCodeHelpButtonEdit").HelpObject = DB.GetClientHelp(string.Empty, (string)value).FirstOrDefault();
+            view.FocusedColumn = view.Columns[field];
+            BaseContainerValidateEditorEventArgs e = new BaseContainerValidateEditorEventArgs(value);
+            form.GetType().GetMethod("GridView1_ValidatingEditor", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { view, e });
+            if (e.Valid)
+                view.SetRowCellValue(view.FocusedRowHandle, field, e.Value);
+            return e.Valid;
+        }
+
+        static void AddLine(Form form, string account, string dcFlag, double amount)
+        {
+            form.GetType().GetMethod("AddRowAction").Invoke(form, null);
+            Key(form, "AccountID", account);
+            if (dcFlag != null)
+                Key(form, "DCFlag", dcFlag);
+            Key(form, "Amount", amount);
+        }
+
+        /// <summary>Keys a journal voucher with a debit and a credit line and saves it.</summary>
+        static List<string> SaveJV(double credit, out string billNo)
+        {
+            string bill = null;
+            List<string> messages = Run(() =>
+            {
+                using (VoucherEntryForm form = new VoucherEntryForm())
+                {
+                    Field<LookUpEdit>(form, "VoucherTypeLookUpEdit").EditValue = "JV";
+                    AddLine(form, "C0001", "D", 1500);
+                    Field<GridView>(form, "gridView1").SetRowCellValue(0, "Narration", "Being journal entry");
+                    AddLine(form, "C0002", "C", credit);
+                    bill = Convert.ToString(Field<TextEdit>(form, "VoucherNumberTextEdit").EditValue);
+                    form.SaveAction();
+                }
+            });
+            billNo = bill;
+            return messages;
+        }
+
+        [Fact]
+        public void JournalVoucherIsSavedOnlyWhenItBalances()
+        {
+            SignIn("TRD01");
+
+            List<string> refused = SaveJV(1200, out string unbalancedBill);
+            Assert.Contains("Debit & Credit Both are not Equal?", refused);
+            Assert.Empty(DB.GetVoucherDetail("JV", null, null, string.Empty, string.Empty, unbalancedBill));
+
+            List<string> saved = SaveJV(1500, out string bill);
+            Assert.Contains("Voucher Inserted or Updated Successfully", saved);
+            List<Voucher> lines = DB.GetVoucherDetail("JV", null, null, string.Empty, string.Empty, bill);
+            Assert.Equal(new[] { "C0001 D 1500", "C0002 C 1500" }, lines.Select(xx => xx.AccountID + " " + xx.DCFlag + " " + xx.Amount).ToArray());
+            Assert.Single(lines.Select(xx => xx.TokenNo).Distinct());
+        }
+
+        [Theory]
+        [InlineData(10.05, "Rs. Ten and Point Zero Five Only")]
+        [InlineData(10.5, "Rs. Ten and Point Fifty Only")]
+        public void AmountInWordsReadsTheFraction(double amount, string words)
+        {
+            Assert.Equal(words, VoucherEntryForm.NumberToWordsWithCents(amount));
+        }
+
+        /// <summary>
+        /// A purchase voucher of two 1000 lines at 18% GST from a party of the branch's state
+        /// (CGST + SGST) or of another state (IGST).
+        /// </summary>
+        [Theory]
+        [InlineData("SUP001", 90, 90, 0)]
+        [InlineData("SUP002", 0, 0, 180)]
+        public void PurchaseVoucherSplitsGSTByPartyState(string party, double cgst, double sgst, double igst)
+        {
+            SignIn("PMS01");
+            string bill = null;
+            List<string> messages = Run(() =>
+            {
+                using (SellPurchaseVoucherEntryForm form = new SellPurchaseVoucherEntryForm())
+                {
+                    Field<LookUpEdit>(form, "VoucherTypeLookUpEdit").EditValue = "PV";
+                    HelpButtonEdit account = Field<HelpButtonEdit>(form, "AccountIdHelpButtonEdit");
+                    account.EditValue = party;
+                    account.HelpObject = DB.GetClientHelp(string.Empty, party).First();
+                    form.GetType().GetMethod("AccountIdHelpButtonEdit_Validating", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { account, new System.ComponentModel.CancelEventArgs() });
+                    Field<TextEdit>(form, "NarrationTextEdit").EditValue = "Purchase of services";
+                    foreach (string expense in new[] { "EXP001", "EXP002" })
+                    {
+                        form.AddRowAction();
+                        Key(form, "AccountID", expense);
+                        Key(form, "Amount", 1000.0);
+                        Key(form, "GSTPer", 18.0);
+                    }
+                    bill = Convert.ToString(Field<TextEdit>(form, "VoucherNumberTextEdit").EditValue);
+                    form.SaveAction();
+                }
+            });
+
+            Assert.Contains("Voucher Inserted or Updated Successfully", messages);
+            List<SPVoucher> lines = DB.GetSPVoucherDetail("PV", null, null, string.Empty, string.Empty, bill);
+            Assert.Equal(2, lines.Count);
+            Assert.All(lines, xx => Assert.Equal(new double?[] { 1000, cgst, sgst, igst, 0 }, new[] { xx.Amount, xx.CGST, xx.SGST, xx.IGST, xx.UGST }));
+        }
+    }
+}

@@ -23,6 +23,8 @@ namespace Dravonix.Desktop
             this.RefreshSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             this.ViewSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             this.ExitSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.ImportSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.LogViewSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.SkinComboBoxEdit = new DevExpress.XtraEditors.ComboBoxEdit();
             this.MenuAccordionControl = new DevExpress.XtraBars.Navigation.AccordionControl();
@@ -40,6 +42,8 @@ namespace Dravonix.Desktop
             this.ToolPanelControl.Controls.Add(this.RefreshSimpleButton);
             this.ToolPanelControl.Controls.Add(this.ViewSimpleButton);
             this.ToolPanelControl.Controls.Add(this.ExitSimpleButton);
+            this.ToolPanelControl.Controls.Add(this.ImportSimpleButton);
+            this.ToolPanelControl.Controls.Add(this.LogViewSimpleButton);
             this.ToolPanelControl.Controls.Add(this.labelControl1);
             this.ToolPanelControl.Controls.Add(this.SkinComboBoxEdit);
             this.ToolPanelControl.Dock = System.Windows.Forms.DockStyle.Top;
@@ -92,6 +96,22 @@ namespace Dravonix.Desktop
             this.ExitSimpleButton.TabIndex = 4;
             this.ExitSimpleButton.Text = "Exit";
             this.ExitSimpleButton.Click += new System.EventHandler(this.ExitSimpleButton_Click);
+            // 
+            // ImportSimpleButton
+            // 
+            this.ImportSimpleButton.Location = new System.Drawing.Point(900, 6);
+            this.ImportSimpleButton.Name = "ImportSimpleButton";
+            this.ImportSimpleButton.Size = new System.Drawing.Size(80, 28);
+            this.ImportSimpleButton.Text = "Import";
+            this.ImportSimpleButton.Click += new System.EventHandler(this.ImportSimpleButton_Click);
+            // 
+            // LogViewSimpleButton
+            // 
+            this.LogViewSimpleButton.Location = new System.Drawing.Point(986, 6);
+            this.LogViewSimpleButton.Name = "LogViewSimpleButton";
+            this.LogViewSimpleButton.Size = new System.Drawing.Size(80, 28);
+            this.LogViewSimpleButton.Text = "Log View";
+            this.LogViewSimpleButton.Click += new System.EventHandler(this.LogViewSimpleButton_Click);
             // 
             // labelControl1
             // 
@@ -156,6 +176,8 @@ namespace Dravonix.Desktop
         private DevExpress.XtraEditors.SimpleButton RefreshSimpleButton;
         private DevExpress.XtraEditors.SimpleButton ViewSimpleButton;
         private DevExpress.XtraEditors.SimpleButton ExitSimpleButton;
+        private DevExpress.XtraEditors.SimpleButton ImportSimpleButton;
+        private DevExpress.XtraEditors.SimpleButton LogViewSimpleButton;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit SkinComboBoxEdit;
         private DevExpress.XtraBars.Navigation.AccordionControl MenuAccordionControl;

@@ -88,6 +88,16 @@ namespace Dravonix.Desktop
             RunAction("ExitAction");
         }
 
+        private void ImportSimpleButton_Click(object sender, EventArgs e)
+        {
+            RunAction("ImportAction");
+        }
+
+        private void LogViewSimpleButton_Click(object sender, EventArgs e)
+        {
+            RunAction("LogViewAction");
+        }
+
         /// <summary>
         /// The chosen theme is kept by the program's StyleChanged handler.
         /// </summary>

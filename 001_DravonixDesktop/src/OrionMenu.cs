@@ -30,7 +30,9 @@ namespace Dravonix.Desktop
             AddMenu(group, "SubBranch Master", string.Empty, typeof(BranchMasterForm));
             AddMenu(group, "Client Master Entry/Edit", string.Empty, typeof(ClientMasterDetailForm));
             AddMenu(group, "TM Client Master", string.Empty, typeof(TMClientMasterDetailForm));
+            AddMenu(group, "Account Opening/Modification (CAO/MCAO)", string.Empty, typeof(CAOMCAODetailForm));
             AddMenu(group, "UCC Modification", string.Empty, typeof(UCCModificationForm));
+            AddMenu(group, "EKYC Account Opening", string.Empty, typeof(EKYCAccountOpenForm));
             AddMenu(group, "Brokerage/Expense Slab Master", string.Empty, typeof(BrokerageExpenseSlabMasterForm));
             AddMenu(group, "Equity Brokerage Slab Detail", string.Empty, typeof(BrokerageSlabDetailForm));
             AddMenu(group, "Derivative Brokerage Slab Detail", string.Empty, typeof(FOBrokerageSlabDetailForm));

@@ -120,7 +120,6 @@ namespace Orion.Tests
                     view.AddNewRow();
                     foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "7 PARK STREET" }, { "AddressPincode", "700016" }, { "AddressState", "WB" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
                         view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
-                    view.UpdateCurrentRow();
                     form.SaveAction();
                 }
             });

@@ -19,7 +19,10 @@ namespace Dravonix.Desktop.Financial
             VoucherDateEdit.EditValue = DateTime.Now.Date;
             VoucherTypeLookUpEdit.EditValue = null;
             VoucherPrefixGridLookUpEdit.EditValue = null;
+            // The party's lookup result goes too: the account check reads it when the focus leaves.
             AccountIdHelpButtonEdit.EditValue = null;
+            AccountIdHelpButtonEdit.HelpObject = null;
+            BranchHelpButtonEdit.HelpObject = null;
             AccountNameTextEdit.EditValue = null;
             BrGSTISDRegistrationNoTextEdit.EditValue = null;
             var defaultsegment = G.GetDefaultSegment("ALL");

@@ -227,7 +227,7 @@ namespace Dravonix.Desktop.Financial
             // GST states and registrations
             // 
             this.labelControl18.Location = new System.Drawing.Point(525, 103);
-            this.labelControl18.Text = "Party GST State";
+            this.labelControl18.Text = "Party State";
             this.ClientGSTGridLookUpEdit.Location = new System.Drawing.Point(600, 100);
             this.ClientGSTGridLookUpEdit.Name = "ClientGSTGridLookUpEdit";
             this.ClientGSTGridLookUpEdit.Size = new System.Drawing.Size(90, 22);
@@ -254,7 +254,7 @@ namespace Dravonix.Desktop.Financial
             this.BrGSTISDRegistrationNoTextEdit.Properties.ReadOnly = true;
             this.BrGSTISDRegistrationNoTextEdit.Size = new System.Drawing.Size(190, 22);
             this.labelControl20.Location = new System.Drawing.Point(525, 133);
-            this.labelControl20.Text = "GST Invoice No.";
+            this.labelControl20.Text = "GST Inv. No.";
             this.GSTInvoiceNoTextEdit.Location = new System.Drawing.Point(600, 130);
             this.GSTInvoiceNoTextEdit.Name = "GSTInvoiceNoTextEdit";
             this.GSTInvoiceNoTextEdit.Size = new System.Drawing.Size(100, 22);
@@ -277,7 +277,7 @@ namespace Dravonix.Desktop.Financial
             this.labelControl14.Text = "TDS %";
             this.TDSPercentNumberEdit.Location = new System.Drawing.Point(297, 160);
             this.TDSPercentNumberEdit.Name = "TDSPercentNumberEdit";
-            this.TDSPercentNumberEdit.Size = new System.Drawing.Size(90, 22);
+            this.TDSPercentNumberEdit.Size = new System.Drawing.Size(80, 22);
             this.labelControl15.Location = new System.Drawing.Point(385, 163);
             this.labelControl15.Text = "TDS A/c";
             this.TDSCodeTextEdit.Location = new System.Drawing.Point(450, 160);
@@ -291,8 +291,8 @@ namespace Dravonix.Desktop.Financial
             this.RCMComboBoxEdit.Size = new System.Drawing.Size(50, 22);
             this.RCMComboBoxEdit.Properties.Items.AddRange(new object[] { "Y", "N" });
             this.RCMComboBoxEdit.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.labelControl23.Location = new System.Drawing.Point(655, 163);
-            this.labelControl23.Text = "ISD Invoice";
+            this.labelControl23.Location = new System.Drawing.Point(665, 163);
+            this.labelControl23.Text = "ISD";
             this.ISDInvoiceComboBoxEdit.Location = new System.Drawing.Point(705, 160);
             this.ISDInvoiceComboBoxEdit.Name = "ISDInvoiceComboBoxEdit";
             this.ISDInvoiceComboBoxEdit.Size = new System.Drawing.Size(50, 22);

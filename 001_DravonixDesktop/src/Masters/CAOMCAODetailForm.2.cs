@@ -39,7 +39,7 @@ namespace Dravonix.Desktop.Masters
                     ClientPaymentDetailOnline ClientPaymentOnline = clientMasterDetail.clientPayments.FirstOrDefault();
                     if (ClientPaymentOnline == null)
                     {
-                        oClientBrokOfficeDetail1.RefresAction();
+                        oPaymentDetailAndScheme1.RefreshPayment();
                         return;
                     }
                     ObjectToControlPayment(ClientPaymentOnline);

@@ -205,7 +205,7 @@ namespace Dravonix.Desktop.Masters
                     // KYC save.
                     if (!string.IsNullOrEmpty(DataRecivedFrom) && DataRecivedFrom.Equals("ONLINE"))
                     {
-                        if (ActiveElement.Name.Equals("DirectorDocAccordionControlElement") && clientMasterDetail != null)
+                        if (ActiveElement.Name.Equals(LegalEntityDocumentsAccordionControlElement.Name) && clientMasterDetail != null)
                         {
                             // Related person details are validated before the director documents
                             // are written. On failure nothing is saved and the validation result
@@ -223,11 +223,11 @@ namespace Dravonix.Desktop.Masters
                                 }
                             }
                             SaveDirectorDocument();
-                            // UpdateCount index 11 holds the legal entity document count and index
+                            // UpdateCount index 10 holds the legal entity document count and index
                             // 14 the call log count. The same indexes are used in the summary
                             // below, so these slots must stay in step with the Save methods that
                             // fill them.
-                            OrionMessageBox.Show(UpdateCount[11].ToString() + " Records Inserted/Updated Successfully");
+                            OrionMessageBox.Show(UpdateCount[10].ToString() + " Records Inserted/Updated Successfully");
                             ShowSavedClientDetail();
                             return;
                         }

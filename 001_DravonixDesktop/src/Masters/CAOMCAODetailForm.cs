@@ -220,6 +220,7 @@ namespace Dravonix.Desktop.Masters
                         if (!validationResult.IsValid)
                         {
                             G.ShowError(new ExceptionModel("Data Validation Failed", validationResult));
+                            return;
                         }
                     }
                     else
@@ -632,6 +633,7 @@ namespace Dravonix.Desktop.Masters
                             if (!validationResult.IsValid)
                             {
                                 G.ShowError(new ExceptionModel("Data Validation Failed", validationResult));
+                                return;
                             }
                         }
                         else

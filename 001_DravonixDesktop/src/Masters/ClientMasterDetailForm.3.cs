@@ -226,6 +226,9 @@ public partial class ClientMasterDetailForm : XtraForm
         try
         {
             // Get the data source as a DataTable
+            // The row being typed is posted to the table first, as the nominee save does.
+            G.UpdateGrid(oAddressDynamic1.AddressGridControl);
+            Logger.Log("TEMPDEBUG rows " + ((oAddressDynamic1.AddressGridControl.DataSource as DataTable)?.Rows.Count) + " changes " + ((oAddressDynamic1.AddressGridControl.DataSource as DataTable)?.GetChanges()?.Rows.Count));
             if (oAddressDynamic1.AddressGridControl.DataSource is not DataTable dt || dt.Rows.Count <= 0)
                 return;
 
@@ -312,6 +315,8 @@ public partial class ClientMasterDetailForm : XtraForm
         try
         {
             // Get the data source as a DataTable
+            // The row being typed is posted to the table first, as the nominee save does.
+            G.UpdateGrid(oBankDetailDynamic1.BankGridControl);
             if (oBankDetailDynamic1.BankGridControl.DataSource is not DataTable dt || dt.Rows.Count <= 0)
                 return;
 
@@ -410,6 +415,8 @@ public partial class ClientMasterDetailForm : XtraForm
     {
         try
         {
+            // The row being typed is posted to the table first, as the nominee save does.
+            G.UpdateGrid(oDepositoryDynamic1.DepositoryGridControl);
             if (oDepositoryDynamic1.DepositoryGridControl.DataSource is not DataTable dt || dt.Rows.Count <= 0)
                 return;
 
@@ -465,6 +472,8 @@ public partial class ClientMasterDetailForm : XtraForm
         try
         {
             // Get the data source as a DataTable
+            // The row being typed is posted to the table first, as the nominee save does.
+            G.UpdateGrid(oDirectorDynamic1.DirectorGridControl);
             if (oDirectorDynamic1.DirectorGridControl.DataSource is not DataTable dt || dt.Rows.Count <= 0)
                 return;
 
@@ -541,6 +550,8 @@ public partial class ClientMasterDetailForm : XtraForm
         try
         {
             // Get the data source as a DataTable
+            // The row being typed is posted to the table first, as the nominee save does.
+            G.UpdateGrid(oContactDynamic1.ContactGridControl);
             if (oContactDynamic1.ContactGridControl.DataSource is not DataTable dt || dt.Rows.Count <= 0)
                 return;
 

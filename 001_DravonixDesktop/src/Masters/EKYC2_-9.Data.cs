@@ -53,8 +53,10 @@
                      // case-sensitive.
                      var importSelectedRows = scriptMasterDetails.Where(xx => xx.Selection.Equals("Y")).ToList();
                      // data is rebuilt on each run. It starts with a header row and a blank row,
-                     // then gets one status row per selected record.
+                     // then gets one status row per selected record. The status rows go into data
+                     // here, so the code status list starts empty and no second file is written.
                      data = new List<string>();
+                     CodeStatus = new List<string>();
                      data.Add(string.Format("{0,-10}{1,20}", "Code", "Status"));
                      data.Add("");
                      foreach (var process in importSelectedRows)
@@ -81,9 +83,6 @@
                              BankIFSCHelp bankIFSC = new BankIFSCHelp();
                              AddToLog(string.Format("Getting PIN Code Detail of Permanent Address PIN Code {0}", ArrayDetail[33].ToOrionString()));
                              // pindata holds only the master rows for the permanent-address PIN.
-                             // The nominee and guardian lookups search this same list, so they
-                             // find a match only when their PIN equals field 33. Otherwise they
-                             // fall back to the branch tax state and "IN".
                              List<PINCodeMaster> pindata = DB.GetPINCodeMaster(ArrayDetail[33].ToOrionString());
                              addPIN = pindata.FirstOrDefault();
                              if (addPIN == null)
@@ -847,7 +846,7 @@
                                  if (!ArrayDetail[55].IsNullOrEmpty() && ArrayDetail[55].ToOrionString().Equals("NOMINEE", StringComparison.InvariantCultureIgnoreCase))
                                  {
                                      data.Add(string.Format("Getting PIN Code Detail of Nominee PIN Code {0}", ArrayDetail[67].ToOrionString()));
-                                     PINCodeMaster nomineePIN = pindata.Where(xx => xx.PINCode.Equals(ArrayDetail[67].ToOrionString())).FirstOrDefault();
+                                     PINCodeMaster nomineePIN = DB.GetPINCodeMaster(ArrayDetail[67].IsNullOrEmpty() ? "000000" : ArrayDetail[67].ToOrionString()).FirstOrDefault();
                                      if (nomineePIN == null)
                                      {
                                          data.Add(string.Format("Detail Not Received", code));
@@ -969,7 +968,7 @@
                                               Address2 = ArrayDetail[64].ToOrionString(),
                                               Address3 = ArrayDetail[65].ToOrionString(),
                                               Pincode = ArrayDetail[67].ToOrionString(),
-                                              City = ArrayDetail[64].ToOrionString(),
+                                              City = ArrayDetail[66].ToOrionString(),
                                               State = stateid,
                                               Country = nationid,
                                               SharePercentage = 100,
@@ -983,7 +982,7 @@
                                  if (!ArrayDetail[55].IsNullOrEmpty() && ArrayDetail[55].ToOrionString().Equals("GUARDIAN", StringComparison.InvariantCultureIgnoreCase))
                                  {
                                      data.Add(string.Format("Getting PIN Code Detail of Guardian PIN Code {0}", ArrayDetail[81].ToOrionString()));
-                                     PINCodeMaster nomineePIN = pindata.Where(xx => xx.PINCode.Equals(ArrayDetail[81].ToOrionString())).FirstOrDefault();
+                                     PINCodeMaster nomineePIN = DB.GetPINCodeMaster(ArrayDetail[81].IsNullOrEmpty() ? "000000" : ArrayDetail[81].ToOrionString()).FirstOrDefault();
                                      if (nomineePIN == null)
                                      {
                                          data.Add(string.Format("Detail Not Received"));

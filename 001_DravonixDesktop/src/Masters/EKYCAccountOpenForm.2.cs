@@ -159,7 +159,7 @@ namespace Dravonix.Desktop.Masters
                             contacts.Add(new ContactDetail
                             {
                                 Delete = "N",
-                                ClientCode = edata.ContactDetails.EmailAddress.ToOrionString().Equals("0") ? AccountID.ToOrionString() : AccountID.ToOrionString(),
+                                ClientCode = AccountID.ToOrionString(),
                                 ContactType = "M",
                                 ContactNo = edata.ContactDetails.MobileNumber.ToOrionString(),
                                 PrimaryFlag = "Y",
@@ -172,7 +172,7 @@ namespace Dravonix.Desktop.Masters
                             contacts.Add(new ContactDetail
                             {
                                 Delete = "N",
-                                ClientCode = edata.ContactDetails.EmailAddress.ToOrionString().Equals("0") ? AccountID.ToOrionString() : AccountID.ToOrionString(),
+                                ClientCode = AccountID.ToOrionString(),
                                 ContactType = "P",
                                 ContactNo = edata.ContactDetails.PhoneNumber.ToOrionString(),
                                 STD = edata.ContactDetails.PhoneCode.ToOrionString(),
@@ -186,7 +186,7 @@ namespace Dravonix.Desktop.Masters
                             contacts.Add(new ContactDetail
                             {
                                 Delete = "N",
-                                ClientCode = edata.ContactDetails.EmailAddress.ToOrionString().Equals("0") ? AccountID.ToOrionString() : AccountID.ToOrionString(),
+                                ClientCode = AccountID.ToOrionString(),
                                 ContactType = "F",
                                 ContactNo = edata.ContactDetails.FaxNumber.ToOrionString(),
                                 STD = edata.ContactDetails.FaxCode.ToOrionString(),
@@ -802,8 +802,6 @@ namespace Dravonix.Desktop.Masters
                     //Nominee
                     AddToLog(string.Format("Nominee/Gaurdian Detail"));
                     nominees = new List<Nominee>();
-                    // Dob is declared outside the loop and never reset, so a nominee with no birth
-                    // date takes the previous nominee's date.
                     DateTime? Dob = null;
                     if (edata.NomineeDetails != null && edata.NomineeDetails.Count > 0)
                     {
@@ -816,6 +814,7 @@ namespace Dravonix.Desktop.Masters
                         {
                             NST = string.Empty;
                             NCO = string.Empty;
+                            Dob = null;
                             seriah += 1;
                             var pincds = new List<PINCodeMaster>();
                             // The PIN lookup uses the nominee PIN first, then the guardian PIN.

@@ -409,7 +409,7 @@ namespace Dravonix.Desktop.Masters
                         }
 
                         client.IPVEmployee = null;
-                        client.IPVDate = Util.ToOrionDate(ArrayDetail[41]);
+                        client.IPVDate = Util.IsNullOrEmpty(ArrayDetail[41]) ? (DateTime?)null : Util.ToOrionDate(DateTime.ParseExact(ArrayDetail[41], "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture));
                         client.Citizenship = "IN";
                         client.PEP = "03";
                         // The income date is set only when an income code exists, and it is always
@@ -494,7 +494,7 @@ namespace Dravonix.Desktop.Masters
                             AddressProof = "01",
                             AddressProofRef = "XXXXXX",
                             AddressProofOther = _pOther,
-                            AddressProofDate = Util.ToOrionDate(ArrayDetail[82]),
+                            AddressProofDate = Util.IsNullOrEmpty(ArrayDetail[82]) ? (DateTime?)null : Util.ToOrionDate(DateTime.ParseExact(ArrayDetail[82], "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture)),
                             AddressProofIssuedBy = string.Empty,
                         });
                     }
@@ -551,7 +551,7 @@ namespace Dravonix.Desktop.Masters
                             AddressProof = "01",
                             AddressProofRef = "XXXXX",
                             AddressProofOther = _cOther,
-                            AddressProofDate = Util.ToOrionDate(ArrayDetail[72]),
+                            AddressProofDate = Util.IsNullOrEmpty(ArrayDetail[72]) ? (DateTime?)null : Util.ToOrionDate(DateTime.ParseExact(ArrayDetail[72], "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture)),
                             AddressProofIssuedBy = string.Empty
                         });
                     }

@@ -375,8 +375,8 @@ namespace Dravonix.Desktop.Masters
                         corcountry = "IN";
                     }
                     AddToLog(string.Format("Adding Correspondance Address"));
-                    // The city comes from the record only when the PIN master row has no city. It
-                    // is empty when the PIN was not found. The masked Aadhaar is stored as the
+                    // The city comes from the PIN master row, or from the record when that row has
+                    // no city. It is empty when the PIN was not found. The masked Aadhaar is stored as the
                     // proof reference with each X replaced by 0, so "XXXXXXXX1234" becomes
                     // "000000001234".
                     ad.Add(new AddressMaster()
@@ -388,7 +388,7 @@ namespace Dravonix.Desktop.Masters
                         AddressLine1 = data.RowList.Kyc.CORR_ADDRESS_LINE1.ToOrionString(),
                         AddressLine2 = data.RowList.Kyc.CORR_ADDRESS_LINE2.ToOrionString(),
                         AddressLine3 = data.RowList.Kyc.CORR_ADDRESS_LINE3.ToOrionString(),
-                        AddressCity = corpin == null ? string.Empty : (corpin.City.IsNullOrEmpty() ? data.RowList.Kyc.CORR_ADDRESS_CITY.ToOrionString() : string.Empty),
+                        AddressCity = corpin == null ? string.Empty : (corpin.City.IsNullOrEmpty() ? data.RowList.Kyc.CORR_ADDRESS_CITY.ToOrionString() : corpin.City),
                         District = corpin == null ? string.Empty : corpin.District,
                         AddressPincode = (data.RowList.Kyc.CORR_PIN),
                         AddressState = corstate,
@@ -429,7 +429,7 @@ namespace Dravonix.Desktop.Masters
                         AddressLine1 = data.RowList.Kyc.PFR_ADDRESS_LINE1.ToOrionString(),
                         AddressLine2 = data.RowList.Kyc.PFR_ADDRESS_LINE2.ToOrionString(),
                         AddressLine3 = data.RowList.Kyc.PFR_ADDRESS_LINE3.ToOrionString(),
-                        AddressCity = perpin == null ? string.Empty : (perpin.City.IsNullOrEmpty() ? data.RowList.Kyc.PFRADDRESS_CITY.ToOrionString() : string.Empty),
+                        AddressCity = perpin == null ? string.Empty : (perpin.City.IsNullOrEmpty() ? data.RowList.Kyc.PFRADDRESS_CITY.ToOrionString() : perpin.City),
                         District = perpin == null ? string.Empty : perpin.District,
                         AddressPincode = (data.RowList.Kyc.PFR_PIN),
                         AddressState = perstate,

@@ -218,14 +218,13 @@ namespace Dravonix.Desktop.Masters
                     }
 
                     // cmbpproof is dereferenced with Equals, so a null proof type throws once
-                    // address line 1 is present. Both the permanent and the correspondence address
-                    // read the reference from dfcproofrefno.
-                    if (data.root.clientdetail.cmbpproof.Equals("Aadhaar") && !Util.IsNullOrEmpty(data.root.clientdetail.dfcproofrefno))
+                    // address line 1 is present.
+                    if (data.root.clientdetail.cmbpproof.Equals("Aadhaar") && !Util.IsNullOrEmpty(data.root.clientdetail.dfpproofrefno))
                     {
                         // Lowercase 'x' is replaced with '0', so a masked number such as
                         // "xxxxxxxx1234" becomes "000000001234". The KYC dfuidno further down
                         // replaces uppercase "X" instead.
-                        Aadharr = data.root.clientdetail.dfcproofrefno.Replace('x', '0');
+                        Aadharr = data.root.clientdetail.dfpproofrefno.Replace('x', '0');
                     }
 
                     AddToLog(string.Format("Adding Permanent Address"));

@@ -131,9 +131,9 @@ namespace Dravonix.Desktop.Masters
             // The count is reset first, so a skip, an error status or an exception all leave it at
             // 0.
             UpdateCount[0] = 0;
-            // When the focused control's text is "ClientCodeHelpButtonEdit", the screen is
-            // refreshed and nothing is posted.
-            if (this.ActiveControl.Text == "ClientCodeHelpButtonEdit")
+            // When the focus is in the client code box, the screen is refreshed and nothing is
+            // posted.
+            if (this.ActiveControl.Name == "ClientCodeHelpButtonEdit")
             {
                 RefreshAction();
                 return;
@@ -188,9 +188,9 @@ namespace Dravonix.Desktop.Masters
                 SubBranchButtonEdit.Tag = Util.ToOrionString(kyc.SubBranchID);
                 RMButtonEdit.Tag = Util.ToOrionString(kyc.RMCode);
 
-                // This branches on the control's current EditValue, not on kyc.ClientType. Which
-                // group of tags is set depends on what the lookup holds when this is called.
-                if (Util.ToOrionString(ClientTypeLookUpEdit.EditValue) == "I")
+                // This branches on the stored client type, because the tags are set before the
+                // controls are filled with this client.
+                if (Util.ToOrionString(kyc.ClientType) == "I")
                 {
                     okycMasterControl1.FatherSpouse.Tag = Util.ToOrionString(kyc.FatherOrSpouse);
                     okycMasterControl1.FatherPrefix.Tag = Util.ToOrionString(kyc.FatherPrefix);

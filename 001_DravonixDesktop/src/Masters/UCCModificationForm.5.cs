@@ -264,7 +264,7 @@ namespace Dravonix.Desktop.Masters
                     // Rows flagged "N" that have an AccountID and document data are inserted or
                     // updated; rows with an empty Delete flag or empty AccountID are left out of
                     // both lists.
-                    List<DirectorDocument> data = directorDocuments.Where(xx => !string.IsNullOrEmpty(xx.Delete) && xx.Delete.Equals("N") && !string.IsNullOrEmpty(xx.AccountID) && !Convert.IsDBNull(xx.DocData)).ToList();
+                    List<DirectorDocument> data = directorDocuments.Where(xx => !string.IsNullOrEmpty(xx.Delete) && xx.Delete.Equals("N") && !string.IsNullOrEmpty(xx.AccountID) && xx.DocData != null).ToList();
                     // Rows flagged "Y" are deleted even without document data, since only the flag
                     // and AccountID are checked.
                     List<DirectorDocument> data2 = directorDocuments.Where(xx => !string.IsNullOrEmpty(xx.Delete) && xx.Delete.Equals("Y") && !string.IsNullOrEmpty(xx.AccountID)).ToList();

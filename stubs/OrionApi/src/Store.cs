@@ -109,6 +109,16 @@ namespace OrionApi
             var posted = body is JArray ? body.Children<JObject>().ToList() : new List<JObject> { (JObject)body };
             if (options["rows"] != null)
                 posted = (body[(string)options["rows"]] ?? new JArray()).Children<JObject>().ToList();
+            // "rename": posted field -> the field the server keeps it under.
+            if (options["rename"] is JObject rename)
+                foreach (JObject row in posted)
+                    foreach (JProperty r in rename.Properties())
+                        if (row[r.Name] != null) { row[(string)r.Value] = row[r.Name]; row.Remove(r.Name); }
+            // "copy": posted field -> another field that also gets its value.
+            if (options["copy"] is JObject copy)
+                foreach (JObject row in posted)
+                    foreach (JProperty c in copy.Properties())
+                        if (row[c.Name] != null && row[(string)c.Value] == null) row[(string)c.Value] = row[c.Name].DeepClone();
             bool delete = string.Equals(action, "D", StringComparison.OrdinalIgnoreCase);
             string[] id = options["id"] == null ? new string[0] : options["id"].Values<string>().ToArray();
             int count = 0;

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Dravonix.Desktop;
+using Dravonix.Desktop.Masters;
+using Dravonix.Desktop.Repository;
+using Dravonix.Models.Login;
+using Dravonix.Models.Security;
+using Xunit;
+
+namespace Orion.Tests
+{
+    // EKYC account opening, file tab: a SouthAsian export of two clients, one without the bank
+    // IFSC (and a MICR the bank master lacks); ProcessAction creates the other and logs the refused one.
+    [Collection("G")]
+    public class EKYCTests
+    {
+        static string Row(string code, string name, string pan, string ifsc, string micr)
+        {
+            string[] f = Enumerable.Repeat(string.Empty, 94).ToArray();
+            f[2] = "INDIVIDUAL"; f[3] = "HO"; f[4] = code; f[6] = name;
+            f[10] = "Ramesh"; f[12] = "Patil"; f[13] = "Sunita"; f[15] = "Patil";
+            f[19] = "M"; f[21] = "15 Aug 1985"; f[22] = pan;
+            f[27] = "9820011111"; f[28] = "client@example.com";
+            f[29] = "12 Marine Drive"; f[30] = "Churchgate"; f[32] = "Mumbai"; f[33] = "400001";
+            f[39] = "2"; f[40] = "1";
+            f[41] = "50100012345678"; f[42] = micr; f[43] = ifsc; f[44] = "SAVING"; f[45] = "HDFC BANK";
+            f[46] = "Fort Branch"; f[49] = "Mumbai"; f[50] = "400001";
+            return string.Join("~", f);
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void SouthAsianFileCreatesTheCompleteClientAndLogsTheOneWithoutIFSC()
+        {
+            G.BASE_ADDRESS = ApiServer.Start();
+            LoginResponse login = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
+            G.AccessToken = login.AccessToken;
+            G.LogoutDate = DateTime.Now.AddSeconds(login.ExpiresIn);
+            G.LoginUserID = login.UserName;
+            G.FirmID = "TRD01";
+            G.SoftwareType = "TRADING";
+            G.FinancialYear = "2026-2027";
+            G.AppPath = Path.Combine(Path.GetTempPath(), "ekyc-" + Guid.NewGuid().ToString("N"));
+            string file = Path.Combine(Path.GetTempPath(), "ekyc-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllLines(file, new[] { "header", Row("EK0001", "Vikram Patil", "ABCPP1234A", "HDFC0000060", "400240015"), Row("EK0002", "Meena Rao", "ABCPR1234B", "", "400999001") });
+
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                // Message boxes are closed as they appear.
+                var timer = new System.Windows.Forms.Timer() { Interval = 200 };
+                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                timer.Start();
+                try
+                {
+                    using (var form = new EKYCAccountOpenForm())
+                    {
+                        form.Show();
+                        Field<TextEdit>(form, "FilePathTextEdit").EditValue = file;
+                        form.SouthAsianShowData();
+                        Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1;
+                        form.ProcessAction();
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            Assert.Null(error);
+
+            Assert.NotNull(DB.GetClient("EK0001", "A"));
+            Assert.Null(DB.GetClient("EK0002", "A"));
+            string log = File.ReadAllText(Directory.GetFiles(G.AppPath, "*EKYCLog_*", SearchOption.AllDirectories).Single());
+            Assert.Matches(@"EK0001\s+Inserted", log);
+            Assert.Matches(@"EK0002\s+Skipped", log);
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraGrid.Views.Grid;
+using Dravonix.Desktop;
+using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Masters;
+using Dravonix.Desktop.Repository;
+using Dravonix.Models.Login;
+using Dravonix.Models.Security;
+using Xunit;
+
+namespace Orion.Tests
+{
+    // TM client master (trading firm): a client is created from its KYC header, an address is
+    // saved in its section and both come back when the client is loaded again.
+    [Collection("G")]
+    public class TMClientMasterTests
+    {
+        static void SignIn()
+        {
+            G.BASE_ADDRESS = ApiServer.Start();
+            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
+            G.AccessToken = response.AccessToken;
+            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
+            G.LoginUserID = response.UserName;
+            G.FirmID = "TRD01";
+            G.SoftwareType = "TRADING";
+            G.FinancialYear = "2026-2027";
+            G.FinancialYearDetail = DB.GetFirmYearMaster().First(xx => xx.FirmID == G.FirmID);
+            G.LoadCaches();
+        }
+
+        /// <summary>Types a new code (answering Yes to opening it), then the KYC header, and saves it from the name box.</summary>
+        static void SaveNewClient(string code, string pan)
+        {
+            using (TMClientMasterDetailForm form = new TMClientMasterDetailForm())
+            {
+                PmsScreen.Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = code;
+                form.ValidateData("TAB");
+                PmsScreen.Field<OTextEdit>(form, "PANNoTextEdit").EditValue = pan;
+                PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue = "TM CLIENT " + code;
+                PmsScreen.Field<ODateEdit>(form, "DateOfBirthEdit").EditValue = new DateTime(1988, 3, 9);
+                PmsScreen.Field<HelpButtonEdit>(form, "BranchButtonEdit").EditValue = "HO";
+                form.ActiveControl = PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit");
+                form.SaveAction();
+            }
+        }
+
+        [Fact]
+        public void NewClientIsSavedWithAnAddressThenReloaded()
+        {
+            SignIn();
+            Assert.Contains("1 Record Added Or Updated.", PmsScreen.Run(() => SaveNewClient("TM0101", "ABCTM0101K")));
+
+            List<string> address = PmsScreen.Run(() =>
+            {
+                using (TMClientMasterDetailForm form = new TMClientMasterDetailForm("TM0101"))
+                {
+                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
+                    GridView view = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
+                    view.AddNewRow();
+                    foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "9 MG ROAD" }, { "AddressPincode", "560001" }, { "AddressState", "KA" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
+                        view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
+                    view.UpdateCurrentRow();
+                    form.SaveAction();
+                }
+            });
+            Assert.Contains("1 Record Affected.", address);
+
+            string name = null;
+            DataTable rows = null;
+            PmsScreen.Run(() =>
+            {
+                using (TMClientMasterDetailForm form = new TMClientMasterDetailForm("TM0101"))
+                {
+                    name = Convert.ToString(PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
+                    rows = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridControl.DataSource as DataTable;
+                }
+            });
+            Assert.Equal("TM CLIENT TM0101", name);
+            Assert.Equal("9 MG ROAD", rows.Rows.Cast<DataRow>().Single()["AddressLine1"]);
+        }
+
+        [Fact]
+        public void KYCWithoutPANIsRefusedWithTheValidatorsMessage()
+        {
+            SignIn();
+            List<string> messages = PmsScreen.Run(() => SaveNewClient("TM0102", string.Empty));
+            Assert.Contains(messages, xx => xx.Contains("'Pan No' must not be empty."));
+            Assert.Empty(DB.GetClientHelp(string.Empty, "TM0102"));
+        }
+    }
+}

@@ -25,6 +25,7 @@ namespace Dravonix.Desktop
             this.ExitSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             this.ImportSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             this.LogViewSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.ProcessSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.SkinComboBoxEdit = new DevExpress.XtraEditors.ComboBoxEdit();
             this.MenuAccordionControl = new DevExpress.XtraBars.Navigation.AccordionControl();
@@ -44,6 +45,7 @@ namespace Dravonix.Desktop
             this.ToolPanelControl.Controls.Add(this.ExitSimpleButton);
             this.ToolPanelControl.Controls.Add(this.ImportSimpleButton);
             this.ToolPanelControl.Controls.Add(this.LogViewSimpleButton);
+            this.ToolPanelControl.Controls.Add(this.ProcessSimpleButton);
             this.ToolPanelControl.Controls.Add(this.labelControl1);
             this.ToolPanelControl.Controls.Add(this.SkinComboBoxEdit);
             this.ToolPanelControl.Dock = System.Windows.Forms.DockStyle.Top;
@@ -113,6 +115,14 @@ namespace Dravonix.Desktop
             this.LogViewSimpleButton.Text = "Log View";
             this.LogViewSimpleButton.Click += new System.EventHandler(this.LogViewSimpleButton_Click);
             // 
+            // ProcessSimpleButton
+            // 
+            this.ProcessSimpleButton.Location = new System.Drawing.Point(1072, 6);
+            this.ProcessSimpleButton.Name = "ProcessSimpleButton";
+            this.ProcessSimpleButton.Size = new System.Drawing.Size(80, 28);
+            this.ProcessSimpleButton.Text = "Process";
+            this.ProcessSimpleButton.Click += new System.EventHandler(this.ProcessSimpleButton_Click);
+            // 
             // labelControl1
             // 
             this.labelControl1.Location = new System.Drawing.Point(460, 12);
@@ -178,6 +188,7 @@ namespace Dravonix.Desktop
         private DevExpress.XtraEditors.SimpleButton ExitSimpleButton;
         private DevExpress.XtraEditors.SimpleButton ImportSimpleButton;
         private DevExpress.XtraEditors.SimpleButton LogViewSimpleButton;
+        private DevExpress.XtraEditors.SimpleButton ProcessSimpleButton;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit SkinComboBoxEdit;
         private DevExpress.XtraBars.Navigation.AccordionControl MenuAccordionControl;

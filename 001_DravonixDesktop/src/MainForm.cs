@@ -98,6 +98,11 @@ namespace Dravonix.Desktop
             RunAction("LogViewAction");
         }
 
+        private void ProcessSimpleButton_Click(object sender, EventArgs e)
+        {
+            RunAction("ProcessAction");
+        }
+
         /// <summary>
         /// The chosen theme is kept by the program's StyleChanged handler.
         /// </summary>

@@ -13,6 +13,14 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     /// <summary>Format of a displayed value: FormatString applied through string.Format.</summary>
+    public static class Guard
+    {
+        public static void ArgumentNotNull(object value, string name)
+        {
+            if (value == null) throw new System.ArgumentNullException(name);
+        }
+    }
+
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }

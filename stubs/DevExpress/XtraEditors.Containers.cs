@@ -150,6 +150,9 @@ namespace DevExpress.XtraEditors
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); PerformLayout(); }
 
+        /// <summary>Lays the panels out once shown: a layout asked for while layout was suspended (ResumeLayout(false)) has not run yet.</summary>
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); PerformLayout(); }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -96,6 +96,14 @@ namespace DevExpress.XtraGrid
             GridView v = mainView as GridView;
             if (v != null && !Enabled) v.HideEditor();
         }
+
+        /// <summary>Focus leaves the grid (e.g. for a toolbar button): the open editor is posted and the focused row's edit ended.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            GridView v = mainView as GridView;
+            if (v != null) v.CommitOnLeave();
+        }
     }
 
     /// <summary>The views of a grid (the designer adds its views here).</summary>
@@ -790,6 +798,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             return true;
         }
 
+        /// <summary>Focus has left the grid: posts the open editor, then ends the focused row's edit through ValidateRow (a refused value or row stays pending).</summary>
+        internal void CommitOnLeave()
+        {
+            if (activeEditor != null)
+            {
+                if (!PostEditor()) return;
+                HideEditor();
+            }
+            if (rowModified) UpdateCurrentRow();
+        }
+
         /// <summary>Drops the focused row's pending changes (a new row is removed).</summary>
         void CancelUpdateCurrentRow()
         {
@@ -882,26 +901,32 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool PostEditor()
         {
             if (activeEditor == null || !editorModified) return true;
-            BaseContainerValidateEditorEventArgs e = new BaseContainerValidateEditorEventArgs(activeEditor.EditValue);
+            BaseEdit editor = activeEditor;
+            GridColumn column = editorColumn;
+            int rowHandle = editorRowHandle;
+            BaseContainerValidateEditorEventArgs e = new BaseContainerValidateEditorEventArgs(editor.EditValue);
+            // A handler that moves the focused cell closes the editor again; that inner close posts nothing.
+            editorModified = false;
             ValidatingEditor?.Invoke(this, e);
             if (!e.Valid)
             {
-                activeEditor.ErrorText = e.ErrorText;
-                if (!string.IsNullOrEmpty(e.ErrorText) && activeEditor.IsHandleCreated) errorTip.Show(e.ErrorText, activeEditor, 0, activeEditor.Height, 3000);
+                editorModified = editor == activeEditor;
+                editor.ErrorText = e.ErrorText;
+                if (!string.IsNullOrEmpty(e.ErrorText) && editor.IsHandleCreated) errorTip.Show(e.ErrorText, editor, 0, editor.Height, 3000);
                 return false;
             }
             try
             {
-                SetCellValue(editorRowHandle, editorColumn.FieldName, editorColumn, e.Value);
+                SetCellValue(rowHandle, column.FieldName, column, e.Value);
             }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is InvalidCastException)
             {
-                activeEditor.ErrorText = "Invalid value";
-                if (activeEditor.IsHandleCreated) errorTip.Show(activeEditor.ErrorText, activeEditor, 0, activeEditor.Height, 3000);
+                editorModified = editor == activeEditor;
+                editor.ErrorText = "Invalid value";
+                if (editor.IsHandleCreated) errorTip.Show(editor.ErrorText, editor, 0, editor.Height, 3000);
                 return false;
             }
-            activeEditor.ErrorText = null;
-            editorModified = false;
+            editor.ErrorText = null;
             return true;
         }
 

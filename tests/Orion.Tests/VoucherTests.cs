@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -8,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using Dravonix;
 using Dravonix.Desktop;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Financial;
@@ -79,10 +77,10 @@ namespace Orion.Tests
 
         /// <summary>
         /// Keys a cell of the focused line as the grid's editor does: the screen's ValidatingEditor
-        /// checks the value, then it is written to the cell. A code cell is looked up first, as its
-        /// help editor does.
+        /// checks the value, then it is written to the cell (the refusal's text is returned). A code
+        /// cell is looked up first, as its help editor does.
         /// </summary>
-        static bool Key(Form form, string field, object value)
+        static string Key(Form form, string field, object value)
         {
             GridView view = Field<GridView>(form, "gridView1");
             if (field == "AccountID")
@@ -92,7 +90,7 @@ namespace Orion.Tests
             form.GetType().GetMethod("GridView1_ValidatingEditor", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { view, e });
             if (e.Valid)
                 view.SetRowCellValue(view.FocusedRowHandle, field, e.Value);
-            return e.Valid;
+            return e.Valid ? null : e.ErrorText;
         }
 
         static void AddLine(Form form, string account, string dcFlag, double amount)
@@ -138,6 +136,36 @@ namespace Orion.Tests
             List<Voucher> lines = DB.GetVoucherDetail("JV", null, null, string.Empty, string.Empty, bill);
             Assert.Equal(new[] { "C0001 D 1500", "C0002 C 1500" }, lines.Select(xx => xx.AccountID + " " + xx.DCFlag + " " + xx.Amount).ToArray());
             Assert.Single(lines.Select(xx => xx.TokenNo).Distinct());
+        }
+
+        /// <summary>
+        /// A journal line: a closed account is refused; the line's TDS taxable value is its amount
+        /// (the tax deducted) grossed up by the TDS percentage.
+        /// </summary>
+        [Theory]
+        [InlineData("C0001", null, 10000.0)]
+        [InlineData("C0009", "Account Status is Closed or Registered", null)]
+        public void JournalLineChecksTheAccountAndGrossesUpTDS(string account, string refusal, double? taxable)
+        {
+            SignIn("TRD01");
+            string error = null;
+            object value = null;
+            Run(() =>
+            {
+                using (VoucherEntryForm form = new VoucherEntryForm())
+                {
+                    Field<LookUpEdit>(form, "VoucherTypeLookUpEdit").EditValue = "JV";
+                    form.AddRowAction();
+                    error = Key(form, "AccountID", account);
+                    Field<GridView>(form, "gridView1").SetRowCellValue(0, "TDSPercentage", 2.0);
+                    Key(form, "Amount", 200.0);
+                    value = Field<GridView>(form, "gridView1").GetRowCellValue(0, "TDSTaxableValue");
+                }
+            });
+
+            Assert.Equal(refusal, error);
+            if (refusal == null)
+                Assert.Equal(taxable, Convert.ToDouble(value));
         }
 
         [Theory]

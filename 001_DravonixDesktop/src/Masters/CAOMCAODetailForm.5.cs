@@ -122,10 +122,10 @@ namespace Dravonix.Desktop.Masters
             IncomeHistoryPopupContainerEdit.Properties.PopupControl = pcc;
             IncomeHistoryPopupContainerEdit.Properties.PopupFormSize = new System.Drawing.Size(800, 300);
             IncomeHistoryPopupContainerEdit.Name = "IncomeHistoryPopupContainerEdit";
-            IncomeHistoryPopupContainerEdit.Location = new System.Drawing.Point(596, 75);
+            IncomeHistoryPopupContainerEdit.Location = new System.Drawing.Point(440, 75);
             IncomeHistoryPopupContainerEdit.Size = new System.Drawing.Size(162, 20);
             IncomeHistoryPopupContainerEdit.EditValue = "Income History";
-            MainDetailGroup.Controls.Add(IncomeHistoryPopupContainerEdit);
+            groupControl1.Controls.Add(IncomeHistoryPopupContainerEdit);
             IncomeHistoryPopupContainerEdit.Enter += IncomeHistoryPopupContainerEdit_Enter;
 
             RefreshAction();

@@ -173,7 +173,7 @@ namespace Dravonix.Desktop.Masters
             ocdslOtherHolding1.OtherHoldingGridControl.DataSource = null;
             oClientBrokOfficeDetail1.RefresAction();
             ocdslboProductMasterControl1.RefreshAction();
-            ocdslPictureEdit1.Signature.Image = null;
+            ocdslPictureEdit1.RefreshAction();
             POADetailGridControl.DataSource = null;
             AuthGridControl.DataSource = null;
             BOUCCLinkingGridControl.DataSource = null;

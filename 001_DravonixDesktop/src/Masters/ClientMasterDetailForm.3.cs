@@ -228,7 +228,6 @@ public partial class ClientMasterDetailForm : XtraForm
             // Get the data source as a DataTable
             // The row being typed is posted to the table first, as the nominee save does.
             G.UpdateGrid(oAddressDynamic1.AddressGridControl);
-            Logger.Log("TEMPDEBUG rows " + ((oAddressDynamic1.AddressGridControl.DataSource as DataTable)?.Rows.Count) + " changes " + ((oAddressDynamic1.AddressGridControl.DataSource as DataTable)?.GetChanges()?.Rows.Count));
             if (oAddressDynamic1.AddressGridControl.DataSource is not DataTable dt || dt.Rows.Count <= 0)
                 return;
 

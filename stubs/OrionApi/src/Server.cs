@@ -66,6 +66,8 @@ namespace OrionApi
                 }
                 if (Store.IsVoucherRoute(route, action))
                     result = store.Voucher(route, action, Query(ctx.Request), verb == "POST" ? JsonConvert.DeserializeObject<JToken>(Body(ctx.Request), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }) : null, firm, orionAction);
+                else if (Store.IsBulkRoute(route, action) && verb == "POST")
+                    result = store.Bulk(route, JsonConvert.DeserializeObject<JToken>(Body(ctx.Request), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }), firm);
                 else if (route.Equals("Security/UserRoles", StringComparison.OrdinalIgnoreCase) && action == "Get")
                     result = store.RolesOf(user);
                 else if (action == "Get" && verb == "GET")

@@ -1,3 +1,5 @@
+// Stand-in for the document scanner the voucher screens call: there is no scanner device here, so it
+// lets the user choose an image or PDF file and holds its bytes.
 using System;
 using System.Drawing;
 using System.IO;

@@ -251,9 +251,8 @@ namespace Dravonix.Desktop.Masters
         {
             // Reset first, so any early return or failure leaves the count at zero.
             UpdateCount[0] = 0;
-            // This compares the active control's Text, not its Name, with this string. On a match
-            // the form refreshes and nothing is saved.
-            if (ActiveControl.Text == "ClientCodeHelpButtonEdit")
+            // When the focus is in the client code box, the form refreshes and nothing is saved.
+            if (ActiveControl?.Name == "ClientCodeHelpButtonEdit")
             {
                 RefreshAction();
                 return;

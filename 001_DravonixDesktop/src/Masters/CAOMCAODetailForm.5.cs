@@ -360,6 +360,7 @@ namespace Dravonix.Desktop.Masters
             try
             {
                 ClientKYCMaster master = ClientMasterControlToObject();
+                master.FormNo = FormNoTextEdit.EditValue.ToOrionString();
                 if (string.IsNullOrEmpty(master.ClientCode) || Util.IsNullOrEmpty(FormNoTextEdit.EditValue))
                 {
                     OrionMessageBox.Show("Client Code And Form No Can't Be Empty");

@@ -151,6 +151,10 @@ namespace OrionApi
                         count += removed;
                         continue;
                     }
+                    // "today": fields the server fills with the day's date on a new row that leaves them empty.
+                    if (removed == 0 && options["today"] is JArray today)
+                        foreach (string f in today.Values<string>())
+                            if (row[f] == null || row[f].Type == JTokenType.Null) row[f] = DateTime.Today.ToString("yyyy-MM-ddT00:00:00");
                     rows.Add(row);
                     count++;
                 }

@@ -133,7 +133,7 @@ namespace Dravonix.Desktop.Masters
             UpdateCount[0] = 0;
             // When the focus is in the client code box, the screen is refreshed and nothing is
             // posted.
-            if (this.ActiveControl.Name == "ClientCodeHelpButtonEdit")
+            if (this.ActiveControl?.Name == "ClientCodeHelpButtonEdit")
             {
                 RefreshAction();
                 return;

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Orion.Tests
 {
-    /// <summary>Signs in to the PMS firm and runs screen steps on a UI thread, reading (and answering Yes to) the message boxes they show.</summary>
+    /// <summary>Signs in to the PMS firm and runs screen steps on a UI thread, reading (and closing) the message boxes they show.</summary>
     static class PmsScreen
     {
         public static void SignIn()
@@ -39,32 +39,7 @@ namespace Orion.Tests
 
         public static List<string> Run(Action steps)
         {
-            List<string> messages = new List<string>();
-            Exception error = null;
-            Thread thread = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                        Button yes = form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
-                        if (yes != null) yes.PerformClick(); else form.Close();
-                    }
-                };
-                timer.Start();
-                try { steps(); }
-                catch (Exception ex) { error = ex; }
-                timer.Stop();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null)
-                throw error;
-            return messages;
+            return UiThread.Run(steps, false);
         }
     }
 

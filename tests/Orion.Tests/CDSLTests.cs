@@ -40,31 +40,7 @@ namespace Orion.Tests
         /// </summary>
         static List<string> Run(Action action)
         {
-            List<string> messages = new List<string>();
-            Exception error = null;
-            Thread thread = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                try { action(); }
-                catch (Exception ex) { error = ex; }
-                timer.Stop();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null)
-                throw error;
-            return messages;
+            return UiThread.Run(action, false);
         }
 
         static T Field<T>(object form, string name)

@@ -43,31 +43,7 @@ namespace Orion.Tests
         /// <summary>Runs the steps on a UI thread; the message boxes they show are read and closed.</summary>
         static List<string> Run(Action steps)
         {
-            List<string> messages = new List<string>();
-            Exception error = null;
-            Thread thread = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                try { steps(); }
-                catch (Exception ex) { error = ex; }
-                timer.Stop();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null)
-                throw error;
-            return messages;
+            return UiThread.Run(steps, false);
         }
 
         /// <summary>

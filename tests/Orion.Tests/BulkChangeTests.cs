@@ -21,14 +21,8 @@ namespace Orion.Tests
     {
         public static void SignIn()
         {
-            G.BASE_ADDRESS = ApiServer.Start();
-            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
-            G.AccessToken = response.AccessToken;
-            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
-            G.LoginUserID = response.UserName;
-            G.FirmID = "PMS01";
+            Session.SignIn("admin", "admin123", "PMS01");
             G.SoftwareType = "PMS";
-            G.FinancialYear = "2026-2027";
             G.LoadCaches();
         }
 

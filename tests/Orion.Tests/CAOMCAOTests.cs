@@ -25,15 +25,9 @@ namespace Orion.Tests
     {
         static void SignIn()
         {
-            G.BASE_ADDRESS = ApiServer.Start();
-            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
-            G.AccessToken = response.AccessToken;
-            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
-            G.LoginUserID = response.UserName;
+            Session.SignIn("admin", "admin123", "TRD01");
             G.LoginUserProfile = new OrionUser() { UserName = G.LoginUserID };
-            G.FirmID = "TRD01";
             G.SoftwareType = "TRADING";
-            G.FinancialYear = "2026-2027";
             G.FinancialYearDetail = DB.GetFirmYearMaster().First(xx => xx.FirmID == G.FirmID);
             G.LoadCaches();
         }

@@ -43,14 +43,8 @@ namespace Orion.Tests
         [Fact]
         public void SouthAsianFileCreatesTheCompleteClientAndLogsTheOneWithoutIFSC()
         {
-            G.BASE_ADDRESS = ApiServer.Start();
-            LoginResponse login = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
-            G.AccessToken = login.AccessToken;
-            G.LogoutDate = DateTime.Now.AddSeconds(login.ExpiresIn);
-            G.LoginUserID = login.UserName;
-            G.FirmID = "TRD01";
+            Session.SignIn("admin", "admin123", "TRD01");
             G.SoftwareType = "TRADING";
-            G.FinancialYear = "2026-2027";
             G.AppPath = Path.Combine(Path.GetTempPath(), "ekyc-" + Guid.NewGuid().ToString("N"));
             string file = Path.Combine(Path.GetTempPath(), "ekyc-" + Guid.NewGuid().ToString("N") + ".csv");
             File.WriteAllLines(file, new[] { "header", Row("EK0001", "Vikram Patil", "ABCPP1234A", "HDFC0000060", "400240015"), Row("EK0002", "Meena Rao", "ABCPR1234B", "", "400999001") });

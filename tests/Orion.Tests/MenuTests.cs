@@ -17,14 +17,8 @@ namespace Orion.Tests
     {
         static void SignIn(string user, string password)
         {
-            G.BASE_ADDRESS = ApiServer.Start();
-            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = user, Password = password, Grant_type = "password" });
-            G.AccessToken = response.AccessToken;
-            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
-            G.LoginUserID = user;
-            G.FirmID = "NSDL01";
+            Session.SignIn(user, password, "NSDL01");
             G.SoftwareType = "NSDL";
-            G.FinancialYear = "2026-2027";
             G.LoadCaches();
         }
 

@@ -28,13 +28,7 @@ namespace Orion.Tests
 
         static void SignIn()
         {
-            G.BASE_ADDRESS = ApiServer.Start();
-            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
-            G.AccessToken = response.AccessToken;
-            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
-            G.LoginUserID = response.UserName;
-            G.FirmID = "NSDL01";
-            G.FinancialYear = "2026-2027";
+            Session.SignIn("admin", "admin123", "NSDL01");
             G.LoadCaches();
         }
 

@@ -26,15 +26,9 @@ namespace Orion.Tests
     {
         static void SignIn(string firm)
         {
-            G.BASE_ADDRESS = ApiServer.Start();
-            LoginResponse response = DB.GetToken(new LoginRequest() { UserName = "admin", Password = "admin123", Grant_type = "password" });
-            G.AccessToken = response.AccessToken;
-            G.LogoutDate = DateTime.Now.AddSeconds(response.ExpiresIn);
-            G.LoginUserID = response.UserName;
-            G.FirmID = firm;
+            Session.SignIn("admin", "admin123", firm);
             G.FirmMasterDetail = DB.GetFirmMaster().First(xx => xx.FirmID == firm);
             G.SoftwareType = G.FirmMasterDetail.SoftwareType;
-            G.FinancialYear = "2026-2027";
             G.FinancialYearDetail = DB.GetFirmYearMaster().First();
             G.LoadCaches();
         }

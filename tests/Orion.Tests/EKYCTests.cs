@@ -49,31 +49,18 @@ namespace Orion.Tests
             string file = Path.Combine(Path.GetTempPath(), "ekyc-" + Guid.NewGuid().ToString("N") + ".csv");
             File.WriteAllLines(file, new[] { "header", Row("EK0001", "Vikram Patil", "ABCPP1234A", "HDFC0000060", "400240015"), Row("EK0002", "Meena Rao", "ABCPR1234B", "", "400999001") });
 
-            Exception error = null;
-            var thread = new Thread(() =>
+            // Message boxes are closed as they appear.
+            UiThread.Run(() =>
             {
-                // Message boxes are closed as they appear.
-                var timer = new System.Windows.Forms.Timer() { Interval = 200 };
-                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-                timer.Start();
-                try
+                using (var form = new EKYCAccountOpenForm())
                 {
-                    using (var form = new EKYCAccountOpenForm())
-                    {
-                        form.Show();
-                        Field<TextEdit>(form, "FilePathTextEdit").EditValue = file;
-                        form.SouthAsianShowData();
-                        Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1;
-                        form.ProcessAction();
-                    }
+                    form.Show();
+                    Field<TextEdit>(form, "FilePathTextEdit").EditValue = file;
+                    form.SouthAsianShowData();
+                    Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1;
+                    form.ProcessAction();
                 }
-                catch (Exception ex) { error = ex; }
-                timer.Stop();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            Assert.Null(error);
+            }, false);
 
             Assert.NotNull(DB.GetClient("EK0001", "A"));
             Assert.Null(DB.GetClient("EK0002", "A"));

@@ -126,7 +126,7 @@ namespace DevExpress.XtraEditors
             if (owner != null && popupForm.Owner != owner)
             {
                 popupForm.Owner = owner;
-                owner.Deactivate += (s, e) => BeginInvoke((MethodInvoker)(() => { if (IsPopupOpen && Form.ActiveForm != popupForm) CancelPopup(); }));
+                owner.Deactivate += (s, e) => { if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (IsPopupOpen && Form.ActiveForm != popupForm) CancelPopup(); })); };
             }
             popupForm.Activating = FocusPopup;
             popupForm.Show();

@@ -13,7 +13,8 @@ using Xunit;
 namespace Orion.Tests
 {
     // PMS client master: a client is created from its KYC header, an address is saved in its
-    // section and both come back when the client is loaded again.
+    // section, then a proof reference typed above its grid, and all come back when the client is
+    // loaded again.
     [Collection("G")]
     public class PMClientMasterTests
     {
@@ -54,6 +55,19 @@ namespace Orion.Tests
             });
             Assert.Contains("1 Record Affected.", address);
 
+            // A proof reference typed into the entry box above the grid is in the row that Save posts.
+            Assert.Contains("1 Record Affected.", PmsScreen.Run(() =>
+            {
+                using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("PM0101"))
+                {
+                    form.Show();
+                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
+                    PmsScreen.Field<OAddress>(form, "oAddressDynamic1").ProofRefNoText.EditValue = "PMREF0101";
+                    form.SaveAction();
+                }
+            }));
+
             string name = null;
             DataTable rows = null;
             PmsScreen.Run(() =>
@@ -66,6 +80,7 @@ namespace Orion.Tests
             });
             Assert.Equal("PMS CLIENT PM0101", name);
             Assert.Equal("4 FC ROAD", rows.Rows.Cast<DataRow>().Single()["AddressLine1"]);
+            Assert.Equal("PMREF0101", rows.Rows.Cast<DataRow>().Single()["AddressProofRef"]);
             // A client saved for the first time gets the firm's segments.
             Assert.NotEmpty(DB.GetAdvClientMasterDetail("PM0101", "A").segmentDetail);
         }

@@ -16,7 +16,8 @@ using Xunit;
 namespace Orion.Tests
 {
     // TM client master (trading firm): a client is created from its KYC header, an address is
-    // saved in its section and both come back when the client is loaded again.
+    // saved in its section, then a proof reference typed above its grid, and all come back when the
+    // client is loaded again.
     [Collection("G")]
     public class TMClientMasterTests
     {
@@ -66,6 +67,18 @@ namespace Orion.Tests
             });
             Assert.Contains("1 Record Affected.", address);
 
+            // A proof reference typed into the entry box above the grid is in the row that Save posts.
+            Assert.Contains("1 Record Affected.", PmsScreen.Run(() =>
+            {
+                using (TMClientMasterDetailForm form = new TMClientMasterDetailForm("TM0101"))
+                {
+                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
+                    PmsScreen.Field<OAddress>(form, "oAddressDynamic1").ProofRefNoText.EditValue = "TMREF0101";
+                    form.SaveAction();
+                }
+            }));
+
             string name = null;
             DataTable rows = null;
             PmsScreen.Run(() =>
@@ -78,6 +91,7 @@ namespace Orion.Tests
             });
             Assert.Equal("TM CLIENT TM0101", name);
             Assert.Equal("9 MG ROAD", rows.Rows.Cast<DataRow>().Single()["AddressLine1"]);
+            Assert.Equal("TMREF0101", rows.Rows.Cast<DataRow>().Single()["AddressProofRef"]);
         }
 
         [Fact]

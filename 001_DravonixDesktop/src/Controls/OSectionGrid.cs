@@ -82,6 +82,7 @@ namespace Dravonix.Desktop.Controls
                 if (!Equals(row[field], value))
                 {
                     view.SetRowCellValue(view.FocusedRowHandle, field, value);
+                    view.UpdateCurrentRow();
                 }
             };
         }

@@ -106,6 +106,40 @@ namespace Orion.Tests
             Assert.Equal("7 PARK STREET", row["AddressLine1"]);
         }
 
+        [Fact]
+        public void NewClientsSegmentIsSavedThenReloaded()
+        {
+            SignIn("admin", "admin123");
+            Assert.Contains("1 Record Added Or Updated.", Run(() => SaveNewClient("N0004", "ABCPN4567Q")));
+            List<string> saved = Run(() =>
+            {
+                using (ClientMasterDetailForm form = new ClientMasterDetailForm("N0004"))
+                {
+                    Open(form, "ExchangeAccordionControlElement");
+                    OClientExchange exchange = Field<OClientExchange>(form, "oClientExchange1");
+                    exchange.GridView1.AddNewRow();
+                    exchange.GridView1.SetRowCellValue(exchange.GridView1.FocusedRowHandle, "ExchangeID", "NSE");
+                    form.SaveAction();
+                    exchange.GridView2.AddNewRow();
+                    exchange.GridView2.SetRowCellValue(exchange.GridView2.FocusedRowHandle, "SegmentID", "CAP");
+                    form.SaveAction();
+                }
+            });
+            Assert.Contains("1 Exchange Record Added Or Updated.", saved);
+            Assert.Contains("1 Segment Record Added Or Updated.", saved);
+
+            DataTable rows = null;
+            Run(() =>
+            {
+                using (ClientMasterDetailForm form = new ClientMasterDetailForm("N0004"))
+                    rows = Field<OClientExchange>(form, "oClientExchange1").GridControl2.DataSource as DataTable;
+            });
+            DataRow row = rows.Rows.Cast<DataRow>().Single();
+            Assert.Equal("N0004", row["ClientCode"]);
+            Assert.Equal("NSE", row["ExchangeID"]);
+            Assert.Equal("CAP", row["SegmentID"]);
+        }
+
         static string Util(object value) { return Convert.ToString(value); }
 
         [Fact]

@@ -111,13 +111,13 @@ namespace Dravonix.Desktop.Controls
             this.ResumeLayout(false);
         }
 
-        /// <summary>Takes the segment edits into LocalData, then shows the segments of the newly focused exchange.</summary>
+        /// <summary>Takes the segment edits into LocalData (an empty one while the client has no segments), then shows the segments of the newly focused exchange.</summary>
         private void GridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             UpdateData();
             if (LocalData == null)
             {
-                return;
+                LocalData = new List<ClientSegmentMaster>().ToDataTable();
             }
             string exchange = GridView1.GetFocusedRowCellValue("ExchangeID").ToOrionString();
             DataTable segments = LocalData.Clone();

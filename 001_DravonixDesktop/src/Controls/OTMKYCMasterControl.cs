@@ -192,7 +192,7 @@ namespace Dravonix.Desktop.Controls
             NonIndividualGroup.Visible = ClientType != "I";
         }
 
-        /// <summary>Clears every field and shows the individual ones again.</summary>
+        /// <summary>Clears every field and sets the individual defaults; the shown set stays that of the form's client type.</summary>
         public void RefreshControl()
         {
             OSectionGrid.Clear(FatherSpouse, FatherPrefix, FatherName, MotherPrefix, MotherName, MaidenPrefix,
@@ -201,7 +201,14 @@ namespace Dravonix.Desktop.Controls
                 PEP, DOC, IncorporationPlace, CINNo, RegNo, RegnDate, RegnPlace, RegnAuthority,
                 IPVCode2, IPVDate2, IDProof2, IDProofRef2, IDProofExpDate2, AnnualIncome,
                 AnnualIncomeDate, Networth, NetworthDate, SebiRegNo);
-            SetClientType("I");
+            FatherSpouse.EditValue = "F";
+            Gender.EditValue = "M";
+            MaritalStatus.EditValue = "M";
+            ResidentialStatus.EditValue = "RI";
+            Citizenship.EditValue = "IN";
+            Occupation.EditValue = "02";
+            IDProof.EditValue = "03";
+            PEP.EditValue = "03";
         }
     }
 }

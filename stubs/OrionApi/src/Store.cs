@@ -142,6 +142,7 @@ namespace OrionApi
                     {
                         foreach (JProperty p in row.Properties().Where(p => p.Value.Type != JTokenType.Null))
                             old[p.Name] = p.Value.DeepClone();
+                        Blank(old);
                         count++;
                         continue;
                     }
@@ -155,11 +156,19 @@ namespace OrionApi
                     if (removed == 0 && options["today"] is JArray today)
                         foreach (string f in today.Values<string>())
                             if (row[f] == null || row[f].Type == JTokenType.Null) row[f] = DateTime.Today.ToString("yyyy-MM-ddT00:00:00");
+                    Blank(row);
                     rows.Add(row);
                     count++;
                 }
             }
             return count;
+        }
+
+        /// <summary>An empty text is kept as no value (null): the screens compare an emptied field with null.</summary>
+        static void Blank(JObject row)
+        {
+            foreach (JProperty p in row.Properties().Where(p => p.Value.Type == JTokenType.String && (string)p.Value == string.Empty).ToList())
+                p.Value = JValue.CreateNull();
         }
 
         /// <summary>Removes the rows that the query matches and returns how many.</summary>

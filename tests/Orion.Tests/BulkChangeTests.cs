@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Dravonix.Desktop;
 using Dravonix.Desktop.Controls;
+using Dravonix.Desktop.Masters;
 using Dravonix.Desktop.Repository;
 using Dravonix.Desktop.Utilities;
 using Dravonix.Models.Login;
@@ -68,6 +69,42 @@ namespace Orion.Tests
 
             Assert.Contains("3 Record Affected." + Environment.NewLine + "Client Not Found: XX999", messages);
             Assert.All(new[] { "C0002", "C0003", "C0004" }, code => Assert.Equal("RM01", DB.GetAdvClientMasterDetail(code, "A").kycDetail.Single().RMCode));
+        }
+
+        [Fact]
+        public void RiskCategoryIsAppliedToTheListedClientsAndShowsInTheClientMaster()
+        {
+            PmsScreen.SignIn();
+            List<string> messages = Apply("xtraTabPage5", form =>
+            {
+                PmsScreen.Field<LookUpEdit>(form, "RiskCategoryLookUpEdit").EditValue = "H";
+                PmsScreen.Field<MemoEdit>(form, "RiskCategoryClientCodeMemoEdit").EditValue = "C0001\r\nC0003\r\nXX999";
+            });
+
+            Assert.Contains("2 Record Affected." + Environment.NewLine + "Client Not Found: XX999", messages);
+            List<object> shown = new List<object>();
+            PmsScreen.Run(() =>
+            {
+                foreach (string code in new[] { "C0001", "C0003" })
+                    using (PMClientMasterDetailForm form = new PMClientMasterDetailForm(code))
+                        shown.Add(PmsScreen.Field<OClientBrokOfficeDetail>(form, "oClientBrokOfficeDetail1").RiskCategory.EditValue);
+            });
+            Assert.Equal(new object[] { "H", "H" }, shown);
+        }
+
+        [Fact]
+        public void InterestSlabIsMappedToTheListedClients()
+        {
+            PmsScreen.SignIn();
+            List<string> messages = Apply("xtraTabPage6", form =>
+            {
+                PmsScreen.Field<HelpButtonEdit>(form, "InterestSlabHelpButtonEdit").EditValue = "INT01";
+                PmsScreen.Field<DateEdit>(form, "InterestSlabStartDateEdit").EditValue = DateTime.Today;
+                PmsScreen.Field<MemoEdit>(form, "InterestSlabClientCodeMemoEdit").EditValue = "C0002\r\nC0004";
+            });
+
+            Assert.Contains("2 Record Affected.", messages);
+            Assert.Equal(new[] { "C0002 CLIENT INT01", "C0004 CLIENT INT01" }, DB.GetInterestSlabMapping().Select(xx => xx.AccountID + " " + xx.AccountType + " " + xx.SlabID).ToArray());
         }
 
         [Fact]

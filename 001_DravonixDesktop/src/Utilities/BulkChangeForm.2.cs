@@ -2,6 +2,7 @@ namespace Dravonix.Desktop.Utilities
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraTab;
+    using Dravonix.Desktop.API;
     using Dravonix.Desktop.Repository;
     using Dravonix.Models;
     using Dravonix.Models.Masters;
@@ -56,11 +57,13 @@ namespace Dravonix.Desktop.Utilities
                 {
                     this.ApplyIntroducer();
                 }
-                else
+                else if (page == this.xtraTabPage5)
                 {
-                    // The risk category (client back office detail) and the interest slab mapping
-                    // have no request in the repository that saves them.
-                    OrionMessageBox.Show(page.Text + " can't be applied: this program has no request that saves it.");
+                    this.ApplyRiskCategory();
+                }
+                else if (page == this.xtraTabPage6)
+                {
+                    this.ApplyInterestSlab();
                 }
             }
             catch (Exception exception)
@@ -315,6 +318,66 @@ namespace Dravonix.Desktop.Utilities
             }
             known.ForEach(code => this.tbl.Rows.Add(new object[] { code, "Updated" }));
             this.ShowLog(this.memoEdit6, count);
+        }
+
+        /// <summary>
+        /// The risk category is a field of the client's back office detail: each one is read,
+        /// changed and posted back, as the client master saves it. A client without that detail
+        /// is left as it is.
+        /// </summary>
+        private void ApplyRiskCategory()
+        {
+            if (Util.IsNullOrEmpty(this.RiskCategoryLookUpEdit.EditValue))
+            {
+                OrionMessageBox.Show("Risk Category Can't Be Empty");
+                return;
+            }
+            if (this.ClientCodes(this.RiskCategoryClientCodeMemoEdit).Count == 0)
+            {
+                OrionMessageBox.Show("Enter The Client Codes");
+                return;
+            }
+            this.NewLog();
+            decimal count = 0;
+            foreach (string code in this.KnownClients(this.RiskCategoryClientCodeMemoEdit))
+            {
+                ClientBackOfficeDetail detail = DB.GetClientBackOfficeDetail(code, "A");
+                if (detail == null)
+                {
+                    this.tbl.Rows.Add(new object[] { code, "Back Office Detail Not Found" });
+                    continue;
+                }
+                detail.RiskCategory = Util.ToOrionString(this.RiskCategoryLookUpEdit.EditValue);
+                count += AffectedRows(new ApiService().PostResponse("Masters/ClientBackOffice/Post", detail));
+                this.tbl.Rows.Add(new object[] { code, "Updated" });
+            }
+            this.ShowLog(this.memoEdit4, count);
+        }
+
+        /// <summary>
+        /// One interest slab mapping per client, from the tab's values, posted as one list.
+        /// </summary>
+        private void ApplyInterestSlab()
+        {
+            if (this.ClientCodes(this.InterestSlabClientCodeMemoEdit).Count == 0)
+            {
+                OrionMessageBox.Show("Enter The Client Codes");
+                return;
+            }
+            this.NewLog();
+            List<InterestSlabMapping> mapping = this.KnownClients(this.InterestSlabClientCodeMemoEdit).Select(code => {
+                InterestSlabMapping slab = this.InterestSlabControlToObject();
+                slab.AccountID = code;
+                slab.AccountType = "CLIENT";
+                return slab;
+            }).ToList();
+            decimal count = 0;
+            if (mapping.Count > 0)
+            {
+                count = AffectedRows(new ApiService().PostResponse("Masters/InterestSlabMapping/Post", mapping));
+                mapping.ForEach(xx => this.tbl.Rows.Add(new object[] { xx.AccountID, "Updated" }));
+            }
+            this.ShowLog(this.memoEdit7, count);
         }
     }
 }

@@ -145,14 +145,38 @@ namespace Orion.Tests
             Assert.Equal(words, VoucherEntryForm.NumberToWordsWithCents(amount));
         }
 
+        /// <summary>Keys a purchase voucher of the party with two 1000 lines at 18% and saves it.</summary>
+        static string SavePV(SellPurchaseVoucherEntryForm form, string party)
+        {
+            Field<LookUpEdit>(form, "VoucherTypeLookUpEdit").EditValue = "PV";
+            HelpButtonEdit account = Field<HelpButtonEdit>(form, "AccountIdHelpButtonEdit");
+            account.EditValue = party;
+            account.HelpObject = DB.GetClientHelp(string.Empty, party).First();
+            form.GetType().GetMethod("AccountIdHelpButtonEdit_Validating", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { account, new System.ComponentModel.CancelEventArgs() });
+            Field<TextEdit>(form, "NarrationTextEdit").EditValue = "Purchase of services";
+            foreach (string expense in new[] { "EXP001", "EXP002" })
+            {
+                form.AddRowAction();
+                Key(form, "AccountID", expense);
+                Key(form, "Amount", 1000.0);
+                Key(form, "GSTPer", 18.0);
+            }
+            string bill = Convert.ToString(Field<TextEdit>(form, "VoucherNumberTextEdit").EditValue);
+            form.SaveAction();
+            return bill;
+        }
+
         /// <summary>
         /// A purchase voucher of two 1000 lines at 18% GST from a party of the branch's state
-        /// (CGST + SGST) or of another state (IGST).
+        /// (CGST + SGST) or of another state (IGST); also as the next voucher of the screen, after
+        /// one saved from a party of the branch's state.
         /// </summary>
         [Theory]
         [InlineData("SUP001", 90, 90, 0)]
         [InlineData("SUP002", 0, 0, 180)]
-        public void PurchaseVoucherSplitsGSTByPartyState(string party, double cgst, double sgst, double igst)
+        [InlineData("SUP002", 0, 0, 180, "SUP001")]
+        public void PurchaseVoucherSplitsGSTByPartyState(string party, double cgst, double sgst, double igst, string previousParty = null)
         {
             SignIn("PMS01");
             string bill = null;
@@ -160,22 +184,9 @@ namespace Orion.Tests
             {
                 using (SellPurchaseVoucherEntryForm form = new SellPurchaseVoucherEntryForm())
                 {
-                    Field<LookUpEdit>(form, "VoucherTypeLookUpEdit").EditValue = "PV";
-                    HelpButtonEdit account = Field<HelpButtonEdit>(form, "AccountIdHelpButtonEdit");
-                    account.EditValue = party;
-                    account.HelpObject = DB.GetClientHelp(string.Empty, party).First();
-                    form.GetType().GetMethod("AccountIdHelpButtonEdit_Validating", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { account, new System.ComponentModel.CancelEventArgs() });
-                    Field<TextEdit>(form, "NarrationTextEdit").EditValue = "Purchase of services";
-                    foreach (string expense in new[] { "EXP001", "EXP002" })
-                    {
-                        form.AddRowAction();
-                        Key(form, "AccountID", expense);
-                        Key(form, "Amount", 1000.0);
-                        Key(form, "GSTPer", 18.0);
-                    }
-                    bill = Convert.ToString(Field<TextEdit>(form, "VoucherNumberTextEdit").EditValue);
-                    form.SaveAction();
+                    if (previousParty != null)
+                        SavePV(form, previousParty);
+                    bill = SavePV(form, party);
                 }
             });
 

@@ -207,7 +207,9 @@ namespace Dravonix.Desktop.Financial
                     PVHSNCode = GeneralLedger.HSNCode;
 
                     // GST parameters must be loaded before ResetGSTValue runs, since the reset
-                    // works from them.
+                    // works from them. The party state is emptied first so that it is filled from
+                    // this party, not kept from the previous voucher's party.
+                    ClientGSTGridLookUpEdit.EditValue = null;
                     GetGSTParameters();
 
                     ResetGSTValue();

@@ -107,6 +107,8 @@ namespace Dravonix.Desktop.Financial
                 new GridColumn() { FieldName = "Narration", Caption = "Narration", Visible = true, Width = 200 } });
             this.gridView1.Columns["VoucherDate"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridView1.Columns["VoucherDate"].DisplayFormat.FormatString = G.DateFormat;
+            this.gridView1.Columns["Amount"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridView1.Columns["Amount"].DisplayFormat.FormatString = "0.00";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.DoubleClick += new EventHandler(this.EditSimpleButton_Click);

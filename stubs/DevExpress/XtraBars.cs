@@ -188,42 +188,49 @@ namespace DevExpress.XtraBars.Navigation
             RebuildNow();
         }
 
+        /// <summary>Lays the buttons out again; the button of an element still shown is kept, so a clicked button keeps the focus.</summary>
         void RebuildNow()
         {
             SuspendLayout();
-            foreach (Control c in Controls.Cast<Control>().ToList()) { Controls.Remove(c); c.Dispose(); }
+            Dictionary<AccordionControlElement, Button> old = Controls.OfType<Button>().ToDictionary(b => (AccordionControlElement)b.Tag);
             int y = 0;
-            AddButtons(Elements, 0, ref y);
+            AddButtons(Elements, 0, ref y, old);
+            foreach (Button b in old.Values) { Controls.Remove(b); b.Dispose(); }
             ResumeLayout();
         }
 
-        void AddButtons(IEnumerable<AccordionControlElement> elements, int level, ref int y)
+        void AddButtons(IEnumerable<AccordionControlElement> elements, int level, ref int y, Dictionary<AccordionControlElement, Button> old)
         {
             foreach (AccordionControlElement el in elements)
             {
                 if (!el.Visible) continue;
                 bool group = el.Style == ElementStyle.Group;
-                Button b = new Button
+                Button b;
+                if (old.TryGetValue(el, out b)) old.Remove(el);
+                else
                 {
-                    FlatStyle = FlatStyle.Flat,
-                    TextAlign = ContentAlignment.MiddleLeft,
-                    ImageAlign = ContentAlignment.MiddleLeft,
-                    TextImageRelation = TextImageRelation.ImageBeforeText,
-                    Text = group ? (el.Expanded ? "- " : "+ ") + el.Text : el.Text,
-                    Image = el.Image,
-                    Enabled = el.Enabled,
-                    Tag = el,
-                    Location = new Point(0, y - VerticalScroll.Value),
-                    Size = new Size(ClientSize.Width, 26),
-                    Padding = new Padding(4 + level * 14, 0, 0, 0),
-                    Font = group ? GroupFont : Font,
-                    BackColor = group ? SystemColors.Control : SystemColors.Window,
-                };
-                b.FlatAppearance.BorderSize = 0;
-                b.Click += Button_Click;
-                Controls.Add(b);
+                    b = new Button
+                    {
+                        FlatStyle = FlatStyle.Flat,
+                        TextAlign = ContentAlignment.MiddleLeft,
+                        ImageAlign = ContentAlignment.MiddleLeft,
+                        TextImageRelation = TextImageRelation.ImageBeforeText,
+                        Tag = el,
+                    };
+                    b.FlatAppearance.BorderSize = 0;
+                    b.Click += Button_Click;
+                    Controls.Add(b);
+                }
+                b.Text = group ? (el.Expanded ? "- " : "+ ") + el.Text : el.Text;
+                b.Image = el.Image;
+                b.Enabled = el.Enabled;
+                b.Location = new Point(0, y - VerticalScroll.Value);
+                b.Size = new Size(ClientSize.Width, 26);
+                b.Padding = new Padding(4 + level * 14, 0, 0, 0);
+                b.Font = group ? GroupFont : Font;
+                b.BackColor = group ? SystemColors.Control : SystemColors.Window;
                 y += b.Height;
-                if (group && el.Expanded) AddButtons(el.Elements, level + 1, ref y);
+                if (group && el.Expanded) AddButtons(el.Elements, level + 1, ref y, old);
             }
         }
 

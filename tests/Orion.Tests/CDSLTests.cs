@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Navigation;
 using Dravonix.Desktop;
 using Dravonix.Desktop.Controls.CDSLControls;
 using Dravonix.Desktop.Masters;
@@ -40,6 +41,27 @@ namespace Orion.Tests
         static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>
+        /// Clicks the element's button in the section list, as the mouse does (the button takes the focus).
+        /// </summary>
+        static void Click(Form form, string element)
+        {
+            AccordionControlElement item = Field<AccordionControlElement>(form, element);
+            Button button = Field<AccordionControl>(form, "accordionControl1").Controls.OfType<Button>().Single(xx => xx.Tag == item);
+            button.Select();
+            button.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Types the value into the editor as the user does: the editor takes the focus first.
+        /// </summary>
+        static void Type(DevExpress.XtraEditors.BaseEdit editor, string value)
+        {
+            editor.Focus();
+            editor.EditValue = value;
         }
 
         [Fact]
@@ -107,6 +129,35 @@ namespace Orion.Tests
             Assert.Contains("2 Address Detail Updated", summary);
             Assert.Contains("1 POA Detail Updated", summary);
             Assert.Contains("0 BO UCC Linking Detail Updated", summary);
+        }
+
+        [Fact]
+        public void ModificationFormSavesTheEditOfASectionLeftBeforeSave()
+        {
+            SignIn();
+            string address = null, bank = null;
+            List<string> messages = Run(() =>
+            {
+                using (CDSLClientMasterDetailModifForm form = new CDSLClientMasterDetailModifForm("00000001"))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Click(form, "AddressDetailAccordionControlElement");
+                    Type(Field<OCDSLAddressAccountOpeningDetail>(form, "oAddressDynamic1").AddressLine2Text, "COLABA");
+                    Click(form, "BankDetailAccordionControlElement");
+                    Type(Field<OCDSLBankAccountOpeningDetail>(form, "oBankDetailDynamic1").AddressLine2Text, "NARIMAN POINT");
+                    form.SaveAction();
+                }
+                using (CDSLClientMasterDetailModifForm form = new CDSLClientMasterDetailModifForm("00000001"))
+                {
+                    address = Field<OCDSLAddressAccountOpeningDetail>(form, "oAddressDynamic1").AddressLine2Text.EditValue as string;
+                    bank = Field<OCDSLBankAccountOpeningDetail>(form, "oBankDetailDynamic1").AddressLine2Text.EditValue as string;
+                }
+            });
+
+            Assert.Contains("1 Bank Detail Updated", Assert.Single(messages));
+            Assert.Equal("COLABA", address);
+            Assert.Equal("NARIMAN POINT", bank);
         }
 
         [Fact]

@@ -108,6 +108,22 @@ namespace Orion.Tests
         }
 
         [Fact]
+        public void NewBranchWithAnEmptySubBranchEmptiesTheSubBranch()
+        {
+            PmsScreen.SignIn();
+            List<string> messages = Apply("xtraTabPage2", form =>
+            {
+                PmsScreen.Field<HelpButtonEdit>(form, "BranchHelpButtonEdit").EditValue = "AHD";
+                PmsScreen.Field<MemoEdit>(form, "BranchClientCodeMemoEdit").EditValue = "C0003";
+            });
+
+            Assert.Contains("1 Record Affected.", messages);
+            Dravonix.Models.Masters.ClientKYCMaster kyc = DB.GetClientData("C0003", "A");
+            Assert.Equal("AHD", kyc.BranchID);
+            Assert.Null(kyc.SubBranchID);
+        }
+
+        [Fact]
         public void BrokerageWithoutSlabIsRefusedByTheValidator()
         {
             PmsScreen.SignIn();

@@ -132,6 +132,26 @@ namespace Orion.Tests
         }
 
         [Fact]
+        public void ModificationFormSavesASubTypePickedFromTheList()
+        {
+            SignIn();
+            string picked = null;
+            List<string> messages = Run(() =>
+            {
+                using (CDSLClientMasterDetailModifForm form = new CDSLClientMasterDetailModifForm("00000002"))
+                {
+                    DevExpress.XtraEditors.LookUpEdit subType = Field<DevExpress.XtraEditors.LookUpEdit>(form, "SubTypeLookUpEdit");
+                    picked = (string)((System.Data.DataTable)subType.Properties.DataSource).Rows[0]["Code"];
+                    subType.EditValue = picked;
+                    form.SaveAction();
+                }
+            });
+
+            Assert.Equal("01-01", picked);
+            Assert.Contains("1 KYC Detail Updated", Assert.Single(messages));
+        }
+
+        [Fact]
         public void ModificationFormSavesTheEditOfASectionLeftBeforeSave()
         {
             SignIn();

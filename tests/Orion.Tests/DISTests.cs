@@ -127,6 +127,7 @@ namespace Orion.Tests
                 "Prefix,DISNo,FromAccountID,ToDPID,ToAccountID,ISIN,Quantity",
                 "IP,2001,10000001,IN300476,30000001,INE040A01034,5",
                 "IP,2001,10000001,IN300476,30000001,INE002A01018,7",
+                "IP,2002,10000001,IN300476,30000001,INE002A01018,3",
                 "IP,2002,10000001,IN30047,30000001,INE040A01034,5"
             });
             ProcessLog log = null;
@@ -142,7 +143,8 @@ namespace Orion.Tests
             File.Delete(file);
 
             Assert.Contains("Request Not Successfull.Check Log for Detail", messages);
-            Assert.Equal(new[] { "OK", "OK", "ERROR" }, log.Status);
+            // The good line of slip 2002 is logged as not imported, as its slip is refused.
+            Assert.Equal(new[] { "OK", "OK", "SKIPPED", "ERROR" }, log.Status);
             Assert.Equal(new[] { 5d, 7d }, Slip("INTDPPOA", "IP", "2001").Select(xx => xx.Quantity ?? 0));
             Assert.Null(Slip("INTDPPOA", "IP", "2002").Single().Maker);
         }

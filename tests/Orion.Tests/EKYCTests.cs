@@ -68,5 +68,36 @@ namespace Orion.Tests
             Assert.Matches(@"EK0001\s+Inserted", log);
             Assert.Matches(@"EK0002\s+Skipped", log);
         }
+
+        [Fact]
+        public void EPahchanFetchOfAnUnknownReferenceFindsNoData()
+        {
+            Session.SignIn("admin", "admin123", "TRD01");
+            G.SoftwareType = "TRADING";
+            // The firm's vendor is set through the program's (internal) API service.
+            object api = Activator.CreateInstance(typeof(EKYCAccountOpenForm).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
+            Action<string> vendor = name => api.GetType().GetMethod("PostResponse", new[] { typeof(string), typeof(object) }).Invoke(api, new object[] { "Masters/EKYCAppSetting/Post", new { FirmID = "TRD01", EKYCVendor = name } });
+            vendor("EPAHCHAN");
+            List<string> messages;
+            try
+            {
+                messages = UiThread.Run(() =>
+                {
+                    using (var form = new EKYCAccountOpenForm())
+                    {
+                        Field<Dravonix.Desktop.Controls.OTextEdit>(form, "AccountIDTextEdit").EditValue = "EP9001";
+                        Field<Dravonix.Desktop.Controls.OTextEdit>(form, "PANNoTextEdit").EditValue = "ZZZZZ9999Z";
+                        form.ProcessAction();
+                    }
+                }, false);
+            }
+            finally
+            {
+                vendor("SouthAsian");
+            }
+
+            Assert.Equal(new[] { "No Data Found For This PAN No." }, messages);
+            Assert.Null(DB.GetClient("EP9001", "A"));
+        }
     }
 }

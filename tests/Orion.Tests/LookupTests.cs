@@ -154,7 +154,7 @@ namespace Orion.Tests
                     CDSLClientEdit edit = new CDSLClientEdit() { Name = "ClientCodeHelpButtonEdit", HelpType = CDSLHelpTypeEnum.Client, ClientHelpAccountType = AccountType.CLIENT, ControlName = "ClientNameTextEdit" };
                     form.Controls.Add(edit);
                     form.Controls.Add(nameBox);
-                    edit.EditValue = "3";
+                    edit.EditValue = "2";
                     bool ok = edit.Check();
                     code = edit.EditValue as string;
                     name = nameBox.EditValue as string;
@@ -163,8 +163,8 @@ namespace Orion.Tests
             }, messages);
 
             Assert.True(result);
-            Assert.Equal("00000003", code);
-            Assert.Equal("Sunrise Traders Pvt Ltd", name);
+            Assert.Equal("00000002", code);
+            Assert.Equal("Priya Mehta", name);
             Assert.Empty(messages);
         }
     }

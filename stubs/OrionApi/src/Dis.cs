@@ -161,6 +161,13 @@ namespace OrionApi
                 slips[slipKey].Add(row);
             }
 
+            // The good lines of a slip with a bad line are not imported either.
+            foreach (JObject line in log.Children<JObject>().Where(l => (string)l["Status"] == "OK" && bad.Contains(l["Prefix"] + "|" + l["DISNo"])))
+            {
+                line["Status"] = "SKIPPED";
+                line["Message"] = "Not Imported: Another Line Of The Slip Has An Error";
+            }
+
             int kept = 0;
             foreach (var pair in slips.Where(p => !bad.Contains(p.Key)))
             {

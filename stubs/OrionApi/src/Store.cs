@@ -11,10 +11,13 @@
 //              field's values (an umbrella value such as "All" lists every row)
 //   firmScoped false: rows are not limited to the FIRMID header's firm
 //   result     "first": the first matching row (or null) instead of the list
+//   none       with result "first": the answer when no row matches, instead of null
+//   required   query parameters that match no row when they are missing or empty
 //   id         fields that identify a row: a post replaces the row with the same values (a row
 //              of another firm is another row)
 //   post       "query": a post is a filter (its body's fields as the parameters) and returns the list
 //   merge      true: a post onto a row with the same id sets only the posted non-null fields
+//   nulls      with merge: the fields the save names, which a posted null empties as well
 //   compose    property -> {table, match, firmScoped}: the answer is one object whose properties
 //              are the rows of those tables filtered by the same parameters (a detail of sections)
 //   postTable  the table a post writes to instead (when the route's Get lists another table)
@@ -85,7 +88,7 @@ namespace OrionApi
             {
                 var rows = Filter(options, Rows(Table(route, options)), query, firm).Select(r => r.DeepClone()).ToList();
                 if ((string)options["result"] == "first")
-                    return rows.FirstOrDefault() ?? JValue.CreateNull();
+                    return rows.FirstOrDefault() ?? (options["none"] ?? JValue.CreateNull()).DeepClone();
                 if ((string)options["result"] == "value")
                     return rows.Count == 0 ? JValue.CreateNull() : Field((JObject)rows[0], (string)options["field"]) ?? JValue.CreateNull();
                 return new JArray(rows);
@@ -121,6 +124,7 @@ namespace OrionApi
                         if (row[c.Name] != null && row[(string)c.Value] == null) row[(string)c.Value] = row[c.Name].DeepClone();
             bool delete = string.Equals(action, "D", StringComparison.OrdinalIgnoreCase);
             string[] id = options["id"] == null ? new string[0] : options["id"].Values<string>().ToArray();
+            string[] nulls = options["nulls"] == null ? new string[0] : options["nulls"].Values<string>().ToArray();
             int count = 0;
             lock (sync)
             {
@@ -140,7 +144,7 @@ namespace OrionApi
                     JObject old = id.Length == 0 ? null : rows.FirstOrDefault(sameRow);
                     if (old != null && !delete && (bool?)options["merge"] == true)
                     {
-                        foreach (JProperty p in row.Properties().Where(p => p.Value.Type != JTokenType.Null))
+                        foreach (JProperty p in row.Properties().Where(p => p.Value.Type != JTokenType.Null || nulls.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
                             old[p.Name] = p.Value.DeepClone();
                         Blank(old);
                         count++;
@@ -209,6 +213,12 @@ namespace OrionApi
             if (!string.IsNullOrEmpty(firm) && (bool?)options["firmScoped"] != false)
                 result = result.Where(r => Field(r, "FirmID") == null || Field(r, "FirmID").Type == JTokenType.Null || Same(Field(r, "FirmID"), firm));
 
+            foreach (string name in (options["required"] ?? new JArray()).Values<string>())
+            {
+                string value;
+                if (!query.TryGetValue(name, out value) || string.IsNullOrEmpty(value))
+                    return new List<JObject>();
+            }
             var match = (JObject)options["match"] ?? new JObject();
             var kind = (JObject)options["kind"] ?? new JObject();
             foreach (JProperty exclude in ((JObject)options["exclude"] ?? new JObject()).Properties())

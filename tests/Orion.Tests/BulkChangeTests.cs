@@ -14,6 +14,7 @@ using Dravonix.Desktop.Utilities;
 using Dravonix.Models.Login;
 using Dravonix.Models.Security;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -25,11 +26,6 @@ namespace Orion.Tests
             Session.SignIn("admin", "admin123", "PMS01");
             G.SoftwareType = "PMS";
             G.LoadCaches();
-        }
-
-        public static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         public static List<string> Run(Action steps)
@@ -50,7 +46,7 @@ namespace Orion.Tests
                 using (BulkChangeForm form = new BulkChangeForm())
                 {
                     form.Show();
-                    PmsScreen.Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = PmsScreen.Field<XtraTabPage>(form, page);
+                    Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<XtraTabPage>(form, page);
                     fill(form);
                     form.SaveAction();
                 }
@@ -63,8 +59,8 @@ namespace Orion.Tests
             PmsScreen.SignIn();
             List<string> messages = Apply("xtraTabPage3", form =>
             {
-                PmsScreen.Field<HelpButtonEdit>(form, "RMCodeHelpButtonEdit").EditValue = "RM01";
-                PmsScreen.Field<MemoEdit>(form, "RMClientCodeMemoEdit").EditValue = "c0002\r\nC0003\r\nC0004\r\nXX999";
+                Field<HelpButtonEdit>(form, "RMCodeHelpButtonEdit").EditValue = "RM01";
+                Field<MemoEdit>(form, "RMClientCodeMemoEdit").EditValue = "c0002\r\nC0003\r\nC0004\r\nXX999";
             });
 
             Assert.Contains("3 Record Affected." + Environment.NewLine + "Client Not Found: XX999", messages);
@@ -77,8 +73,8 @@ namespace Orion.Tests
             PmsScreen.SignIn();
             List<string> messages = Apply("xtraTabPage5", form =>
             {
-                PmsScreen.Field<LookUpEdit>(form, "RiskCategoryLookUpEdit").EditValue = "H";
-                PmsScreen.Field<MemoEdit>(form, "RiskCategoryClientCodeMemoEdit").EditValue = "C0001\r\nC0003\r\nXX999";
+                Field<LookUpEdit>(form, "RiskCategoryLookUpEdit").EditValue = "H";
+                Field<MemoEdit>(form, "RiskCategoryClientCodeMemoEdit").EditValue = "C0001\r\nC0003\r\nXX999";
             });
 
             Assert.Contains("2 Record Affected." + Environment.NewLine + "Client Not Found: XX999", messages);
@@ -87,7 +83,7 @@ namespace Orion.Tests
             {
                 foreach (string code in new[] { "C0001", "C0003" })
                     using (PMClientMasterDetailForm form = new PMClientMasterDetailForm(code))
-                        shown.Add(PmsScreen.Field<OClientBrokOfficeDetail>(form, "oClientBrokOfficeDetail1").RiskCategory.EditValue);
+                        shown.Add(Field<OClientBrokOfficeDetail>(form, "oClientBrokOfficeDetail1").RiskCategory.EditValue);
             });
             Assert.Equal(new object[] { "H", "H" }, shown);
         }
@@ -98,9 +94,9 @@ namespace Orion.Tests
             PmsScreen.SignIn();
             List<string> messages = Apply("xtraTabPage6", form =>
             {
-                PmsScreen.Field<HelpButtonEdit>(form, "InterestSlabHelpButtonEdit").EditValue = "INT01";
-                PmsScreen.Field<DateEdit>(form, "InterestSlabStartDateEdit").EditValue = DateTime.Today;
-                PmsScreen.Field<MemoEdit>(form, "InterestSlabClientCodeMemoEdit").EditValue = "C0002\r\nC0004";
+                Field<HelpButtonEdit>(form, "InterestSlabHelpButtonEdit").EditValue = "INT01";
+                Field<DateEdit>(form, "InterestSlabStartDateEdit").EditValue = DateTime.Today;
+                Field<MemoEdit>(form, "InterestSlabClientCodeMemoEdit").EditValue = "C0002\r\nC0004";
             });
 
             Assert.Contains("2 Record Affected.", messages);
@@ -113,8 +109,8 @@ namespace Orion.Tests
             PmsScreen.SignIn();
             List<string> messages = Apply("xtraTabPage2", form =>
             {
-                PmsScreen.Field<HelpButtonEdit>(form, "BranchHelpButtonEdit").EditValue = "AHD";
-                PmsScreen.Field<MemoEdit>(form, "BranchClientCodeMemoEdit").EditValue = "C0003";
+                Field<HelpButtonEdit>(form, "BranchHelpButtonEdit").EditValue = "AHD";
+                Field<MemoEdit>(form, "BranchClientCodeMemoEdit").EditValue = "C0003";
             });
 
             Assert.Contains("1 Record Affected.", messages);
@@ -129,9 +125,9 @@ namespace Orion.Tests
             PmsScreen.SignIn();
             List<string> messages = Apply("xtraTabPage1", form =>
             {
-                PmsScreen.Field<ComboBoxEdit>(form, "SegmentComboBoxEdit").EditValue = "CAP";
-                PmsScreen.Field<ODateEdit>(form, "StartDateEdit").EditValue = DateTime.Today;
-                PmsScreen.Field<MemoEdit>(form, "BrokerageClientCodeMemoEdit").EditValue = "C0001";
+                Field<ComboBoxEdit>(form, "SegmentComboBoxEdit").EditValue = "CAP";
+                Field<ODateEdit>(form, "StartDateEdit").EditValue = DateTime.Today;
+                Field<MemoEdit>(form, "BrokerageClientCodeMemoEdit").EditValue = "C0001";
             });
 
             Assert.Contains(messages, xx => xx.Contains("Slab ID Can't Be Empty"));
@@ -152,10 +148,10 @@ namespace Orion.Tests
             {
                 using (BulkChangeForm form = new BulkChangeForm())
                 {
-                    PmsScreen.Field<ComboBoxEdit>(form, "IntroSegmentComboBoxEdit").EditValue = segment;
-                    round = PmsScreen.Field<ComboBoxEdit>(form, "RoundFlagComboBoxEdit").EditValue;
-                    option = PmsScreen.Field<ComboBoxEdit>(form, "IntroOptionBrokMethodComboBoxEdit").EditValue;
-                    enabled = PmsScreen.Field<ComboBoxEdit>(form, "IntroOptionBrokMethodComboBoxEdit").Enabled;
+                    Field<ComboBoxEdit>(form, "IntroSegmentComboBoxEdit").EditValue = segment;
+                    round = Field<ComboBoxEdit>(form, "RoundFlagComboBoxEdit").EditValue;
+                    option = Field<ComboBoxEdit>(form, "IntroOptionBrokMethodComboBoxEdit").EditValue;
+                    enabled = Field<ComboBoxEdit>(form, "IntroOptionBrokMethodComboBoxEdit").Enabled;
                 }
             });
 

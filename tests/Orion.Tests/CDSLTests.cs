@@ -16,6 +16,7 @@ using Dravonix.Models.Security;
 using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -36,11 +37,6 @@ namespace Orion.Tests
         static List<string> Run(Action action)
         {
             return UiThread.Run(action, false);
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ using Dravonix.Models.Masters;
 using Dravonix.Models.MastersValidator;
 using FluentValidation;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -34,22 +35,10 @@ namespace Orion.Tests
             G.LoadCaches();
         }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         /// <summary>Runs the steps on a UI thread; the message boxes they show are read, and answered Yes where they ask.</summary>
         static List<string> Run(Action steps)
         {
             return UiThread.Run(steps, true);
-        }
-
-        /// <summary>Opens the client's section as a click on its accordion element does.</summary>
-        static void Open(ClientMasterDetailForm form, string element)
-        {
-            form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { null, new ElementClickEventArgs(Field<AccordionControlElement>(form, element)) });
         }
 
         /// <summary>

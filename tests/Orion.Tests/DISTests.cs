@@ -14,6 +14,7 @@ using Dravonix.Models.DISPunching;
 using Dravonix.Models.Login;
 using Dravonix.Models.Security;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -27,11 +28,6 @@ namespace Orion.Tests
             Session.SignIn(user, password, "NSDL01");
             G.SoftwareType = "NSDL";
             G.LoadCaches();
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         /// <summary>Runs the steps on a UI thread; the message boxes they show are read and closed.</summary>

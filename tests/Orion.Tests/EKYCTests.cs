@@ -13,6 +13,7 @@ using Dravonix.Desktop.Repository;
 using Dravonix.Models.Login;
 using Dravonix.Models.Security;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -33,11 +34,6 @@ namespace Orion.Tests
             f[41] = "50100012345678"; f[42] = micr; f[43] = ifsc; f[44] = "SAVING"; f[45] = "HDFC BANK";
             f[46] = "Fort Branch"; f[49] = "Mumbai"; f[50] = "400001";
             return string.Join("~", f);
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         [Fact]

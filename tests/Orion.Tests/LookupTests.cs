@@ -51,29 +51,7 @@ namespace Orion.Tests
         static bool Run(Func<bool> check, List<string> messages)
         {
             bool result = false;
-            Exception error = null;
-            Thread thread = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                try { result = check(); }
-                catch (Exception ex) { error = ex; }
-                timer.Stop();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null)
-                throw error;
+            messages.AddRange(UiThread.Run(() => { result = check(); }, false));
             return result;
         }
 

@@ -9,6 +9,7 @@ using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Masters;
 using Dravonix.Desktop.Repository;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -23,11 +24,11 @@ namespace Orion.Tests
             using (PMClientMasterDetailForm form = new PMClientMasterDetailForm())
             {
                 form.Show();
-                PmsScreen.Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = code;
-                PmsScreen.Field<OTextEdit>(form, "PANNoTextEdit").EditValue = pan;
-                PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue = "PMS CLIENT " + code;
-                PmsScreen.Field<ODateEdit>(form, "DateOfBirthEdit").EditValue = new DateTime(1985, 6, 1);
-                PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").Focus();
+                Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = code;
+                Field<OTextEdit>(form, "PANNoTextEdit").EditValue = pan;
+                Field<OTextEdit>(form, "ClientNameTextEdit").EditValue = "PMS CLIENT " + code;
+                Field<ODateEdit>(form, "DateOfBirthEdit").EditValue = new DateTime(1985, 6, 1);
+                Field<OTextEdit>(form, "ClientNameTextEdit").Focus();
                 form.SaveAction();
             }
         }
@@ -43,9 +44,8 @@ namespace Orion.Tests
                 using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("PM0101"))
                 {
                     form.Show();
-                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
-                    GridView view = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
+                    Open(form, "AddressDetailAccordionControlElement");
+                    GridView view = Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
                     view.AddNewRow();
                     foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "4 FC ROAD" }, { "AddressPincode", "411004" }, { "AddressState", "MH" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
                         view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
@@ -61,9 +61,8 @@ namespace Orion.Tests
                 using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("PM0101"))
                 {
                     form.Show();
-                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
-                    PmsScreen.Field<OAddress>(form, "oAddressDynamic1").ProofRefNoText.EditValue = "PMREF0101";
+                    Open(form, "AddressDetailAccordionControlElement");
+                    Field<OAddress>(form, "oAddressDynamic1").ProofRefNoText.EditValue = "PMREF0101";
                     form.SaveAction();
                 }
             }));
@@ -74,8 +73,8 @@ namespace Orion.Tests
             {
                 using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("PM0101"))
                 {
-                    name = Convert.ToString(PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
-                    rows = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridControl.DataSource as DataTable;
+                    name = Convert.ToString(Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
+                    rows = Field<OAddress>(form, "oAddressDynamic1").AddressGridControl.DataSource as DataTable;
                 }
             });
             Assert.Equal("PMS CLIENT PM0101", name);

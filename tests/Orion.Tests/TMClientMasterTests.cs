@@ -12,6 +12,7 @@ using Dravonix.Desktop.Repository;
 using Dravonix.Models.Login;
 using Dravonix.Models.Security;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -34,13 +35,13 @@ namespace Orion.Tests
         {
             using (TMClientMasterDetailForm form = new TMClientMasterDetailForm())
             {
-                PmsScreen.Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = code;
+                Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = code;
                 form.ValidateData("TAB");
-                PmsScreen.Field<OTextEdit>(form, "PANNoTextEdit").EditValue = pan;
-                PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue = "TM CLIENT " + code;
-                PmsScreen.Field<ODateEdit>(form, "DateOfBirthEdit").EditValue = new DateTime(1988, 3, 9);
-                PmsScreen.Field<HelpButtonEdit>(form, "BranchButtonEdit").EditValue = "HO";
-                form.ActiveControl = PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit");
+                Field<OTextEdit>(form, "PANNoTextEdit").EditValue = pan;
+                Field<OTextEdit>(form, "ClientNameTextEdit").EditValue = "TM CLIENT " + code;
+                Field<ODateEdit>(form, "DateOfBirthEdit").EditValue = new DateTime(1988, 3, 9);
+                Field<HelpButtonEdit>(form, "BranchButtonEdit").EditValue = "HO";
+                form.ActiveControl = Field<OTextEdit>(form, "ClientNameTextEdit");
                 form.SaveAction();
             }
         }
@@ -55,9 +56,8 @@ namespace Orion.Tests
             {
                 using (TMClientMasterDetailForm form = new TMClientMasterDetailForm("TM0101"))
                 {
-                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
-                    GridView view = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
+                    Open(form, "AddressDetailAccordionControlElement");
+                    GridView view = Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
                     view.AddNewRow();
                     foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "9 MG ROAD" }, { "AddressPincode", "560001" }, { "AddressState", "KA" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
                         view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
@@ -72,9 +72,8 @@ namespace Orion.Tests
             {
                 using (TMClientMasterDetailForm form = new TMClientMasterDetailForm("TM0101"))
                 {
-                    form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { null, new ElementClickEventArgs(PmsScreen.Field<AccordionControlElement>(form, "AddressDetailAccordionControlElement")) });
-                    PmsScreen.Field<OAddress>(form, "oAddressDynamic1").ProofRefNoText.EditValue = "TMREF0101";
+                    Open(form, "AddressDetailAccordionControlElement");
+                    Field<OAddress>(form, "oAddressDynamic1").ProofRefNoText.EditValue = "TMREF0101";
                     form.SaveAction();
                 }
             }));
@@ -85,8 +84,8 @@ namespace Orion.Tests
             {
                 using (TMClientMasterDetailForm form = new TMClientMasterDetailForm("TM0101"))
                 {
-                    name = Convert.ToString(PmsScreen.Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
-                    rows = PmsScreen.Field<OAddress>(form, "oAddressDynamic1").AddressGridControl.DataSource as DataTable;
+                    name = Convert.ToString(Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
+                    rows = Field<OAddress>(form, "oAddressDynamic1").AddressGridControl.DataSource as DataTable;
                 }
             });
             Assert.Equal("TM CLIENT TM0101", name);

@@ -15,6 +15,7 @@ using Dravonix.Models.Financial.Voucher;
 using Dravonix.Models.Login;
 using Dravonix.Models.Security;
 using Xunit;
+using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
@@ -31,11 +32,6 @@ namespace Orion.Tests
             G.SoftwareType = G.FirmMasterDetail.SoftwareType;
             G.FinancialYearDetail = DB.GetFirmYearMaster().First();
             G.LoadCaches();
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         /// <summary>Runs the steps on a UI thread; message boxes are read and closed.</summary>

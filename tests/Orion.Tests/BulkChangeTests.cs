@@ -119,19 +119,33 @@ namespace Orion.Tests
             Assert.Null(kyc.SubBranchID);
         }
 
+        /// <summary>A tab refuses an untouched code box, a value its validator needs, and an empty slab or start date, and posts nothing.</summary>
         [Fact]
-        public void BrokerageWithoutSlabIsRefusedByTheValidator()
+        public void EmptyValuesAreRefusedAndNothingIsPosted()
         {
             PmsScreen.SignIn();
+            Assert.Contains("Enter The Client Codes", Apply("xtraTabPage5", form => Field<LookUpEdit>(form, "RiskCategoryLookUpEdit").EditValue = "H"));
+
             List<string> messages = Apply("xtraTabPage1", form =>
             {
                 Field<ComboBoxEdit>(form, "SegmentComboBoxEdit").EditValue = "CAP";
                 Field<ODateEdit>(form, "StartDateEdit").EditValue = DateTime.Today;
                 Field<MemoEdit>(form, "BrokerageClientCodeMemoEdit").EditValue = "C0001";
             });
-
             Assert.Contains(messages, xx => xx.Contains("Slab ID Can't Be Empty"));
             Assert.Empty(DB.GetClientBrokMapping("ALL", "CAP", "C0001"));
+
+            Assert.Contains("Interest Slab Can't Be Empty", Apply("xtraTabPage6", form =>
+            {
+                Field<DateEdit>(form, "InterestSlabStartDateEdit").EditValue = DateTime.Today;
+                Field<MemoEdit>(form, "InterestSlabClientCodeMemoEdit").EditValue = "C0001";
+            }));
+            Assert.Contains("Start Date Can't Be Empty", Apply("xtraTabPage6", form =>
+            {
+                Field<HelpButtonEdit>(form, "InterestSlabHelpButtonEdit").EditValue = "INT01";
+                Field<MemoEdit>(form, "InterestSlabClientCodeMemoEdit").EditValue = "C0001";
+            }));
+            Assert.DoesNotContain(DB.GetInterestSlabMapping(), xx => xx.AccountID == "C0001");
         }
 
         /// <summary>The introducer's decimals, round flag and option method come from the firm's fixes of the segment; CAP keeps option method "P".</summary>

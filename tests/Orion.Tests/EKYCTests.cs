@@ -46,6 +46,7 @@ namespace Orion.Tests
             File.WriteAllLines(file, new[] { "header", Row("EK0001", "Vikram Patil", "ABCPP1234A", "HDFC0000060", "400240015"), Row("EK0002", "Meena Rao", "ABCPR1234B", "", "400999001") });
 
             // Message boxes are closed as they appear.
+            string box = null;
             UiThread.Run(() =>
             {
                 using (var form = new EKYCAccountOpenForm())
@@ -55,9 +56,11 @@ namespace Orion.Tests
                     form.SouthAsianShowData();
                     Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1;
                     form.ProcessAction();
+                    box = Convert.ToString(Field<MemoEdit>(form, "LogMemoEdit").EditValue);
                 }
             }, false);
 
+            Assert.Matches(@"PIN Code 400001\r?\nDetail (Not )?Received\r?\n", box);
             Assert.NotNull(DB.GetClient("EK0001", "A"));
             Assert.Null(DB.GetClient("EK0002", "A"));
             string log = File.ReadAllText(Directory.GetFiles(G.AppPath, "*EKYCLog_*", SearchOption.AllDirectories).Single());

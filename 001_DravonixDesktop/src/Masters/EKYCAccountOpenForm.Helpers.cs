@@ -25,7 +25,7 @@ namespace Dravonix.Desktop.Masters
         /// </summary>
         private void AddToLog(string message)
         {
-            LogMemoEdit.EditValue = Util.ToOrionString(LogMemoEdit.EditValue) + message + Environment.NewLine;
+            LogMemoEdit.EditValue = Convert.ToString(LogMemoEdit.EditValue) + message + Environment.NewLine;
         }
 
         /// <summary>

@@ -102,7 +102,7 @@ namespace Dravonix.Desktop.Utilities
         /// </summary>
         private List<string> ClientCodes(MemoEdit memo)
         {
-            return Util.ToOrionString(memo.EditValue).Split(new char[] { '\r', '\n', ',', ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)
+            return Convert.ToString(memo.EditValue).Split(new char[] { '\r', '\n', ',', ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)
                 .Select(xx => xx.Trim().ToUpper()).Distinct().ToList();
         }
 
@@ -359,6 +359,16 @@ namespace Dravonix.Desktop.Utilities
         /// </summary>
         private void ApplyInterestSlab()
         {
+            if (Util.IsNullOrEmpty(this.InterestSlabHelpButtonEdit.EditValue))
+            {
+                OrionMessageBox.Show("Interest Slab Can't Be Empty");
+                return;
+            }
+            if (Util.IsNullOrEmpty(this.InterestSlabStartDateEdit.EditValue))
+            {
+                OrionMessageBox.Show("Start Date Can't Be Empty");
+                return;
+            }
             if (this.ClientCodes(this.InterestSlabClientCodeMemoEdit).Count == 0)
             {
                 OrionMessageBox.Show("Enter The Client Codes");

@@ -67,12 +67,13 @@ namespace Orion.Tests
             List<string> saved = Run(() => SaveNewClient("N0001", "ABCPN1234Q"));
             Assert.Contains("1 Record Added Or Updated.", saved);
 
-            string name = null;
+            string name = null, zone = null;
             List<string> address = Run(() =>
             {
                 using (ClientMasterDetailForm form = new ClientMasterDetailForm("N0001"))
                 {
                     name = Util(Field<OTextEdit>(form, "ClientNameTextEdit").EditValue);
+                    zone = Util(Field<OTextEdit>(form, "ZoneIDTextEdit").EditValue) + "/" + Util(Field<OTextEdit>(form, "RegionIDTextEdit").EditValue);
                     Open(form, "AddressDetailAccordionControlElement");
                     GridView view = Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
                     view.AddNewRow();
@@ -82,6 +83,7 @@ namespace Orion.Tests
                 }
             });
             Assert.Equal("NEW CLIENT N0001", name);
+            Assert.Equal("W/WEST", zone);
             Assert.Contains("1 Record Affected.", address);
 
             DataTable rows = null;

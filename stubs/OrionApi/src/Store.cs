@@ -24,6 +24,8 @@
 //   rows       a post's body is one object whose property of this name holds the rows to keep
 //   field      with result "value": the answer is this field of the first matching row
 //   exclude    query parameter -> field: rows whose field equals the parameter are left out
+//   fill       {table, key, fields}: a kept row's fields taken from the row of that table (same
+//              firm) whose key field holds the row's key (a client's zone and region, from its branch)
 // SearchString/SearchKey (unless matched) keep the rows where any field contains the text.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -147,6 +149,7 @@ namespace OrionApi
                         foreach (JProperty p in row.Properties().Where(p => p.Value.Type != JTokenType.Null || nulls.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
                             old[p.Name] = p.Value.DeepClone();
                         Blank(old);
+                        Fill(options, old, rowFirm);
                         count++;
                         continue;
                     }
@@ -161,6 +164,7 @@ namespace OrionApi
                         foreach (string f in today.Values<string>())
                             if (row[f] == null || row[f].Type == JTokenType.Null) row[f] = DateTime.Today.ToString("yyyy-MM-ddT00:00:00");
                     Blank(row);
+                    Fill(options, row, rowFirm);
                     rows.Add(row);
                     count++;
                 }
@@ -173,6 +177,17 @@ namespace OrionApi
         {
             foreach (JProperty p in row.Properties().Where(p => p.Value.Type == JTokenType.String && (string)p.Value == string.Empty).ToList())
                 p.Value = JValue.CreateNull();
+        }
+
+        void Fill(JObject options, JObject row, string firm)
+        {
+            var fill = options["fill"] as JObject;
+            if (fill == null)
+                return;
+            string key = (string)fill["key"];
+            JObject from = InFirm(Rows((string)fill["table"]), firm).FirstOrDefault(r => Same(Field(r, key), Field(row, key)));
+            foreach (string f in fill["fields"].Values<string>())
+                row[f] = from == null ? JValue.CreateNull() : (Field(from, f) ?? JValue.CreateNull()).DeepClone();
         }
 
         /// <summary>Removes the rows that the query matches and returns how many.</summary>

@@ -60,7 +60,7 @@ namespace Orion.Tests
                 }
             }, false);
 
-            Assert.Matches(@"PIN Code 400001\r?\nDetail (Not )?Received\r?\n", box);
+            Assert.Matches(@"PIN Code 400001\r?\nDetail (Not )?Received\r?\nGetting IFSC", box);
             Assert.NotNull(DB.GetClient("EK0001", "A"));
             Assert.Null(DB.GetClient("EK0002", "A"));
             string log = File.ReadAllText(Directory.GetFiles(G.AppPath, "*EKYCLog_*", SearchOption.AllDirectories).Single());
@@ -68,8 +68,9 @@ namespace Orion.Tests
             Assert.Matches(@"EK0002\s+Skipped", log);
         }
 
+        /// <summary>An unknown reference finds no data; a known one for an account that exists is not imported, and the log says so on its own line.</summary>
         [Fact]
-        public void EPahchanFetchOfAnUnknownReferenceFindsNoData()
+        public void EPahchanFetchOfAnUnknownReferenceFindsNoDataAndAnExistingAccountIsKept()
         {
             Session.SignIn("admin", "admin123", "TRD01");
             G.SoftwareType = "TRADING";
@@ -77,26 +78,32 @@ namespace Orion.Tests
             object api = Activator.CreateInstance(typeof(EKYCAccountOpenForm).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
             Action<string> vendor = name => api.GetType().GetMethod("PostResponse", new[] { typeof(string), typeof(object) }).Invoke(api, new object[] { "Masters/EKYCAppSetting/Post", new { FirmID = "TRD01", EKYCVendor = name } });
             vendor("EPAHCHAN");
-            List<string> messages;
+            string box = null;
+            Func<string, string, List<string>> fetch = (account, reference) => UiThread.Run(() =>
+            {
+                using (var form = new EKYCAccountOpenForm())
+                {
+                    Field<Dravonix.Desktop.Controls.OTextEdit>(form, "AccountIDTextEdit").EditValue = account;
+                    Field<Dravonix.Desktop.Controls.OTextEdit>(form, "PANNoTextEdit").EditValue = reference;
+                    form.ProcessAction();
+                    box = Convert.ToString(Field<MemoEdit>(form, "LogMemoEdit").EditValue);
+                }
+            }, false);
+            List<string> unknown, existing;
             try
             {
-                messages = UiThread.Run(() =>
-                {
-                    using (var form = new EKYCAccountOpenForm())
-                    {
-                        Field<Dravonix.Desktop.Controls.OTextEdit>(form, "AccountIDTextEdit").EditValue = "EP9001";
-                        Field<Dravonix.Desktop.Controls.OTextEdit>(form, "PANNoTextEdit").EditValue = "ZZZZZ9999Z";
-                        form.ProcessAction();
-                    }
-                }, false);
+                unknown = fetch("EP9001", "ZZZZZ9999Z");
+                existing = fetch("C0001", "ABCPM4321E");
             }
             finally
             {
                 vendor("SouthAsian");
             }
 
-            Assert.Equal(new[] { "No Data Found For This PAN No." }, messages);
+            Assert.Equal(new[] { "No Data Found For This PAN No." }, unknown);
             Assert.Null(DB.GetClient("EP9001", "A"));
+            Assert.Contains("Account(C0001) Detail Already Exist", existing);
+            Assert.Equal("Getting Data From API Server" + Environment.NewLine + "Account Detail Already Exist", box);
         }
     }
 }

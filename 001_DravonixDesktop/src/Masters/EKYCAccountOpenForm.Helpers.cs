@@ -21,11 +21,13 @@ namespace Dravonix.Desktop.Masters
         }
 
         /// <summary>
-        /// Appends one line to the log box of the form.
+        /// Appends one line to the log box of the form, on a new line after any text it holds
+        /// (a fetch first sets the box to its heading, with no line break).
         /// </summary>
         private void AddToLog(string message)
         {
-            LogMemoEdit.EditValue = Convert.ToString(LogMemoEdit.EditValue) + message + Environment.NewLine;
+            string log = Convert.ToString(LogMemoEdit.EditValue);
+            LogMemoEdit.EditValue = log.Length == 0 ? message : log + Environment.NewLine + message;
         }
 
         /// <summary>

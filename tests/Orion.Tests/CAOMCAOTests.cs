@@ -153,5 +153,25 @@ namespace Orion.Tests
             Assert.Contains(messages, xx => xx.Contains("Pan No") || xx.Contains("PanNo"));
             Assert.Empty(DB.GetClientMasterDetailModif("C0003", "A").kycDetail);
         }
+
+        [Fact]
+        public void UCCModificationRefusesAnAccountThatIsNotAClient()
+        {
+            SignIn();
+            string code = null;
+            List<string> messages = Run(() =>
+            {
+                using (UCCModificationForm form = new UCCModificationForm())
+                {
+                    HelpButtonEdit edit = Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit");
+                    edit.EditValue = "TM001";
+                    // Focus leaving the box: the editor's lookup, then the screen's check.
+                    typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { new System.ComponentModel.CancelEventArgs() });
+                    code = Convert.ToString(edit.EditValue);
+                }
+            });
+            Assert.Equal(new[] { "This Not a Client, Please Select Client Not TM" }, messages);
+            Assert.Equal(string.Empty, code);
+        }
     }
 }

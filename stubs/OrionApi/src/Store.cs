@@ -9,6 +9,8 @@
 //              null ignores the parameter)
 //   kind       query parameter -> field that it filters only when the value is one of that
 //              field's values (an umbrella value such as "All" lists every row)
+//   anyKind    query parameter that, when given, lifts the kind filter (a lookup of one code
+//              answers that account whatever its type)
 //   firmScoped false: rows are not limited to the FIRMID header's firm
 //   result     "first": the first matching row (or null) instead of the list
 //   none       with result "first": the answer when no row matches, instead of null
@@ -236,6 +238,8 @@ namespace OrionApi
             }
             var match = (JObject)options["match"] ?? new JObject();
             var kind = (JObject)options["kind"] ?? new JObject();
+            string anyKind;
+            bool everyKind = options["anyKind"] != null && query.TryGetValue((string)options["anyKind"], out anyKind) && !string.IsNullOrEmpty(anyKind);
             foreach (JProperty exclude in ((JObject)options["exclude"] ?? new JObject()).Properties())
             {
                 string value;
@@ -254,7 +258,7 @@ namespace OrionApi
                 if (kindField != null)
                 {
                     string field = (string)kindField;
-                    if (rows.Any(r => Same(Field(r, field), value)))
+                    if (!everyKind && rows.Any(r => Same(Field(r, field), value)))
                         result = result.Where(r => Same(Field(r, field), value));
                 }
                 else if (mapped == null && SearchParams.Contains(param.Key, StringComparer.OrdinalIgnoreCase))

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using Dravonix.Desktop;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Masters;
@@ -37,14 +36,6 @@ namespace Orion.Tests
         static List<string> Run(Action steps)
         {
             return UiThread.Run(steps, true);
-        }
-
-        static void AddRow(GridView view, Dictionary<string, object> cells)
-        {
-            view.AddNewRow();
-            foreach (var cell in cells)
-                view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
-            view.UpdateCurrentRow();
         }
 
         /// <summary>Opens the account's code in the form (a new code is opened after the Yes).</summary>

@@ -1,8 +1,10 @@
-// Test helper, not a test: reads the fields that a screen's designer declares and opens its
-// sections as the user does.
+// Test helper, not a test: reads the fields that a screen's designer declares, opens its
+// sections and adds grid rows as the user does.
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace Orion.Tests
 {
@@ -19,6 +21,15 @@ namespace Orion.Tests
         {
             form.GetType().GetMethod("AccordionControl1_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(form, new object[] { null, new ElementClickEventArgs(Field<AccordionControlElement>(form, element)) });
+        }
+
+        /// <summary>Adds a row to the grid, fills its cells and ends its edit.</summary>
+        public static void AddRow(GridView view, Dictionary<string, object> cells)
+        {
+            view.AddNewRow();
+            foreach (var cell in cells)
+                view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
+            view.UpdateCurrentRow();
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraGrid.Views.Grid;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Masters;
 using Dravonix.Desktop.Repository;
@@ -45,11 +44,7 @@ namespace Orion.Tests
                 {
                     form.Show();
                     Open(form, "AddressDetailAccordionControlElement");
-                    GridView view = Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
-                    view.AddNewRow();
-                    foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "4 FC ROAD" }, { "AddressPincode", "411004" }, { "AddressState", "MH" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
-                        view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
-                    view.UpdateCurrentRow();
+                    AddRow(Field<OAddress>(form, "oAddressDynamic1").AddressGridView, new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "4 FC ROAD" }, { "AddressPincode", "411004" }, { "AddressState", "MH" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } });
                     form.SaveAction();
                 }
             });

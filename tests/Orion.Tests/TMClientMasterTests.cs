@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraGrid.Views.Grid;
 using Dravonix.Desktop;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Masters;
@@ -57,11 +56,7 @@ namespace Orion.Tests
                 using (TMClientMasterDetailForm form = new TMClientMasterDetailForm("TM0101"))
                 {
                     Open(form, "AddressDetailAccordionControlElement");
-                    GridView view = Field<OAddress>(form, "oAddressDynamic1").AddressGridView;
-                    view.AddNewRow();
-                    foreach (var cell in new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "9 MG ROAD" }, { "AddressPincode", "560001" }, { "AddressState", "KA" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } })
-                        view.SetRowCellValue(view.FocusedRowHandle, cell.Key, cell.Value);
-                    view.UpdateCurrentRow();
+                    AddRow(Field<OAddress>(form, "oAddressDynamic1").AddressGridView, new Dictionary<string, object> { { "AddressType", "C" }, { "AddressLine1", "9 MG ROAD" }, { "AddressPincode", "560001" }, { "AddressState", "KA" }, { "AddressCountry", "IN" }, { "AddressPrimary", "Y" } });
                     form.SaveAction();
                 }
             });

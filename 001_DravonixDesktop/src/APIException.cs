@@ -23,8 +23,15 @@ namespace Dravonix.Desktop
 				// Only failed responses are parsed; for a success status the model stays null.
 				// Reading the body blocks the constructor on .Result until the content is read and
 				// deserialized.
-				var task = msg.Content.ReadAsAsync<Models.ExceptionModel>();
-				_ApiExceptionModel = task.Result;
+				try
+				{
+					var task = msg.Content.ReadAsAsync<Models.ExceptionModel>();
+					_ApiExceptionModel = task.Result;
+				}
+				catch (Exception)
+				{
+					_ApiExceptionModel = null;
+				}
 			}
 		}
 		public Models.ExceptionModel ApiExceptionModel { get { return _ApiExceptionModel; } }

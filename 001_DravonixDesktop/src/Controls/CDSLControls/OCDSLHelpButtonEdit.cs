@@ -166,6 +166,16 @@ namespace Dravonix.Desktop.Controls.CDSLControls
                 #region CDSL Help
 
                 #region Find Control
+                if (_ctrl == null && !Util.IsNullOrEmpty(_MainBranchControlName))
+                {
+                    foreach (Control obj in base.Parent.Controls)
+                    {
+                        if (obj.Name == _MainBranchControlName)
+                        {
+                            _ctrl = obj;
+                        }
+                    }
+                }
                 DevExpress.XtraEditors.TextEdit txt = _ctrl as DevExpress.XtraEditors.TextEdit;
                 if (txt != null)
                 {

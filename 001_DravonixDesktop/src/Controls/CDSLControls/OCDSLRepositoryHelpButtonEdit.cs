@@ -288,9 +288,8 @@ namespace Dravonix.Desktop.Controls.CDSLControls
 
                 else if (_HelpType == CDSLHelpTypeEnum.ExpenseCode)
                 {
-                    // Both search arguments are empty, so any non-empty expense master passes and
-                    // row 0 is used whatever was typed.
-                    _Data = DB.GetCDSLExpenseMasterHelp(string.Empty, string.Empty).ToDataTable();
+                    // The typed code is passed as the search key, as for the other lookups.
+                    _Data = DB.GetCDSLExpenseMasterHelp(string.Empty, SearchKey).ToDataTable();
 
                     if (_Data == null || _Data.Rows.Count <= 0)
                     {
@@ -350,6 +349,7 @@ namespace Dravonix.Desktop.Controls.CDSLControls
             {
                 Logger.Log(ex);
                 OrionMessageBox.Show(ex.Message);
+                e.Cancel = true;
             }
 
             // On cancel the buffer is cleared so the same text is checked again next time; on

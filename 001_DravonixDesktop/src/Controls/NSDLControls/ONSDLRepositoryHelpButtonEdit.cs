@@ -378,6 +378,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
             {
                 Logger.Log(ex);
                 OrionMessageBox.Show(ex.Message);
+                e.Cancel = true;
             }
 
             // On a cancel the buffer is emptied, so the same text is validated again next time

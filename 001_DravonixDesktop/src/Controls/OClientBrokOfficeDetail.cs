@@ -944,6 +944,8 @@ namespace Dravonix.Desktop.Controls
             // reads back as null and not as text.
             this.KYCExportDateDateEdit.EditValue = null;
             this.KYCExportByTextEdit.EditValue = string.Empty;
+            this.CKYCExportDateEdit.EditValue = null;
+            this.CKYCExportByTextEdit.EditValue = string.Empty;
             this.SettlementDateEdit.EditValue = null;
             this.CKYCNoBatchTextEdit.EditValue = string.Empty;
             this.KYCBatchNoTextEdit.EditValue = string.Empty;
@@ -992,6 +994,10 @@ namespace Dravonix.Desktop.Controls
             this.MTFFundingNumberEdit.EditValue = null;
             this.OnlineTradingCheckEdit.EditValue = "N";
             this.KRAModificationBatchCheckEdit.EditValue = "N";
+            this.FatcaTinNoTextEdit.EditValue = null;
+            this.FatcaDateEdit.EditValue = null;
+            this.FatcaCountryLookUpEdit.EditValue = null;
+            this.AnnualIncomeNumberEdit.EditValue = null;
             this.FatcaPlaceOfBirthTextEdit.EditValue = null;
             this.FatcaCountryOfBirthLookUpEdit.EditValue = null;
             // The FATCA TIN exemption starts unchecked, and its reason lookup below is cleared to

@@ -207,11 +207,10 @@ namespace Dravonix.Desktop.Controls
                             if (sgp != null)
                             {
                                 SplitContainerControl scp = sgp.Parent as SplitContainerControl;
-                                // Restoring sets the splitter to the saved width, which gives that
-                                // width to Panel1 rather than to this panel. The result depends on
-                                // which side of the container holds this control.
+                                // Restoring places the splitter so the saved width lies to its
+                                // right, mirroring the collapse above.
                                 if (scp != null)
-                                    scp.SplitterPosition = ActualWidth;
+                                    scp.SplitterPosition = scp.Panel2.Width + scp.Panel1.Width - ActualWidth;
                             }
                         }
                     }

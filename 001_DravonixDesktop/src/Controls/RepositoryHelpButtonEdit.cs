@@ -473,6 +473,7 @@ namespace Dravonix.Desktop.Controls
             {
                 Logger.Log(err);
                 OrionMessageBox.Show(err.Message);
+                e.Cancel = true;
             }
             // On failure the buffer is reset, so the same value is checked again the next time the
             // box is left.

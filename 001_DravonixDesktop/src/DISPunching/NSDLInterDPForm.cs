@@ -221,9 +221,8 @@ namespace Dravonix.Desktop.DISPunching
         }
 
         /// <summary>
-        /// LastTradingDate.Value throws when the detail carries no last trading date; ShowData
-        /// catches that exception, logs it and shows its message, and the fields below it stay
-        /// unfilled.
+        /// When the detail carries no last trading date, the last trading date field is left
+        /// empty.
         /// </summary>
         public void ObjectToCOntrol(NSDLDISDetail dr)
         {
@@ -232,7 +231,7 @@ namespace Dravonix.Desktop.DISPunching
             FromDPID = Util.ToOrionString(dr.FromDPID);
             Token = Util.ToOrionString(dr.TokenNo);
             HighValueCheckEdit.EditValue = Util.ToOrionString(dr.HighValueFlag);
-            LastTradingDateEdit.EditValue = Util.ToOrionString(dr.LastTradingDate.Value.Date);
+            LastTradingDateEdit.EditValue = Util.ToOrionString(dr.LastTradingDate?.Date);
             // The dormant flag is worked out from the last trading date instead of being read from
             // the stored slip.
             DormantCheckEdit.EditValue = G.DormateChecking(Util.ToOrionDate(dr.LastTradingDate));

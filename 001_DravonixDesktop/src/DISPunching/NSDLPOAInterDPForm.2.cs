@@ -198,13 +198,18 @@ namespace Dravonix.Desktop.DISPunching
 
         /// <summary>
         /// Returns false and shows a message only when a payout date is given and the execution
-        /// date falls before it; comparison uses the date part only, so a same-day execution
-        /// passes. A null payout date always passes.
+        /// date is empty or falls before it; comparison uses the date part only, so a same-day
+        /// execution passes. A null payout date always passes.
         /// </summary>
         public bool DateChecking(DateTime? PayoutDate)
         {
             if(PayoutDate != null)
             {
+                if ((ExecutionDateEdit.EditValue).ToOrionDate() == null)
+                {
+                    OrionMessageBox.Show("Can't Perform Punching Because Execution Date Is Empty");
+                    return false;
+                }
                 // Times of day are dropped on both sides, so 10 Jan 09:00 against a payout of 10
                 // Jan 18:00 is accepted.
                 if((ExecutionDateEdit.EditValue).ToOrionDate().Value.Date < PayoutDate.Value.Date)

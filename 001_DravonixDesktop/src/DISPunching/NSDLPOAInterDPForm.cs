@@ -274,9 +274,8 @@ new DevExpress.XtraGrid.Columns.GridColumn(){ Name="gvCombineDisplay",FieldName=
             FromDPID = Util.ToOrionString(dr.FromDPID);
             Token = Util.ToOrionString(dr.TokenNo);
             HighValueCheckEdit.EditValue = Util.ToOrionString(dr.HighValueFlag);
-            // Throws when LastTradingDate is null, which ShowData catches and reports; fields
-            // after this line then keep their earlier values.
-            LastTradingDateEdit.EditValue = Util.ToOrionString(dr.LastTradingDate.Value.Date);
+            // Left empty when LastTradingDate is null.
+            LastTradingDateEdit.EditValue = Util.ToOrionString(dr.LastTradingDate?.Date);
             // The dormant flag is computed from the last trading date each load, so it reflects
             // the current date, not the slip's entry date.
             DormantCheckEdit.EditValue = G.DormateChecking(Util.ToOrionDate(dr.LastTradingDate));

@@ -307,9 +307,9 @@ namespace Dravonix.Desktop.Financial
 						return;
 					}
 					double amt = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Amount"));
-					// This check tests only state equality and not the "XX" client state, so a
-					// rate edit can split tax differently from an amount edit on the same row.
-					if (BranchState.Equals(ClientState))
+					// As in the amount edit, matching states or the "XX" client state split the
+					// rate between CGST and either SGST or UGST.
+					if (BranchState.Equals(ClientState) || ClientState.Equals("XX"))
 					{
 						gridView1.SetRowCellValue(gridView1.FocusedRowHandle, "CGST", Math.Round(amt * (GSTPer.Value / 2) / 100, 2));
 						if (BranchStateType.Equals("S"))
@@ -532,7 +532,7 @@ namespace Dravonix.Desktop.Financial
 				// was also empty, so it is checked before that state is filled in below. A state
 				// chosen in the lookup that isn't found in tblBranchState leaves the type empty,
 				// and the split then goes to UGST, not SGST.
-				if (string.IsNullOrEmpty(BranchStateType) && string.IsNullOrEmpty(BranchState))
+				if (string.IsNullOrEmpty(BranchStateType) && string.IsNullOrEmpty(Util.ToOrionString(BranchGSTGridLookUpEdit.EditValue)))
 				{
 					BranchStateType = tblGST.Rows[0]["BranchStateType"].ToString();
 				}
@@ -549,8 +549,8 @@ namespace Dravonix.Desktop.Financial
 					#region Branch State and Client State argument
 					// Recomputes every row with the current states, so a change of client, branch
 					// or ISD registration updates tax on lines entered earlier. As in the rate
-					// edit, "XX" is not treated as intra-state here.
-					if (BranchState.Equals(ClientState))
+					// edit, "XX" is treated as intra-state here.
+					if (BranchState.Equals(ClientState) || ClientState.Equals("XX"))
 					{
 						dr["CGST"] = Math.Round(Convert.ToDouble(dr["Amount"]) * (GSTPer / 2) / 100, 2);
 						if (BranchStateType.Equals("S"))

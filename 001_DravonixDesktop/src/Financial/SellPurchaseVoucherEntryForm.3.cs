@@ -113,10 +113,10 @@ namespace Dravonix.Desktop.Financial
             RCMComboBoxEdit.EditValue = da["RCMFlag"];
             ISDInvoiceComboBoxEdit.EditValue = da["ISDInvoiceFlag"];
             ClientMasterHelp BranchName = Dravonix.Desktop.Repository.DB.GetClientHelp(string.Empty, da["BranchCode"].ToString(), AccountType.BROK).FirstOrDefault();
-            BranchNameTextEdit.EditValue = BranchName.ClientName;
+            BranchNameTextEdit.EditValue = BranchName != null ? BranchName.ClientName : null;
             BranchHelpButtonEdit.HelpObject = BranchName;
             ClientMasterHelp AccountName = Dravonix.Desktop.Repository.DB.GetClientHelp(string.Empty, da["ReverseCode"].ToString(), AccountType.SUN).FirstOrDefault();
-            AccountNameTextEdit.EditValue = AccountName.ClientName;
+            AccountNameTextEdit.EditValue = AccountName != null ? AccountName.ClientName : null;
             AccountIdHelpButtonEdit.HelpObject = AccountName;
             // This must run after the states are set, since it decides which tax columns are
             // editable from them.

@@ -163,9 +163,9 @@ namespace Dravonix.Desktop.Financial
             try
             {
 
-                // Account defaults, GST parameters and the branch fill below run only while no
-                // branch is chosen; once a branch is set, only the withholding master is reloaded.
-                if (string.IsNullOrEmpty(BranchHelpButtonEdit.EditValue.ToOrionString()))
+                // Account defaults and GST parameters below run while no branch is chosen or an
+                // account is selected; the branch fill runs only while no branch is chosen.
+                if (string.IsNullOrEmpty(BranchHelpButtonEdit.EditValue.ToOrionString()) || AccountIdHelpButtonEdit.HelpObject is ClientMasterHelp)
                 {
 
                     // Leaves quietly when the account editor holds no client help object, so
@@ -175,8 +175,8 @@ namespace Dravonix.Desktop.Financial
                         return;
                     }
 
-                    // Same branch check as the enclosing one, so inside this block it always
-                    // holds; the branch is taken from the account's own branch code.
+                    // Fills the branch only when none is chosen; the branch is taken from the
+                    // account's own branch code.
                     if (string.IsNullOrEmpty(BranchHelpButtonEdit.EditValue.ToOrionString()))
                     {
                         BranchHelpButtonEdit.EditValue = AccountHelp.BranchCode;

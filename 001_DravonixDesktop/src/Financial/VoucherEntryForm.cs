@@ -404,6 +404,8 @@ namespace Dravonix.Desktop.Financial
                 // Carries the debit/credit flag and narration from the last accepted line into the
                 // new one. Contra vouchers also carry the reference number. Until one line has
                 // passed validation, nothing is copied.
+                if (LastValidatedRow != null && (LastValidatedRow.RowState == DataRowState.Deleted || LastValidatedRow.RowState == DataRowState.Detached))
+                    LastValidatedRow = null;
                 if (LastValidatedRow != null)
                 {
                     row["DCFlag"] = LastValidatedRow["DCFlag"];

@@ -227,13 +227,13 @@ namespace Dravonix.Desktop.Financial
                             }
 
                         }
-                        // The ?? applies to the whole product, so a null percentage gives 0. For
-                        // example, an amount of 1000 and a percentage of 2 store 2000 as
+                        // The ?? applies to the whole result, so a null percentage gives 0. For
+                        // example, an amount of 1000 and a percentage of 2 store 50000 as
                         // TDSTaxableValue.
                         if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "TDSPercentage") != DBNull.Value)
                         {
                             double? Per = Util.ToNumberDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "TDSPercentage"));
-                            double Am = Amt * Per ?? 0;
+                            double Am = (Amt * 100) / Per ?? 0;
                             gridView1.SetRowCellValue(gridView1.FocusedRowHandle, "TDSTaxableValue", Am);
                         }
                     }
@@ -365,8 +365,8 @@ namespace Dravonix.Desktop.Financial
                     v2["TDSSection"] = v1["Section"];
                     v2["TDSPercentage"] = v1["Percentage"];
 
-                    double? PercentageValue = Convert.ToDouble(v1["Percentage"] ?? 0);
-                    double? AmountValue = Convert.ToDouble(v2["Amount"] ?? 0);
+                    double? PercentageValue = v1["Percentage"] == DBNull.Value ? 0 : Convert.ToDouble(v1["Percentage"]);
+                    double? AmountValue = v2["Amount"] == DBNull.Value ? 0 : Convert.ToDouble(v2["Amount"]);
 
                     // For example, an amount of 1000 at a rate of 2 gives a taxable value of 1000
                     // × 100 / 2 = 50000.

@@ -352,6 +352,10 @@ namespace Dravonix.Desktop.Financial
                         }
 
                         string zz = DevExpress.XtraEditors.XtraInputBox.Show("Enter a new value", "Change Template Name", PresentListBoxControl.SelectedItem.ToOrionString() ?? "Default");
+                        if (string.IsNullOrEmpty(zz))
+                        {
+                            return;
+                        }
 
                         foreach (var row in entities)
                         {

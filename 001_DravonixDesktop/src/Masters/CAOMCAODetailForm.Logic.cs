@@ -322,8 +322,8 @@ namespace Dravonix.Desktop.Masters
         }
         /// <summary>
         /// Fills the back-office controls. CKYCCategory and DocumentType are taken from the first
-        /// kycDetail entry, not from detail, so kycDetail must hold at least one entry; on an empty
-        /// list FirstOrDefault returns null and the property read throws.
+        /// kycDetail entry, not from detail. With no kycDetail entry, CKYCCategory is cleared and
+        /// DocumentType falls back to "01".
         /// </summary>
         public void ObjectToControlClientBackOffice(ClientBackOfficeDetail detail)
         {
@@ -421,8 +421,8 @@ namespace Dravonix.Desktop.Masters
 
             oClientBrokOfficeDetail1.APPANNo.EditValue = detail.APPANNo;
             oClientBrokOfficeDetail1.UnTracedFlag.EditValue = detail.UnTracedFlag;
-            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().CKYCCategory;
-            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().TypeOfDoc ?? "01";
+            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.CKYCCategory;
+            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.TypeOfDoc ?? "01";
             oClientBrokOfficeDetail1.LastTradeDate.EditValue = detail.LastTradeDate;
             oClientBrokOfficeDetail1.CVLKRAStatus.EditValue = detail.CVLKRAStatus;
             oClientBrokOfficeDetail1.UPIOptFlag.EditValue = detail.UPIOptFlag;

@@ -347,7 +347,7 @@ namespace Dravonix.Desktop.Masters
 
             // Only the first slab row supplies the slab ID.
             var SlabMast = clientMasterDetail.SlabDetail.FirstOrDefault();
-            oClientBrokOfficeDetail1.SlabID.EditValue = Util.ToOrionString(SlabMast.SLabID);
+            oClientBrokOfficeDetail1.SlabID.EditValue = Util.ToOrionString(SlabMast?.SLabID);
         }
 
         /// <summary>

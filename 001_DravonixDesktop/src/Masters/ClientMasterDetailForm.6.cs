@@ -331,10 +331,9 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
-                // FirstOrDefault yields null when the client has no KYC row. Reading
-                // kyc.HoldingType then throws NullReferenceException, which the catch below logs
-                // and shows.
-                var kyc = clientMasterDetail.kycDetail.FirstOrDefault();
+                // FirstOrDefault yields null when the client has no KYC row. An empty KYC object
+                // is used instead, so the default codes are applied.
+                var kyc = clientMasterDetail.kycDetail.FirstOrDefault() ?? new ClientKYCMaster();
                 MutualFundObjectToControl(kyc);
             }
             catch (Exception ex)
@@ -416,7 +415,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     return;
                 }
-                List<OtherHolderDetail> otherHolderDetails = dataTable1.ToListof<OtherHolderDetail>();
+                List<OtherHolderDetail> otherHolderDetails = dataTable1 == null ? new List<OtherHolderDetail>() : dataTable1.ToListof<OtherHolderDetail>();
                 if (otherHolderDetails.Count() > 0)
                 {
                     Repository.DB.ClientOtherHolderIUD(otherHolderDetails);
@@ -467,7 +466,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     return;
                 }
-                List<UBOClientDetail> ubodata = dataTable1.ToListof<UBOClientDetail>();
+                List<UBOClientDetail> ubodata = dataTable1 == null ? new List<UBOClientDetail>() : dataTable1.ToListof<UBOClientDetail>();
                 if (ubodata.Count() > 0)
                 {
                     Repository.DB.ClientUBOIUD(ubodata);

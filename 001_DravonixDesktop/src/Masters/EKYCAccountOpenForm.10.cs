@@ -1117,6 +1117,7 @@ namespace Dravonix.Desktop.Masters
                             stateother = "IN";
                         }
 
+                        nomineedob = null;
                         if (!client.NomineeDetails.NomineeTwo.date_of_birth.IsNullOrEmpty())
                         {
                             nomineedob = DateTime.ParseExact(client.NomineeDetails.NomineeTwo.date_of_birth, "yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -1168,7 +1169,7 @@ namespace Dravonix.Desktop.Masters
                             Country = stateother,
                             Pincode = pincode != null ? pincode.PINCode : client.NomineeDetails.NomineeTwo.pincode,
                             DOB = nomineedob,
-                            NomineeSerialNo = "1",
+                            NomineeSerialNo = "2",
                             NomineeType = client.NomineeDetails.NomineeTwo.NomType,
                             SharePercentage = client.NomineeDetails.NomineeTwo.percentage_of_share.ToNumberDouble(),
                             EmailID = client.NomineeDetails.NomineeTwo.email,
@@ -1204,6 +1205,7 @@ namespace Dravonix.Desktop.Masters
                             stateother = "IN";
                         }
 
+                        nomineedob = null;
                         if (!client.NomineeDetails.NomineeThree.date_of_birth.IsNullOrEmpty())
                         {
                             nomineedob = DateTime.ParseExact(client.NomineeDetails.NomineeThree.date_of_birth, "yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -1255,7 +1257,7 @@ namespace Dravonix.Desktop.Masters
                             Country = stateother,
                             Pincode = pincode != null ? pincode.PINCode : client.NomineeDetails.NomineeThree.pincode,
                             DOB = nomineedob,
-                            NomineeSerialNo = "1",
+                            NomineeSerialNo = "3",
                             NomineeType = client.NomineeDetails.NomineeThree.NomType,
                             SharePercentage = client.NomineeDetails.NomineeThree.percentage_of_share.ToNumberDouble(),
                             EmailID = client.NomineeDetails.NomineeThree.email,

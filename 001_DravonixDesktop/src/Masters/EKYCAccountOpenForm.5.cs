@@ -30,7 +30,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     string[] lstData = item.Split(',');
 
-                    if (lstData.Count() > 0)
+                    if (lstData.Count() > 43)
                     {
                         // Rows with an empty column 3 are skipped.
                         if (lstData[3].IsNullOrEmpty() == false)

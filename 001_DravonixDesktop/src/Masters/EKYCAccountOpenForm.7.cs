@@ -549,7 +549,7 @@ namespace Dravonix.Desktop.Masters
                             BankAddress1 = (bdd.Address1 ?? ".").ToOrionString(),
                             BankAddress2 = bdd.Address2,
                             BankAddress3 = bdd.Address3,
-                            BankPincode = (data.dfppincode ?? "000000").ToOrionString(),
+                            BankPincode = (String.IsNullOrEmpty(data.dfbankpincode) ? String.IsNullOrEmpty(bdd.PINCode) ? "000000" : bdd.PINCode : data.dfbankpincode).ToOrionString(),
                             BankAccountNumber = data.dfbankacno.ToOrionString(),
                             BankCountry = BCOUNTRY,
                             BankState = BSTATE,
@@ -570,7 +570,7 @@ namespace Dravonix.Desktop.Masters
                     // Exchange rows and segment rows come from separate flag checks, and the
                     // conditions here differ from the per-segment conditions below. Each exchange
                     // uses its own category code.
-                    if (Util.ToOrionString(data.cmbnsecd).Equals("Y") || Util.ToOrionString(data.cmbbsecash).Equals("Y") || Util.ToOrionString(data.cmbbsefo).Equals("Y"))
+                    if (Util.ToOrionString(data.cmbnsecd).Equals("Y") || Util.ToOrionString(data.cmbnsecash).Equals("Y") || Util.ToOrionString(data.cmbnsefo).Equals("Y"))
                     {
                         AddToLog(String.Format("NSE Exchange Detail"));
                         excseglist.Add(new ClientExchangeDetail

@@ -159,9 +159,9 @@ namespace Dravonix.Desktop.Masters
                         AddressCountry = ipmcountry,
                     });
                 }
-                // Same fallbacks as the permanent address. This record is also stored with
-                // AddressType "P" and AddressPrimary "Y", so when both addresses are present, ad
-                // holds two records with that pair of values.
+                // Same fallbacks as the permanent address. This record is stored with
+                // AddressType "C" and AddressPrimary "Y", so when both addresses are present, ad
+                // holds one primary record of each type.
                 if (dataList.data.current_address != null)
                 {
                     AddToLog($"Getting PIN Code Detail of Current Address PIN Code {dataList.data.current_address.pincode}");
@@ -202,7 +202,7 @@ namespace Dravonix.Desktop.Masters
                     ad.Add(new AddressMaster()
                     {
                         Delete = "N",
-                        AddressType = "P",
+                        AddressType = "C",
                         AddressPrimary = "Y",
                         ClientCode = AccountID.ToOrionString(),
                         AddressLine1 = cadd[0].ToOrionString(),

@@ -125,11 +125,9 @@ namespace Dravonix.Desktop.Masters
                 }
                 if (!Util.IsNullOrEmpty(data.root.clientdetail.dfbankname))
                 {
-                    // ToUpper is called on the IFSC without a null check, so a bank name with no
-                    // IFSC throws. The outer catch then aborts the whole push before anything is
-                    // posted.
-                    AddToLog(string.Format("Getting IFSC {0} MICR {1} Detail From Master", data.root.clientdetail.dfbankifsccode.ToUpper(), data.root.clientdetail.dfbankmicrcode));
-                    binfo = Repository.DB.GetBankDetailByIFSC(data.root.clientdetail.dfbankifsccode.ToUpper(), data.root.clientdetail.dfbankmicrcode).FirstOrDefault();
+                    // A missing IFSC is treated as an empty string before ToUpper is called.
+                    AddToLog(string.Format("Getting IFSC {0} MICR {1} Detail From Master", (data.root.clientdetail.dfbankifsccode ?? string.Empty).ToUpper(), data.root.clientdetail.dfbankmicrcode));
+                    binfo = Repository.DB.GetBankDetailByIFSC((data.root.clientdetail.dfbankifsccode ?? string.Empty).ToUpper(), data.root.clientdetail.dfbankmicrcode).FirstOrDefault();
 
                     string pin = string.Empty;
                     if (binfo == null)

@@ -88,8 +88,8 @@ namespace Dravonix.Desktop.Masters {
 
                     string BankDefaultPincode = String.Empty;
                     if (data.bankname != null) {
-                        AddToLog($"Getting IFSC {data.ifsccode.ToUpper()} MICR {data.micrno.ToUpper()} Detail From Master");
-                        IFSCData = DB.GetBankDetailByIFSC(data.ifsccode.ToUpper(), data.micrno.ToUpper()).FirstOrDefault();
+                        AddToLog($"Getting IFSC {data.ifsccode?.ToUpper()} MICR {data.micrno?.ToUpper()} Detail From Master");
+                        IFSCData = DB.GetBankDetailByIFSC(data.ifsccode?.ToUpper(), data.micrno?.ToUpper()).FirstOrDefault();
                         if (IFSCData == null) {
                             AddToLog($"Detail Not Received");
                             // When the IFSC/MICR pair is not in the master, "000000" stands in for
@@ -143,14 +143,14 @@ namespace Dravonix.Desktop.Masters {
 
                     // Translates the onboarding occupation code to the back-office code. Codes not
                     // listed here, including "6", fall through to "99".
-                    if (Util.ToOrionString(data.occupationcode).Equals("1")) { PostClientDetail.Occupation = "02"; }
-                    else if (Util.ToOrionString(data.occupationcode).Equals("2")) { PostClientDetail.Occupation = "01"; }
-                    else if (Util.ToOrionString(data.occupationcode).Equals("3")) { PostClientDetail.Occupation = "03"; }
-                    else if (Util.ToOrionString(data.occupationcode).Equals("4")) { PostClientDetail.Occupation = "09"; }
-                    else if (Util.ToOrionString(data.occupationcode).Equals("5")) { PostClientDetail.Occupation = "04"; }
-                    else if (Util.ToOrionString(data.occupationcode).Equals("7")) { PostClientDetail.Occupation = "06"; }
-                    else if (Util.ToOrionString(data.occupationcode).Equals("8")) { PostClientDetail.Occupation = "08"; }
-                    else if (Util.ToOrionString(data.occupationcode).Equals("9")) { PostClientDetail.Occupation = "99"; }
+                    if (Util.ToOrionString(data.occupationcode) == "1") { PostClientDetail.Occupation = "02"; }
+                    else if (Util.ToOrionString(data.occupationcode) == "2") { PostClientDetail.Occupation = "01"; }
+                    else if (Util.ToOrionString(data.occupationcode) == "3") { PostClientDetail.Occupation = "03"; }
+                    else if (Util.ToOrionString(data.occupationcode) == "4") { PostClientDetail.Occupation = "09"; }
+                    else if (Util.ToOrionString(data.occupationcode) == "5") { PostClientDetail.Occupation = "04"; }
+                    else if (Util.ToOrionString(data.occupationcode) == "7") { PostClientDetail.Occupation = "06"; }
+                    else if (Util.ToOrionString(data.occupationcode) == "8") { PostClientDetail.Occupation = "08"; }
+                    else if (Util.ToOrionString(data.occupationcode) == "9") { PostClientDetail.Occupation = "99"; }
                     else { PostClientDetail.Occupation = "99"; }
 
                     // Code "99" is paired with placeholder text so that the other-occupation field
@@ -752,7 +752,7 @@ namespace Dravonix.Desktop.Masters {
                             var Signature = new ApiService();
                             // The opt-in flag is "Y" only if some row has NomineeType "N";
                             // otherwise it is "N".
-                            var Detail = PostNomineeDetail.Where(xx => xx.NomineeType.Equals("N")).FirstOrDefault();
+                            var Detail = PostNomineeDetail.Where(xx => "N".Equals(xx.NomineeType)).FirstOrDefault();
                             ClientNomineePost Nominee = new ClientNomineePost();
                             if (Detail != null) {
                                 Nominee.NomineeOptFlag = "Y";

@@ -101,13 +101,16 @@ namespace Dravonix.Desktop.Masters
             ShowRefDesc();
             ShowRemarkDetail();
 
-            // Assumes kycDetail has at least one row; an empty list gives a null kyc here.
+            // An empty kycDetail gives a null kyc here, and these editors are then left as they are.
             var kyc = clientMasterDetail.kycDetail.FirstOrDefault();
 
-            onsdlAddress1.SMSFlag.EditValue = kyc.SMSFlag;
-            StandingInstIndicatorCheckEdit.EditValue = kyc.StandingInstIndicator;
-            BSDAFlagLookUpEdit.EditValue = kyc.BSDAFlag;
-            BSDAOptOutDTDateEdit.EditValue = kyc.ClntBsdaOptOutDt;
+            if (kyc != null)
+            {
+                onsdlAddress1.SMSFlag.EditValue = kyc.SMSFlag;
+                StandingInstIndicatorCheckEdit.EditValue = kyc.StandingInstIndicator;
+                BSDAFlagLookUpEdit.EditValue = kyc.BSDAFlag;
+                BSDAOptOutDTDateEdit.EditValue = kyc.ClntBsdaOptOutDt;
+            }
            
 
             // Assumes SlabDetail has at least one row.

@@ -357,6 +357,14 @@ namespace Dravonix.Desktop.Masters
             {
 
                 NSDLClientKYCMaster acdetail = clientMasterDetail.kycDetail.FirstOrDefault();
+                // No KYC row: the Karta fields are cleared and only the coparcener grid is filled.
+                if (acdetail == null)
+                {
+                    onsdlKartaAccountOpeningDetail1.RefreshAction();
+                    onsdlKartaAccountOpeningDetail1.CopGridControl.DataSource = clientMasterDetail.coparcener.ToDataTable<CoparcenerDetail>();
+                    G.ResetColumnWidth(onsdlKartaAccountOpeningDetail1.MainGridView, 150);
+                    return;
+                }
 
                 onsdlKartaAccountOpeningDetail1.NameOfKarta.EditValue = acdetail.KartaName;
                 onsdlKartaAccountOpeningDetail1.NameOfKartaFather.EditValue = acdetail.KartaFatherName;

@@ -476,8 +476,8 @@ namespace Dravonix.Desktop.Masters
             {
                 // The fourth character of the PAN picks the CKYC category, e.g. "ABCPE1234F" gives
                 // "P" and so category "01". Any other letter leaves CKYCCategory unset.
-                // Substring(3, 1) throws when the entered value is shorter than four characters.
-                String PANN = Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1);
+                // A value shorter than four characters also leaves CKYCCategory unset.
+                String PANN = Convert.ToString(PANNoTextEdit.EditValue).Length > 3 ? Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1) : String.Empty;
                 if (PANN.Equals("P"))
                 {
                     ckyc.CKYCCategory = "01";

@@ -14,6 +14,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Reflection;
 using System.Windows.Forms;
 using Dravonix.Desktop.API;
 
@@ -132,11 +133,15 @@ namespace Dravonix.Desktop.Masters
                     lstdebit = easylist.Where(xx => xx.ExchangeID == Util.ToOrionString(exchangeDetail.Rows[0]["ExchangeID"])).ToList();
 
                     // The second grid is refilled only when that first exchange is active ("Y").
-                    // Otherwise it keeps whatever it showed before.
+                    // Otherwise it is cleared.
                     if (Util.ToOrionString(exchangeDetail.Rows[0]["ActiveFlag"]) == "Y")
                     {
                         output = Util.ToDataTable(lstdebit);
                         oClientExchange1.GridControl2.DataSource = output;
+                    }
+                    else
+                    {
+                        oClientExchange1.GridControl2.DataSource = null;
                     }
                     
 
@@ -540,9 +545,11 @@ namespace Dravonix.Desktop.Masters
                 // other source makes dt2 null, which throws and is reported by the catch.
                 DataTable dt2 = oClientCustomField1.ClienGridControl.DataSource as DataTable;
                List<ClientCustomDefData> ccdd = Util.ToListof<ClientCustomDefData>(dt2.GetChanges());
-                // The value record is built from all grid rows, not only changed ones, so
-                // positions in CustomData line up with the displayed order.
-                Dravonix.Models.Masters.ClientCustomData ccmd = CustomData(Util.ToListof<ClientCustomDefData>(dt2));
+                // The value record is built from all grid rows, not only changed ones, and each
+                // value goes to the Field named by its row's FieldID, as when loading.
+                Dravonix.Models.Masters.ClientCustomData ccmd = new Dravonix.Models.Masters.ClientCustomData { AccountID = Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue) };
+                foreach (DataRow row in dt2.Rows)
+                    typeof(Dravonix.Models.Masters.ClientCustomData).GetProperty(row["FieldID"].ToString(), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.SetValue(ccmd, Util.ToOrionString(row["CustomFieldName"]));
                 HttpResponseMessage m;
                 if (ccdd != null && ccdd.Count > 0)
                 {

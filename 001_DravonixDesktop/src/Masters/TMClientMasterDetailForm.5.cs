@@ -147,12 +147,12 @@ namespace Dravonix.Desktop.Masters
             oClientBrokOfficeDetail1.APPANNo.EditValue = detail.APPANNo;
             oClientBrokOfficeDetail1.UnTracedFlag.EditValue = detail.UnTracedFlag;
             // CKYCCategory and DocumentType are read from the first KYC record of
-            // clientMasterDetail, not from the back-office record passed in, so this method needs
-            // kycDetail to be loaded with at least one entry before it is called.
-            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().CKYCCategory;
+            // clientMasterDetail, not from the back-office record passed in. When kycDetail has no
+            // entry, CKYCCategory is cleared and DocumentType shows "01".
+            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.CKYCCategory;
             // When the first KYC record has no TypeOfDoc, "01" is shown, matching the "01" default
             // that ControlToObjectClientBackOffice writes back for an empty DocumentType.
-            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().TypeOfDoc ?? "01";
+            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.TypeOfDoc ?? "01";
             oClientBrokOfficeDetail1.LastTradeDate.EditValue = detail.LastTradeDate;
             oClientBrokOfficeDetail1.CVLKRAStatus.EditValue = detail.CVLKRAStatus;
             // The last trade date is also copied to the main form's editor, so it shows outside

@@ -122,9 +122,12 @@ namespace Dravonix.Desktop.Masters
                 if (!StatusLookUpEdit.EditValue.ToOrionString().Equals("07"))//status is not active
                 {
                     // A non-active client's documents are shown only to users in this role. Others
-                    // return here and the grid keeps whatever DataSource it already had.
+                    // get an empty grid and return here.
                     if (!G.IsInRole("ActiveClientDocumentView", false))//not in role to view in-active client document
+                    {
+                        oClientDocument1.DocumentGridControl.DataSource = null;
                         return;
+                    }
                 }
 
                 // AcceptChanges marks every loaded row Unchanged, so GetChanges in
@@ -330,9 +333,9 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
-                // Only the first KYC record is shown. If there is none, FirstOrDefault passes
-                // null.
-                MutualFundObjectToControl(clientMasterDetail.kycDetail.FirstOrDefault());
+                // Only the first KYC record is shown. If there is none, an empty record is passed
+                // so the defaults apply.
+                MutualFundObjectToControl(clientMasterDetail.kycDetail.FirstOrDefault() ?? new ClientKYCMaster());
             }
             catch (Exception ex)
             {

@@ -605,9 +605,13 @@ namespace Dravonix.Desktop.Masters
 
             ValidateData("VIEW");
 
-            // ViewType is set after ValidateData, so the Validating handler that fires afterwards
-            // skips the "TAB" load once and then resets the flag.
-            ViewType = "VIEW";
+            // ViewType is set after ValidateData, and only while the client code box has focus, so
+            // the Validating handler that fires afterwards skips the "TAB" load once and then
+            // resets the flag.
+            if (FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
+            {
+                ViewType = "VIEW";
+            }
             #endregion
         }
 

@@ -410,8 +410,7 @@ namespace Dravonix.Desktop.Masters
                 myDataTable.AcceptChanges();
 
                 var gg = Dravonix.Utility.Util.ToListof<ClientSegmentMaster>(myDataTable);
-                // When there are no segments, the second and third grids keep whatever they showed
-                // before.
+                // When there are no segments, the second and third grids are cleared.
                 if (gg.Count > 0)
                 {
                     // Only segments of the first exchange row are picked. If the exchange table is
@@ -441,6 +440,13 @@ namespace Dravonix.Desktop.Masters
                         oClientExchange1.GridControl2.DataSource = null;
                         oClientExchange1.GridControl3.DataSource = null;
                     }
+                }
+                else
+                {
+                    oClientExchange1.LocalData = myDataTable;
+                    oClientExchange1.ClientSegment = null;
+                    oClientExchange1.GridControl2.DataSource = null;
+                    oClientExchange1.GridControl3.DataSource = null;
                 }
             }
             catch (Exception ex)

@@ -466,7 +466,7 @@ namespace Dravonix.Desktop
                             {
                                 FormTemplate = typeof(Dravonix.Desktop.DISPunching.NSDLMPledgEntryForm),
                                 MenuText = "Margin Pledge Entry",
-                                RoleID = "CDSLMarginPledgeEntryEdit"
+                                RoleID = "NSDLMarginPledgeEntryEdit"
                             }
                         }
                     },

@@ -158,7 +158,7 @@ namespace Dravonix.Desktop.Repository
             ApiService Repo = new ApiService();
             // This overload is chosen over the single-argument one by its parameter list, and it
             // returns UnpledgeEntry rows instead of a DataTable.
-            HttpResponseMessage Result = Repo.GetResponse($"Masters/RPRFirmDPDetail/Get?ActionType={ActionType}&MemberType={MemberType}&PledgeAC={SegmentID}&AccountID={AccountID}");
+            HttpResponseMessage Result = Repo.GetResponse($"Masters/RPRFirmDPDetail/Get?ActionType={ActionType}&MemberType={MemberType}&PledgeAC={PledgeAC}&SegmentID={SegmentID}&AccountID={AccountID}");
             if (Result.StatusCode == HttpStatusCode.OK)
             {
                 var data = Result.Content.ReadAsAsync<List<UnpledgeEntry>>();

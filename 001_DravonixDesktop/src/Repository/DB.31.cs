@@ -213,9 +213,9 @@ namespace Dravonix.Desktop.Repository
             // identify the row to delete from a single Key parameter.
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            // The Key is appended without URL encoding. Standard Base64 can contain '+', '/' and
-            // '=', and these travel in the query string unchanged.
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/BrokSlabDetail/Delete?Key=" + Key);
+            // The Key is URL encoded, because standard Base64 can contain '+', '/' and '=', which
+            // the query string would otherwise alter.
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/BrokSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -234,7 +234,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/CustomChargesMapping/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/CustomChargesMapping/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -271,7 +271,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/MFBrokSlabDetail/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/MFBrokSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -290,7 +290,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/FOBrokerageSlabDetail/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/FOBrokerageSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -305,7 +305,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/DematChargesSlabDetail/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/DematChargesSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -320,7 +320,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/CDSLChargesSlabDetail/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/CDSLChargesSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -335,7 +335,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/CDSLIntroSlabDetail/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/CDSLIntroSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -349,7 +349,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/NSDLIntroSlabDetail/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/NSDLIntroSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -363,7 +363,7 @@ namespace Dravonix.Desktop.Repository
         {
             string Key = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             ApiService API = new ApiService();
-            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/NSDLChargesSlabDetail/Delete?Key=" + Key);
+            System.Net.Http.HttpResponseMessage response = API.DeleteResponse("Masters/NSDLChargesSlabDetail/Delete?Key=" + Uri.EscapeDataString(Key));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 var task = response.Content.ReadAsAsync<ExceptionModel>();

@@ -153,9 +153,9 @@ namespace Dravonix.Desktop.Repository
             // receives.
             string ConvertKey = Util.ConvertObjectToJSONToBase64(slabdetail);
             ApiService client = new ApiService();
-            // Standard Base64 can contain '+', '/' and '='. They go into the query string as they
-            // are, with no URL encoding.
-            var response = client.DeleteResponse("Masters/ExpenseSlabDetail/Delete?Key=" + ConvertKey);
+            // Standard Base64 can contain '+', '/' and '='. They are URL-encoded before going into
+            // the query string.
+            var response = client.DeleteResponse("Masters/ExpenseSlabDetail/Delete?Key=" + Util.OrionUrlEncode(ConvertKey));
             // Unlike the post methods, delete shows the error to the user and then also throws. A
             // caller that catches the exception must not show it a second time.
             if (response.StatusCode != HttpStatusCode.OK)
@@ -189,7 +189,7 @@ namespace Dravonix.Desktop.Repository
             // endpoint.
             string ConvertKey = Util.ConvertObjectToJSONToBase64(slabdetail);
             ApiService client = new ApiService();
-            var response = client.DeleteResponse("Masters/FOExpenseSlabDetail/Delete?Key=" + ConvertKey);
+            var response = client.DeleteResponse("Masters/FOExpenseSlabDetail/Delete?Key=" + Util.OrionUrlEncode(ConvertKey));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 var readException = response.Content.ReadAsAsync<ExceptionModel>();

@@ -418,10 +418,9 @@ namespace Dravonix.Desktop.Repository
         public static DataTable GetMasterDataExport(string TemplateType, string TemplateName, string CustomFilter)
         {
             ApiService api = new ApiService();
-            // TemplateName and CustomFilter are not URL-encoded, so filter expressions containing
-            // '&', '=' or spaces may reach the server altered.
+            // TemplateName is not URL-encoded; CustomFilter is URL-encoded as in GetFileRequest.
             HttpResponseMessage response = api.GetResponse("Utilities/MasterDataExport/Get?TemplateType=" +
-                                TemplateType + "&TemplateName=" + TemplateName + "&CustomFilter=" + CustomFilter);
+                                TemplateType + "&TemplateName=" + TemplateName + "&CustomFilter=" + CustomFilter.OrionUrlEncode());
 
             if (response.StatusCode == HttpStatusCode.OK)
             {
@@ -462,11 +461,11 @@ namespace Dravonix.Desktop.Repository
             ApiService api = new ApiService();
 
             // ActionType is sent in the ORION_ACTION header on this instance's client, while
-            // CustomFilter goes into the query string unencoded, unlike in GetFileRequest.
+            // CustomFilter goes into the query string URL-encoded, as in GetFileRequest.
             api.Client.DefaultRequestHeaders.Add("ORION_ACTION", ActionType);
 
             HttpResponseMessage response = api.GetResponse("Utilities/CDMasterDataExport/Get?TemplateType=" +
-                                TemplateType + "&TemplateName=" + TemplateName + "&CustomFilter=" + CustomFilter);
+                                TemplateType + "&TemplateName=" + TemplateName + "&CustomFilter=" + CustomFilter.OrionUrlEncode());
 
             if (response.StatusCode == HttpStatusCode.OK)
             {

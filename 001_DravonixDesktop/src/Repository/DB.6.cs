@@ -412,14 +412,14 @@ namespace Dravonix.Desktop.Repository
         }
 
         /// <summary>
-        /// ClientCode is added to the query string without encoding, unlike the client master calls
-        /// below, which pass the code through Util.OrionUrlEncode.
+        /// ClientCode is passed through Util.OrionUrlEncode before being added to the query string,
+        /// like the client master calls below.
         /// </summary>
         public static HttpResponseMessage GetPMProductIDDetail(string ClientCode)
         {
 
             ApiService Svr = new ApiService();
-            return Svr.GetResponse("Masters/ProductIDDetail/Get?Code=" + ClientCode);
+            return Svr.GetResponse("Masters/ProductIDDetail/Get?Code=" + Util.OrionUrlEncode(ClientCode));
         }
 
         public static HttpResponseMessage GetEquityDayBook(EquityTradeConfirmationRequest req)

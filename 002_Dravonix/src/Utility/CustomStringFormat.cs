@@ -31,8 +31,8 @@ namespace Dravonix.Utility
                 return string.Format("{0}", arg);
             }
 
-            // Only the first two colon-separated pieces are used; "N2:u" formats with N2, then
-            // upper-cases, and anything after a second colon is ignored.
+            // "N2:u" formats with N2, then upper-cases, and anything after a second colon is ignored;
+            // when the second piece is not u or l, the whole text is the format pattern.
             string[] dataformat = format.Split(':');
             string res = string.Empty;
 
@@ -63,7 +63,8 @@ namespace Dravonix.Utility
             }
             else if (dataformat.Length > 1)
             {
-                res = string.Format("{0:" + dataformat[0] + "}", arg);
+                string caseFlag = dataformat[1].ToUpper();
+                res = string.Format("{0:" + (caseFlag == "U" || caseFlag == "L" ? dataformat[0] : format) + "}", arg);
                 switch (dataformat[1].ToUpper())
                 {
                     case "U":

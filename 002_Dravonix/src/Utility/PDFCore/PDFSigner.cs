@@ -26,6 +26,7 @@ namespace Dravonix.Utility.PDFCore
         public static X509Certificate2 GlobalCertificate;
         public static byte[] SignPDF(string Reason, string SignLocation, byte[] pdfBytes, string pfxBase64, string passwordBase64, string PDFKey = "", string MasterKey = null, PdfEncryptionMethod encryptionMethod = PdfEncryptionMethod.V4_AES_128, bool encryptMetadata = true, PdfPermissions permissions = null)
         {
+            X509Certificate2 pfxCertificate = null;
             try
             {
                 Logger.Log("PDFSigner: Starting PDF signing with built-in PDFsharp signature handler");
@@ -54,12 +55,10 @@ namespace Dravonix.Utility.PDFCore
                     // The password arrives base64-encoded and is decoded as UTF-8 text, so both
                     // sides must agree on that encoding.
                     string password = Encoding.UTF8.GetString(Convert.FromBase64String(passwordBase64));
-                    // The key is imported into the machine key set and persisted, so it outlives
-                    // this call and needs write access to the machine key container.
-                    certificate = new X509Certificate2(pfxBytes, password, 
-                        X509KeyStorageFlags.MachineKeySet | 
-                        X509KeyStorageFlags.Exportable | 
-                        X509KeyStorageFlags.PersistKeySet);
+                    // The key is imported into the user key set without being persisted, and its
+                    // temporary key container is removed when the certificate is disposed after this call.
+                    certificate = pfxCertificate = new X509Certificate2(pfxBytes, password, 
+                        X509KeyStorageFlags.UserKeySet);
                 }
                 else
                 {
@@ -184,6 +183,10 @@ namespace Dravonix.Utility.PDFCore
                 Logger.Log($"PDFSigner Error: {ex.Message}");
                 Logger.Log($"PDFSigner Stack Trace: {ex.StackTrace}");
                 return null;
+            }
+            finally
+            {
+                pfxCertificate?.Dispose();
             }
         }
 

@@ -56,7 +56,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                     boucc = ds1.Tables[9].ToListof<CDBOUCCLinkingAO>();
                 }
                 var FirstDetail1 = FirstDetail;
-                CDSLFirstHolderAOExportDetail details = null;
+                CDSLFirstHolderAOExportDetail details = new CDSLFirstHolderAOExportDetail();
                 if (FirstDetail1.Count() > 0)
                 {
                     // Only the first row of table 0 is used. Its AccountID and AccountName label
@@ -289,6 +289,14 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                     // The PAN verification field holds four characters, one per holder position,
                     // followed by a trailing pad. With only a first holder flagged "1", it becomes
                     // "1000". With no first-holder flag, it becomes "0000".
+                    if (CDSLSecondHolderAOExport != null && CDSLSecondHolderAOExport.PANVerificationCode.IsNullOrEmpty())
+                    {
+                        CDSLSecondHolderAOExport.PANVerificationCode = "0";
+                    }
+                    if (CDSLThirdHolderAOExport != null && CDSLThirdHolderAOExport.PANVerificationCode.IsNullOrEmpty())
+                    {
+                        CDSLThirdHolderAOExport.PANVerificationCode = "0";
+                    }
                     string PANVerificationFlag = string.Empty;
                     if (CDSLSecondHolderAOExport == null && CDSLSecondHolderAOExport == null)
                     {

@@ -63,7 +63,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                     firstholder = FirstholderDetail.FirstOrDefault();
                 }
 
-                if (clientdoc != null)
+                if (clientdoc != null && firstholder != null)
                 {
                     firstholder.SignatureFileFlag = "Y";
                 }
@@ -71,7 +71,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                 if (FirstholderDetail.Count().Equals(0))
                 {
                     UCCError.Add("Client Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", firstholder.AccountID, firstholder.Name, "Client Detail", "Client Detail Not Present In This Code " + firstholder.Name));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", firstholder == null ? null : firstholder.AccountID, firstholder == null ? null : firstholder.Name, "Client Detail", "Client Detail Not Present In This Code " + (firstholder == null ? null : firstholder.Name)));
                 }
 
                 var SecHolderDetail = SecondDetail;
@@ -92,7 +92,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                 }
                 else
                 {
-                    UCCSuccess.Add(string.Format("{0,-20}{1,-50}\t\t\t\t{2}", firstholder.AccountID, firstholder.Name,
+                    UCCSuccess.Add(string.Format("{0,-20}{1,-50}\t\t\t\t{2}", firstholder == null ? null : firstholder.AccountID, firstholder == null ? null : firstholder.Name,
                         "Error"));
                 }
                 // Detail records are written only when no error was recorded. A client with any
@@ -132,7 +132,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                     // branch leaves it empty, and the field is then written as blanks.
                     string PANVerification = string.Empty;
 
-                    if (!firstholder.PANVerificationFlag.Equals("@"))
+                    if (!"@".Equals(firstholder.PANVerificationFlag))
                     {
                         if (secholder == null && thholder == null)
                         {
@@ -145,8 +145,8 @@ namespace Dravonix.Models.Masters.CDSLClientAO
 
                         else if (secholder != null && thholder != null && !firstholder.PANVerificationFlag.IsNullOrEmpty())
                         {
-                            if (secholder.PANVarificationFlag.Equals("Y") &&
-                               thholder.PANVarificationFlag.Equals("Y"))
+                            if ("Y".Equals(secholder.PANVarificationFlag) &&
+                               "Y".Equals(thholder.PANVarificationFlag))
                             {
                                 PANVerification = Util.ToOrionString(firstholder.PANVerificationFlag) +
                                               Util.ToOrionString(firstholder.PANVerificationFlag) +
@@ -167,7 +167,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                                 }
                             }
                         }
-                        else if (secholder != null && !firstholder.PANVerificationFlag.IsNullOrEmpty() && secholder.PANVarificationFlag.Equals("Y"))
+                        else if (secholder != null && !firstholder.PANVerificationFlag.IsNullOrEmpty() && "Y".Equals(secholder.PANVarificationFlag))
                         {
                             PANVerification = Util.ToOrionString(firstholder.PANVerificationFlag) +
                                               Util.ToOrionString(firstholder.PANVerificationFlag) + "00";
@@ -186,7 +186,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                     // A product code such as "AB-12" keeps only the part after the single dash,
                     // which then pads to "0012". A code with no dash, or with more than one dash,
                     // is padded as it stands.
-                    var productarray = firstholder.ProductCode.Split(new char[] { '-' });
+                    var productarray = (firstholder.ProductCode ?? string.Empty).Split(new char[] { '-' });
                     if (productarray.Count() == 2)
                     {
                         firstholder.ProductCode = Util.ToOrionString(productarray[1]);
@@ -237,7 +237,7 @@ namespace Dravonix.Models.Masters.CDSLClientAO
                         (firstholder.BOPrefix == "@" ? firstholder.BOPrefix.PadLeft(10, '@') : firstholder.BOPrefix),
                         (firstholder.FatherName == "@" ? firstholder.FatherName.PadLeft(50, '@') : firstholder.FatherName),
                         (firstholder.AddressLine1 == "@" ? firstholder.AddressLine1.PadLeft(55, '@') : (firstholder.AddressLine1)),
-                        (firstholder.AddressLine2 == "@" ? firstholder.AddressLine2.PadLeft(54, '@') : (firstholder.AddressLine2)),
+                        (firstholder.AddressLine2 == "@" ? firstholder.AddressLine2.PadLeft(55, '@') : (firstholder.AddressLine2)),
                         (firstholder.AddressLine3 == "@" ? firstholder.AddressLine3.PadLeft(55, '@') : (firstholder.AddressLine3)),
                         (firstholder.CountryCode == "@" ? firstholder.CountryCode.PadLeft(2, '@') : (firstholder.CountryCode)),
                         (firstholder.PINCode == "@" ? firstholder.PINCode.PadLeft(10, '@') : (firstholder.PINCode)),
@@ -651,11 +651,10 @@ namespace Dravonix.Models.Masters.CDSLClientAO
 
 
                             // SetupDate is formatted directly as ddMMyyyy, so a null SetupDate is
-                            // written as an empty string, not as zeros. Because {1} has no width,
-                            // that drops 8 characters and shifts every later field in the 06
-                            // record. The numeric placeholders always write "0000".
+                            // written as eight spaces, not as zeros. The numeric placeholders
+                            // always write "0000".
                             thirdholder = string.Format(
-                                "06{0,-16}{1:ddMMyyyy}{2,-1}{3,-1}{4}{5}{6:0000}{7:0000}{8,-50}{9,-628}{10,-16}{11,-34}{12,-50}{13,-4}{14,-4}{15:0000}{16,-1}",
+                                "06{0,-16}{1,-8:ddMMyyyy}{2,-1}{3,-1}{4}{5}{6:0000}{7:0000}{8,-50}{9,-628}{10,-16}{11,-34}{12,-50}{13,-4}{14,-4}{15:0000}{16,-1}",
                                 ( poadet.POARegistrationNo == "@" ? poadet.POARegistrationNo.PadLeft(16, '@') : (poadet.POARegistrationNo)),
                                 (poadet.SetupDate),
                                 (poadet.POAOperateAC),

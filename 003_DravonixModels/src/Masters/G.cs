@@ -225,8 +225,8 @@ namespace Dravonix.Models.Masters
                     else
                     {
                         masterDataLine1 += "|||||||||";
-                        masterDataLine2 += "|";
-                        // With no rows, the three lines get different amounts of padding.
+                        masterDataLine2 += "|||";
+                        // With no rows, each of the three lines gets three empty slots.
                         masterDataLine3 += "|||";
                     }
                     list.Add(masterDataLine1);

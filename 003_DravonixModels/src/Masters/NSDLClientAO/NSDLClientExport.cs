@@ -73,7 +73,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                 // myInt makes sure each section's header line is written once, before its first
                 // failing row. It is reset to zero before every section.
                 int myInt = 0;
-                var val = new NSDLClientDetailExpoDetailValidation().Validate(Details);
+                var val = Details == null ? new ValidationResult() : new NSDLClientDetailExpoDetailValidation().Validate(Details);
                 if (!val.IsValid && myInt.Equals(0))
                 {
                     UCCError.Add("Client Detail\n");
@@ -95,7 +95,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                 if (Checklist.Equals(0))
                 {
                     UCCError.Add("Client Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details.ClientCode, Details.FirstholderName, "Client Detail", "Client Detail Not Present In This Code " + Details.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details?.ClientCode, Details?.FirstholderName, "Client Detail", "Client Detail Not Present In This Code " + Details?.ClientCode));
                 }
 
 
@@ -108,9 +108,9 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                     // The address validator is given the client's Type, SubType and Category
                     // before it runs. This lets its rules depend on the client kind, which the
                     // address rows do not carry themselves.
-                    Address.Type = Details.Type;
-                    Address.SubType = Details.SubType;
-                    Address.Category = Details.Category;
+                    Address.Type = Details?.Type;
+                    Address.SubType = Details?.SubType;
+                    Address.Category = Details?.Category;
                     var vals = new NSDLAddressExportDetailValidation().Validate(Address);
                     if (!vals.IsValid && myInt.Equals(0))
                     {
@@ -122,7 +122,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                     {
                         for (int i = 0; i < vals.Errors.Count; i++)
                         {
-                            UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}", Details.ClientCode, Details.FirstholderName, vals.Errors[i].PropertyName, vals.Errors[i].ErrorMessage));
+                            UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}", Details?.ClientCode, Details?.FirstholderName, vals.Errors[i].PropertyName, vals.Errors[i].ErrorMessage));
                         }
                     }
                 }
@@ -131,7 +131,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                 if (Checklist.Equals(0))
                 {
                     UCCError.Add("Client Address Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details.ClientCode, Details.FirstholderName, "Client Address Detail", "Client Address Detail Not Present In This Code " + Details.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details?.ClientCode, Details?.FirstholderName, "Client Address Detail", "Client Address Detail Not Present In This Code " + Details?.ClientCode));
                 }
 
 
@@ -150,7 +150,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                     {
                         for (int i = 0; i < valn.Errors.Count; i++)
                         {
-                            UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}", Details.ClientCode, Details.FirstholderName, valn.Errors[i].PropertyName, valn.Errors[i].ErrorMessage));
+                            UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}", Details?.ClientCode, Details?.FirstholderName, valn.Errors[i].PropertyName, valn.Errors[i].ErrorMessage));
                         }
                     }
                 }
@@ -171,8 +171,8 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                         for (int i = 0; i < valsign.Errors.Count; i++)
                         {
                             UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}",
-                                      Details.ClientCode,
-                                      Details.FirstholderName,
+                                      Details?.ClientCode,
+                                      Details?.FirstholderName,
                                       valsign.Errors[i].PropertyName,
                                       valsign.Errors[i].ErrorMessage));
                         }
@@ -187,7 +187,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                 if (Checklist.Equals(0))
                 {
                     UCCError.Add("Client Signature Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details.ClientCode, Details.FirstholderName, "Client Signature Detail", "Client Signature Detail Not Present In This Code " + Details.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details?.ClientCode, Details?.FirstholderName, "Client Signature Detail", "Client Signature Detail Not Present In This Code " + Details?.ClientCode));
                 }
 
                 var lstpoa = poa;
@@ -206,8 +206,8 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                         for (int i = 0; i < valpoa.Errors.Count; i++)
                         {
                             UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}",
-                                      Details.ClientCode,
-                                      Details.FirstholderName,
+                                      Details?.ClientCode,
+                                      Details?.FirstholderName,
                                       valpoa.Errors[i].PropertyName,
                                       valpoa.Errors[i].ErrorMessage));
                         }
@@ -219,7 +219,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                 if (Checklist.Equals(0))
                 {
                     UCCError.Add("Client Signature Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details.ClientCode, Details.FirstholderName, "Client Signature Detail", "Client Signature Detail Not Present In This Code " + Details.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details?.ClientCode, Details?.FirstholderName, "Client Signature Detail", "Client Signature Detail Not Present In This Code " + Details?.ClientCode));
                 }
 
                 var lstauhtsign = authsign;
@@ -238,8 +238,8 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                         for (int i = 0; i < valsno.Errors.Count; i++)
                         {
                             UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}",
-                                      Details.ClientCode,
-                                      Details.FirstholderName,
+                                      Details?.ClientCode,
+                                      Details?.FirstholderName,
                                       valsno.Errors[i].PropertyName,
                                       valsno.Errors[i].ErrorMessage));
                         }
@@ -251,7 +251,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                 if (Checklist.Equals(0))
                 {
                     UCCError.Add("Client Signature Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details.ClientCode, Details.FirstholderName, "Client Signature Detail", "Client Signature Detail Not Present In This Code " + Details.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", Details?.ClientCode, Details?.FirstholderName, "Client Signature Detail", "Client Signature Detail Not Present In This Code " + Details?.ClientCode));
                 }
 
                 // Any single error in any section marks the whole client as Error, and nothing is
@@ -265,7 +265,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                 }
                 else
                 {
-                    UCCSuccess.Add(string.Format("{0,-20}{1,-50}\t\t\t\t{2}", Details.ClientCode, Details.FirstholderName, "Error"));
+                    UCCSuccess.Add(string.Format("{0,-20}{1,-50}\t\t\t\t{2}", Details?.ClientCode, Details?.FirstholderName, "Error"));
                 }
 
 
@@ -924,7 +924,7 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                             // contact, PAN, Aadhaar, share and VID fields. For the non-individual
                             // types, only address types 01, 02 and 04 are written, in a shorter
                             // layout.
-                            if (Details.Type.Equals("01") || Details.Type.Equals("04") || Details.Type.Equals("07"))
+                            if (Details.Type.Equals("01") || Details.Type.Equals("04") || Details.Type.Equals("07") || Details.Type.Equals("11") || Details.Type.Equals("13"))
                             {
 
                                 if (!Util.IsNullOrEmpty(Address.StateCode))

@@ -142,6 +142,12 @@ namespace Dravonix.Models.Masters
                 }
 
 
+                if (results.IsValid && LineNumber >= 100)
+                {
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}",
+                        objClient.AccountID, objClient.ClientName, "LineNumber", "Line limit of 100 reached"));
+                }
+
                 // Because UCCError holds only this record's errors, an empty list means this
                 // record passed.
                 if (UCCError.Count().Equals(0))
@@ -158,9 +164,8 @@ namespace Dravonix.Models.Masters
 
                 if (UCCError.Count().Equals(0))
                 {
-                    // The counter increases before the limit check. Example: when it is called
-                    // with 100, it becomes 101, no line is written, yet 101 is returned to the
-                    // caller.
+                    // The counter increases before the limit check. A record that arrives with
+                    // 100 or more already got an error row above, so it does not reach here.
                     LineNumber = LineNumber + 1;
                     if (LineNumber <= 100)
                     {

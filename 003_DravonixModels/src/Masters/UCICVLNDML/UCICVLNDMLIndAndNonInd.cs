@@ -229,12 +229,12 @@ namespace Dravonix.Models.Masters.UCICVLNDML
                     }
                 }
                 // An empty address table is reported as an error, labelled with the first
-                // individual's code.
+                // individual's code, or else the first non-individual's.
                 afg = lstaddress.Count();
                 if (afg.Equals(0))
                 {
                     UCCError.Add("Client Address Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", xIndetail.ClientCode, xIndetail.ClientName, "Client Address Detail", "Client Address Detail Not Present In This Code " + xIndetail.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", xIndetail != null ? xIndetail.ClientCode : Nonindetail.ClientCode, xIndetail != null ? xIndetail.ClientName : Nonindetail.ClientName, "Client Address Detail", "Client Address Detail Not Present In This Code " + (xIndetail != null ? xIndetail.ClientCode : Nonindetail.ClientCode)));
                 }
                 if (lstaddress.Count() > 0)
                 {
@@ -243,7 +243,7 @@ namespace Dravonix.Models.Masters.UCICVLNDML
                     if (lstaddress.Where(xx => xx.AddressType.Equals("C")).FirstOrDefault() == null)
                     {
                         UCCError.Add("Client Address Detail\n");
-                        UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", xIndetail.ClientCode, xIndetail.ClientName, "Client Address Detail", "Client Corresponding Address Detail Not Present In This Code " + xIndetail.ClientCode));
+                        UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", xIndetail != null ? xIndetail.ClientCode : Nonindetail.ClientCode, xIndetail != null ? xIndetail.ClientName : Nonindetail.ClientName, "Client Address Detail", "Client Corresponding Address Detail Not Present In This Code " + (xIndetail != null ? xIndetail.ClientCode : Nonindetail.ClientCode)));
                     }
                 }
 
@@ -445,8 +445,9 @@ namespace Dravonix.Models.Masters.UCICVLNDML
                              }
                              // With more than one address, the permanent tags come from the "P"
                              // row and the flag is "N". With a single address they repeat the
-                             // correspondence row and the flag is "Y", matching CPSame above.
-                             if (lstaddress.Count > 1)
+                             // correspondence row and the flag is "Y", matching CPSame above; with
+                             // no "P" row they also repeat it.
+                             if (lstaddress.Count > 1 && comm != null)
                              {
                               datum += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                         "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +
@@ -608,7 +609,7 @@ namespace Dravonix.Models.Masters.UCICVLNDML
                                     comm.AddressLine1, comm.AddressLine2, comm.AddressLine3, comm.City, comm.PINCode, comm.StateCode, comm.Country, enonindetails.OfficeISD, enonindetails.OfficeSTD, enonindetails.OfficeContactNo, enonindetails.ResidenceISD, enonindetails.ResidenceSTD, enonindetails.ResidenceContactNo, enonindetails.MobileISD, enonindetails.MobileNo, enonindetails.FaxISD, enonindetails.FaxSTD, enonindetails.FaxNo, enonindetails.EmailID, comm.AddressProof, comm.AddressProofID, comm.AddressProofDate);
 
                              }
-                             if (lstaddress.Count > 1)
+                             if (lstaddress.Count > 1 && comm != null)
                              {
                               datum1 += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                         "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +
@@ -637,7 +638,7 @@ namespace Dravonix.Models.Masters.UCICVLNDML
                         "<APP_PER_ADD_DT>{9:dd\\/MM\\/yyyy}</APP_PER_ADD_DT>\n", corr.AddressLine1, corr.AddressLine2, corr.AddressLine3, corr.City, corr.PINCode, corr.StateCode, corr.Country, corr.AddressProof, corr.AddressProofID, corr.AddressProofDate);
                              }
 
-                            datum1 = datum1 + datum + string.Format("<APP_INCOME>{0}</APP_INCOME>\n" +
+                            datum1 = datum1 + string.Format("<APP_INCOME>{0}</APP_INCOME>\n" +
                                                    "<APP_OCC>{1}</APP_OCC>\n" +
                                                    "<APP_OTH_OCC>{2}</APP_OTH_OCC>\n" +
                                                    "<APP_POL_CONN>{3}</APP_POL_CONN>\n" +
@@ -813,7 +814,7 @@ namespace Dravonix.Models.Masters.UCICVLNDML
     
                              }
 
-                             if (lstaddress.Count > 1)
+                             if (lstaddress.Count > 1 && comm != null)
                              {
                               datum += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                         "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +
@@ -917,6 +918,7 @@ namespace Dravonix.Models.Masters.UCICVLNDML
                         {
                             // NonIndivisual Detail Portion
                             string entpan = string.Empty;
+                            datum = string.Empty;
                             // In the new layout, the non-individual records, their FATCA blocks
                             // and their related-person blocks are all appended to the same datum
                             // string.
@@ -1031,7 +1033,7 @@ namespace Dravonix.Models.Masters.UCICVLNDML
                                        comm.AddressLine1, comm.AddressLine2, comm.AddressLine3, comm.City, comm.PINCode, comm.StateCode, comm.Country, enonindetails.OfficeISD, enonindetails.OfficeSTD, enonindetails.OfficeContactNo, enonindetails.ResidenceISD, enonindetails.ResidenceSTD, enonindetails.ResidenceContactNo, enonindetails.MobileISD, enonindetails.MobileNo, enonindetails.FaxISD, enonindetails.FaxSTD, enonindetails.FaxNo, enonindetails.EmailID, comm.AddressProof, comm.AddressProofID, comm.AddressProofDate);
                                  }
 
-                                 if (lstaddress.Count > 1)
+                                 if (lstaddress.Count > 1 && comm != null)
                                  {
                                   datum += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                             "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +
@@ -1194,6 +1196,10 @@ namespace Dravonix.Models.Masters.UCICVLNDML
 
                                     datum += "</ADDITIONALDATA>";
                                 }
+                            }
+                            if (!string.IsNullOrEmpty(datum))
+                            {
+                                UCCNonIndData.Add(datum);
                             }
                         }
                     }

@@ -340,6 +340,8 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                             }
                             else
                             {
+                                if (C == null)
+                                    C = P;
                                 amc += string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                              C.AddressLine1, C.AddressLine2, C.AddressLine3, C.City, C.PINCode, C.StateCode, C.StateOther, C.Country, C.AddressProof, C.AddressProofOther);
                             }
@@ -357,7 +359,7 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                             // Non-individual records start with record type "04", then the shared
                             // line number, then a 250-character name field.
                             amt = string.Format("{0,-2}{1:0000000}{2,-1}{3,-250}{4,-47}{5,-8}{6,-75}{7,-8}{8,-10}{9,-75}{10,-16}{11,-2}{12,-75}{13,-1}{14,-30}{15,-20}{16,-70}{17,-8}",
-                                 detail.RecordType, LineNumber, detail.TransactionStatus, detail.ClientName, alg, string.Format("{0:yyyyMMdd}", detail.DOB), detail.PlaceOFInCorp, string.Format("{0:yyyyMMdd}", detail.DOC), detail.PAN, detail.PANExempt, Util.IsNullOrEmpty(detail.CIN) ? string.Empty : detail.CIN.Substring(1, 16),
+                                 detail.RecordType, LineNumber, detail.TransactionStatus, detail.ClientName, alg, string.Format("{0:yyyyMMdd}", detail.DOB), detail.PlaceOFInCorp, string.Format("{0:yyyyMMdd}", detail.DOC), detail.PAN, detail.PANExempt, Util.IsNullOrEmpty(detail.CIN) ? string.Empty : detail.CIN.Length > 16 ? detail.CIN.Substring(0, 16) : detail.CIN,
                                  detail.ResidentialStatus, detail.OtherStatus, detail.IPVFlag, detail.IPVName, detail.IPVDesignation, detail.IPVOrganization, string.Format("{0:yyyyMMdd}", detail.IPVDate));
 
                             UCINDMLClientAddressDetail Pnonind = null;
@@ -395,6 +397,8 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                             }
                             else
                             {
+                                if (Cnonind == null)
+                                    Cnonind = Pnonind;
                                 amt += string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                                Cnonind.AddressLine1, Cnonind.AddressLine2, Cnonind.AddressLine3, Cnonind.City, Cnonind.PINCode, Cnonind.StateCode, Cnonind.StateOther, Cnonind.Country, Cnonind.AddressProof, Cnonind.AddressProofOther);
                             }
@@ -495,7 +499,7 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                         foreach (UCINDMLNonIndividualClientDetail detail in chk)
                         {
                             amt = string.Format("{0,-2}{1:0000000}{2,-1}{3,-250}{4,-47}{5,-8}{6,-75}{7,-8}{8,-10}{9,-75}{10,-16}{11,-2}{12,-75}{13,-1}{14,-30}{15,-20}{16,-70}{17,-8}",
-                                 detail.RecordType, LineNumber, detail.TransactionStatus, detail.ClientName, alg, string.Format("{0:yyyyMMdd}", detail.DOB), detail.PlaceOFInCorp, string.Format("{0:yyyyMMdd}", detail.DOC), detail.PAN, detail.PANExempt, Util.IsNullOrEmpty(detail.CIN) ? string.Empty : detail.CIN.Substring(1, 16),
+                                 detail.RecordType, LineNumber, detail.TransactionStatus, detail.ClientName, alg, string.Format("{0:yyyyMMdd}", detail.DOB), detail.PlaceOFInCorp, string.Format("{0:yyyyMMdd}", detail.DOC), detail.PAN, detail.PANExempt, Util.IsNullOrEmpty(detail.CIN) ? string.Empty : detail.CIN.Length > 16 ? detail.CIN.Substring(0, 16) : detail.CIN,
                                  detail.ResidentialStatus, detail.OtherStatus, detail.IPVFlag, detail.IPVName, detail.IPVDesignation, detail.IPVOrganization, string.Format("{0:yyyyMMdd}", detail.IPVDate));
 
 

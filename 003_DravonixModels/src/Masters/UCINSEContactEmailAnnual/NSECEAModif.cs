@@ -52,18 +52,18 @@ namespace Dravonix.Models.Masters.UCINSEContactEmailAnnual
                 if (Dc.Count().Equals(0))
                 {
                     UCCError.Add("Client Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", cd.ClientCode, cd.ClientName, "Client Detail", "Client Detail Not Present In This Code " + cd.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", cd?.ClientCode, cd?.ClientName, "Client Detail", "Client Detail Not Present In This Code " + cd?.ClientCode));
                 }
                 if (Address.Count().Equals(0))
                 {
                     UCCError.Add("Client Address Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", cd.ClientCode, cd.ClientName, "Client Address Detail", "Client Address Detail Not Present In This Code " + cd.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", cd?.ClientCode, cd?.ClientName, "Client Address Detail", "Client Address Detail Not Present In This Code " + cd?.ClientCode));
                 }
                 var CB = Bank;
                 if (CB.Count().Equals(0))
                 {
                     UCCError.Add("Client Bank Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", cd.ClientCode, cd.ClientName, "Client Bank Detail", "Client Bank Detail Not Present In This Code " + cd.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", cd?.ClientCode, cd?.ClientName, "Client Bank Detail", "Client Bank Detail Not Present In This Code " + cd?.ClientCode));
                 }
                 var CDp = DPDetail;
                 // Depository detail is required only when exactly one detail row has segment "C".
@@ -83,7 +83,7 @@ namespace Dravonix.Models.Masters.UCINSEContactEmailAnnual
                 }
                 else
                 {
-                    UCCSuccess.Add(string.Format("{0,-20}{1,-50}\t\t\t\t{2}", cd.ClientCode, cd.ClientName, "Error"));
+                    UCCSuccess.Add(string.Format("{0,-20}{1,-50}\t\t\t\t{2}", cd?.ClientCode, cd?.ClientName, "Error"));
                 }
 
                 // Records are built only when every check passed, so UCCData never holds a row for

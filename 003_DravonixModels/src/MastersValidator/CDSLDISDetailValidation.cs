@@ -30,8 +30,8 @@ namespace Dravonix.Models.MastersValidator
             // property name, which lets each message attach to its own field.
             RuleFor(x => x).Custom((xx, context) =>
             {
-                // The middle test reads DISFormatFlag, while the other two read DISRegisterType.
-                if (xx.DISRegisterType.Equals("PAYIN") || xx.DISFormatFlag.Equals("PAYOUT") || xx.DISRegisterType.Equals("INSETT"))
+                // All three tests read DISRegisterType.
+                if (xx.DISRegisterType.Equals("PAYIN") || xx.DISRegisterType.Equals("PAYOUT") || xx.DISRegisterType.Equals("INSETT"))
                 {
                     if (string.IsNullOrEmpty(xx.CMBPID))
                     {

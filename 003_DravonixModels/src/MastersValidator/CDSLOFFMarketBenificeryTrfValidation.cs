@@ -20,7 +20,7 @@ namespace Dravonix.Models.MastersValidator
                 {
                     // The match is exact and case-sensitive, so only "N" makes the PAN mandatory.
                     // Any other flag value lets an empty PAN through.
-                    if (data.BuyerExpFlag.Equals("N") && string.IsNullOrEmpty(data.BuyerPanNo))
+                    if ("N".Equals(data.BuyerExpFlag) && string.IsNullOrEmpty(data.BuyerPanNo))
                     {
                         context.AddFailure("BuyerPanNo", "Buyer Pan No Can't Be Empty If Buyer Exemption Flag is UnTick");
                     }

@@ -59,9 +59,9 @@ namespace Dravonix.Models.MastersValidator
             RuleFor(x => x.VoucherDate).NotEmpty().WithMessage("Voucher Date Can't be Empty");
             RuleFor(x => x.Exchange).NotEmpty().WithMessage("Exchange Can't be Empty").MaximumLength(20).WithMessage("Exchange Maximum Length Should be 20");
             RuleFor(x => x.Segment).NotEmpty().WithMessage("Segment Can't be Empty").MaximumLength(20).WithMessage("Segment Maximum Length Should be 20");
-            // This applies to every note type, so a note with no AccountID fails here as well as
-            // in the custom rule.
-            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20");
+            // This applies only to "DN" and "CN" notes, so such a note with no AccountID fails here
+            // as well as in the custom rule.
+            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20").When(x => x.VoucherType == "DN" || x.VoucherType == "CN");
             RuleFor(x => x.Narration).NotEmpty().WithMessage("Narration Can't be Empty").MaximumLength(200).WithMessage("Narration Maximum Length Should be 200");
             RuleFor(x => x.DCFlag).NotEmpty().WithMessage("Debit Credit Flag Can't be Empty").MaximumLength(1).WithMessage("Debit Credit Flag Length Should be 1");
             // Zero fails NotEmpty and negatives fail GreaterThan(0), so only strictly positive

@@ -18,9 +18,13 @@ namespace Dravonix.Models.MastersValidator
                 .Custom(
                     (xx, context) =>
                     {
-                        // ReportType is read without a null check, so a request with no report
-                        // type throws instead of failing validation. DATE and SUMMARY match
-                        // case-sensitively, while BillTradeDetail below ignores case.
+                        // A request with no report type fails validation here. DATE and SUMMARY
+                        // match case-sensitively, while BillTradeDetail below ignores case.
+                        if (xx.ReportType == null)
+                        {
+                            context.AddFailure("ReportType", "Report Type Can't Be Empty");
+                            return;
+                        }
                         if (xx.ReportType.Equals("DATE") || xx.ReportType.Equals("SUMMARY"))
                         {
 

@@ -27,15 +27,15 @@ namespace Dravonix.Models.MastersValidator
                 {
                     context.AddFailure("AccountID", "Account ID Not Required For " + xx.AccountType + " Type");
                 }
-                if (xx.AccountType != "COMMON" && string.IsNullOrEmpty(xx.AccountID))
+                if (xx.AccountType != "COMMON" && xx.AccountType != "ZONE" && xx.AccountType != "REGION" && string.IsNullOrEmpty(xx.AccountID))
                 {
                     context.AddFailure("AccountID", "Account ID Is Required For " + xx.AccountType + " Type");
                 }
-                if (xx.AccountType != "ZONE" && string.IsNullOrEmpty(xx.AccountID))
+                if (xx.AccountType == "ZONE" && string.IsNullOrEmpty(xx.AccountID))
                 {
                     context.AddFailure("AccountID", "Account ID Is Required For " + xx.AccountType + " Type");
                 }
-                if (xx.AccountType != "REGION" && string.IsNullOrEmpty(xx.AccountID))
+                if (xx.AccountType == "REGION" && string.IsNullOrEmpty(xx.AccountID))
                 {
                     context.AddFailure("AccountID", "Account ID Is Required For " + xx.AccountType + " Type");
                 }

@@ -46,7 +46,7 @@ namespace Dravonix.Models.MastersValidator.NSDLClientAOValidation
                         }
                     }
                 }
-                else if (data.Category.Equals("03"))
+                else if (string.Equals(data.Category, "03"))
                 {
                     if (string.IsNullOrEmpty(data.AddressType))
                     {

@@ -146,7 +146,7 @@ namespace Dravonix.Models.MastersValidator.NSDLClientAOValidation
                         }
                     }
                 }
-                else if (data.Category.Equals("03"))
+                else if (data.Category == "03")
                 {
                     if (string.IsNullOrEmpty(data.ShortName))
                     {

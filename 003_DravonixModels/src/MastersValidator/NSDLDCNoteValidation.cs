@@ -52,9 +52,8 @@ namespace Dravonix.Models.MastersValidator
             RuleFor(x => x.SerialNo).NotEmpty().WithMessage("Serial No Can't be Empty");
             RuleFor(x => x.VoucherNo).NotEmpty().WithMessage("Voucher No Can't be Empty");
             RuleFor(x => x.VoucherDate).NotEmpty().WithMessage("Voucher Date Can't be Empty");
-            // This rule requires AccountID for every voucher type, so types other than DN and CN
-            // fail here even when the check above is satisfied.
-            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20");
+            // This rule requires AccountID only for DN and CN vouchers, matching the check above.
+            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20").When(x => x.VoucherType == "DN" || x.VoucherType == "CN");
             RuleFor(x => x.Narration).NotEmpty().WithMessage("Narration Can't be Empty").MaximumLength(200).WithMessage("Narration Maximum Length Should be 200");
             RuleFor(x => x.DCFlag).NotEmpty().WithMessage("Debit Credit Flag Can't be Empty").MaximumLength(1).WithMessage("Debit Credit Flag Length Should be 1");
             // NotEmpty already rejects zero, so GreaterThan(0) adds only the rejection of negative

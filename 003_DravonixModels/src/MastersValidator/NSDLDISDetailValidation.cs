@@ -27,7 +27,7 @@ namespace Dravonix.Models.MastersValidator
             // so the slip is expected to carry a register type before validation runs.
             RuleFor(x => x).Custom((xx, context) =>
             {
-                if (xx.DISRegisterType.Equals("PAYIN") || xx.DISFormatFlag.Equals("PAYOUT")
+                if (xx.DISRegisterType.Equals("PAYIN") || xx.DISRegisterType.Equals("PAYOUT")
                     || xx.DISRegisterType.Equals("INSETT"))
                 {
                     if (string.IsNullOrEmpty(xx.CMBPID))
@@ -76,7 +76,7 @@ namespace Dravonix.Models.MastersValidator
                         // Consideration can be demanded here and again by the flag check further
                         // down. So one slip can carry two Consideration failures with different
                         // messages.
-                        if (xx.TransferReason.Equals("1") || xx.WithOutConsiderationFlag.Equals("N"))
+                        if (xx.TransferReason.Equals("1") || xx.WithOutConsiderationFlag == "N")
                         {
                             if (!xx.Consideration.HasValue)
                             {

@@ -19,11 +19,10 @@ namespace Dravonix.Models.MastersValidator
                     .NotEmpty()
                     .WithMessage("To Date Can't Be Empty");
 
-            // GreaterThan is strict, so a range where ToDate equals FromDate is rejected even
-            // though it covers one day. The message names the reverse case but also fires on equal
-            // dates.
+            // GreaterThanOrEqualTo accepts a range where ToDate equals FromDate, which covers one
+            // day. The message names the reverse case, the only one that fails.
             RuleFor(xx => xx.ToDate)
-                     .GreaterThan(xx => xx.FromDate)
+                     .GreaterThanOrEqualTo(xx => xx.FromDate)
                      .WithMessage("From Date Can't Be Greater Than To Date");
         }
     }

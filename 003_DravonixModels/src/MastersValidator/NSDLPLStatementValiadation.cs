@@ -4,7 +4,7 @@ namespace Dravonix.Models.MastersValidator
     using Dravonix.Models.Reports.Financial;
 
     /// <summary>
-    /// Requires both dates and a strictly later ToDate, so equal dates fail.
+    /// Requires both dates and a ToDate not earlier than FromDate, so equal dates pass.
     /// </summary>
     public class NSDLPLStatementValiadation : AbstractValidator<NSDLTrialBalanceRequest>
     {
@@ -12,9 +12,9 @@ namespace Dravonix.Models.MastersValidator
         {
             RuleFor(x => x.FromDate).NotEmpty().WithMessage("From Date Can't Be Empty");
             RuleFor(x => x.ToDate).NotEmpty().WithMessage("To Date Can't Be Empty");
-            // Equal dates fail because GreaterThan is strict; if either date is null, this
+            // Equal dates pass because GreaterThanOrEqualTo is inclusive; if either date is null, this
             // comparison adds no failure.
-            RuleFor(x => x.ToDate).GreaterThan(x => x.FromDate).WithMessage("From Date Can't Be Greate Then To Date");
+            RuleFor(x => x.ToDate).GreaterThanOrEqualTo(x => x.FromDate).WithMessage("From Date Can't Be Greate Then To Date");
         }
     }
 }

@@ -57,9 +57,9 @@ namespace Dravonix.Models.MastersValidator
 
             RuleFor(x => x.Exchange).NotEmpty().WithMessage("Exchange Can't be Empty").MaximumLength(20).WithMessage("Exchange Maximum Length Should be 20");
             RuleFor(x => x.Segment).NotEmpty().WithMessage("Segment Can't be Empty").MaximumLength(20).WithMessage("Segment Maximum Length Should be 20");
-            // This runs independently of the voucher-type block, so an empty AccountID on an "SV"
-            // voucher is reported twice.
-            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20");
+            // This runs only for "SV" and "PV" vouchers, alongside the voucher-type block, so an
+            // empty AccountID on an "SV" voucher is reported twice.
+            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20").When(x => x.VoucherType == "SV" || x.VoucherType == "PV");
             RuleFor(x => x.Narration).NotEmpty().WithMessage("Narration Can't be Empty").MaximumLength(350).WithMessage("Narration Maximum Length Should be 350");
             RuleFor(x => x.DCFlag).NotEmpty().WithMessage("Debit Credit Flag Can't be Empty").MaximumLength(1).WithMessage("Debit Credit Flag Length Should be 1");
 

@@ -334,7 +334,7 @@ namespace Dravonix.Models.MastersValidator.UCIBSEValidation
             {
                 if (!String.IsNullOrEmpty(data.ClientType))
                 {
-                    if (data.ClientType.Equals("IN"))
+                    if (data.ClientType.Equals("INS"))
                     {
                         if (!data.RegistrationDate.HasValue)
                         {

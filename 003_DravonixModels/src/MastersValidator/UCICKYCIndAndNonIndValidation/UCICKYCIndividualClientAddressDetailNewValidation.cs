@@ -49,7 +49,7 @@ namespace Dravonix.Models.MastersValidator.UCICKYCIndAndNonIndValidation
             #endregion
 
             #region PINCode 
-            RuleFor(xx => xx.PINCode).MaximumLength(36)
+            RuleFor(xx => xx.PINCode).MaximumLength(10)
                .When(xx => !string.IsNullOrEmpty(xx.PINCode))
                .WithMessage("PIN Can Have Max 10 Charater's");
 

@@ -241,13 +241,13 @@ namespace Dravonix.Models.MastersValidator.UCICKYCIndAndNonIndValidation
             RuleFor(xx => xx.PlaceOFInCorp)
                  .MaximumLength(50).WithMessage($"Place OF InCorp Can Have Max 50 Charater's").When(xx => !string.IsNullOrEmpty(xx.PlaceOFInCorp));
 
-            // For a constitution other than "01", any DOC value fails. For "01" or an empty
+            // For constitution "01", any DOC value fails. For any other or an empty
             // constitution, DOC is not checked here. HasValue means DOC is a nullable type.
             RuleFor(xx => xx).Custom((data, context) =>
             {
                 if (!string.IsNullOrEmpty(data.ConstitutionType))
                 {
-                    if (!data.ConstitutionType.Equals("01"))
+                    if (data.ConstitutionType.Equals("01"))
                     {
                         // The rule checks only whether DOC is present, not whether the date is
                         // valid.

@@ -33,8 +33,8 @@ namespace Dravonix.Models.MastersValidator.UCIICEXValidation
                   !data.Category.Equals("13") && !data.Category.Equals("14") &&
                   !data.Category.Equals("15") && !data.Category.Equals("16") &&
                   !data.Category.Equals("17") && !data.Category.Equals("99")))
-                    if (string.IsNullOrEmpty(data.Category))
-                        context.AddFailure("Category", "Category Can't Be Empty in Case Of Category 01,06,13,14,15,16,17,99");
+                    if (!string.IsNullOrEmpty(data.Category))
+                        context.AddFailure("Category", "Category Must Be One Of 01,06,13,14,15,16,17,99");
             });
             RuleFor(xx => xx.Gender).MaximumLength(1).When(xx => !string.IsNullOrEmpty(xx.Gender)).WithMessage("Gender Can't Be Empty");
             // Gender is required only when Category is exactly "01"; any other category allows an

@@ -50,7 +50,7 @@ namespace Dravonix.Models.MastersValidator.UCIMCXValidation
                     }
                 }
             });
-            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).WithMessage("Client ID Can Have Max 16 and Min 8 Character's").When(xx => !string.IsNullOrEmpty(xx.AccountID));
+            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).WithMessage("Client ID Can Have Max 16 and Min 8 Character's").When(xx => !string.IsNullOrEmpty(xx.ClientID));
             // A type or DPID without a ClientID fails here. Together with the rule at 19, the
             // three fields must be filled together.
             RuleFor(xx => xx).Custom((data, context) =>

@@ -58,7 +58,7 @@ namespace Dravonix.Models.MastersValidator.UCIMSEValidation
                 }
             });
 
-            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).When(xx => !string.IsNullOrEmpty(xx.AccountID)).WithMessage("Client ID Can Have Max 16 and Min 8 Character's");
+            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).When(xx => !string.IsNullOrEmpty(xx.ClientID)).WithMessage("Client ID Can Have Max 16 and Min 8 Character's");
             RuleFor(xx => xx).Custom((data, context) =>
             {
                 if (!string.IsNullOrEmpty(data.DPName))

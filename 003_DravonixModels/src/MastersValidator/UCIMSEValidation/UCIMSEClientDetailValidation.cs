@@ -833,15 +833,15 @@ namespace Dravonix.Models.MastersValidator.UCIMSEValidation
                     context.AddFailure("ClientTypeCorporate", "Client Type Corporate Can't Be Empty");
                 }
                 if(!string.IsNullOrEmpty(data.Category) &&
-                    data.Category.Equals("01") && 
-                    data.Category.Equals("02") &&
-                    data.Category.Equals("11") &&
-                    data.Category.Equals("15") &&
-                    data.Category.Equals("16") &&
-                    data.Category.Equals("17") &&
-                    data.Category.Equals("27") &&
-                    data.Category.Equals("28") &&
-                    data.Category.Equals("29") &&
+                    (data.Category.Equals("01") ||
+                    data.Category.Equals("02") ||
+                    data.Category.Equals("11") ||
+                    data.Category.Equals("15") ||
+                    data.Category.Equals("16") ||
+                    data.Category.Equals("17") ||
+                    data.Category.Equals("27") ||
+                    data.Category.Equals("28") ||
+                    data.Category.Equals("29")) &&
                     !string.IsNullOrEmpty(data.ClientTypeCorporate))
                 {
                     if(!data.ClientTypeCorporate.Equals("N") || string.IsNullOrEmpty(data.ClientTypeCorporate))

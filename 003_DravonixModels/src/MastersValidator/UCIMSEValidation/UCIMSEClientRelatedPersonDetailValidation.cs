@@ -63,7 +63,7 @@ namespace Dravonix.Models.MastersValidator.UCIMSEValidation
                         {
                             context.AddFailure("Designation", "Degination Can't Be Empty When Category 2,3,4,5");
                         }
-                        if (!String.IsNullOrEmpty(data.Designation) && !data.Designation.Equals("13") && !data.Designation.Equals("15") && !data.Designation.Equals("16") && !data.Designation.Equals("17"))
+                        if (!String.IsNullOrEmpty(data.Designation) && !data.Category.Equals("13") && !data.Category.Equals("15") && !data.Category.Equals("16") && !data.Category.Equals("17"))
                         {
                             context.AddFailure("Designation", "Designation Have Wrong Value in Case of Category is 13,15,16,17");
                         }
@@ -186,11 +186,11 @@ namespace Dravonix.Models.MastersValidator.UCIMSEValidation
                     }
                 }
 
-                // For category 01, a failure is added whenever UID is non-null. This is
-                // independent of the length check above, so one UID can produce two UID failures.
+                // For category 01, a failure is added whenever UID is null. This is
+                // independent of the length check above, which applies only to a non-null UID.
                 if(!String.IsNullOrEmpty(data.Category) && data.Category.Equals("01"))
                 {
-                    if (data.UID != null)
+                    if (data.UID == null)
                     {
                         context.AddFailure("UID", "UID Can't Be Empty if Category Code is 01");
                     }

@@ -149,10 +149,9 @@ namespace Dravonix.Models.MastersValidator.UCINCDXValidation
             {
                 if (!string.IsNullOrEmpty(data.Category) && !string.IsNullOrEmpty(data.RecordType))
                 {
-                    // && binds tighter than ||, so DOB is required for RecordType 20 or 30, for 40
-                    // only with Category 01, and for Category 11 with any record type.
-                    if (data.RecordType.Equals("20") || data.RecordType.Equals("30") ||
-                        (data.RecordType.Equals("40") && data.Category.Equals("01") || data.Category.Equals("11")))
+                    // DOB is required only for Category 01 or 11 on RecordType 20, 30 or 40.
+                    if ((data.RecordType.Equals("20") || data.RecordType.Equals("30") || data.RecordType.Equals("40")) &&
+                        (data.Category.Equals("01") || data.Category.Equals("11")))
                     {
                         if (!data.DOB.HasValue)
                         {
@@ -236,9 +235,8 @@ namespace Dravonix.Models.MastersValidator.UCINCDXValidation
 
             RuleFor(xx => xx.Email).MaximumLength(50).When(xx => !string.IsNullOrEmpty(xx.Email)).WithMessage("Email ID Can Have Max 50 Character's");
 
-            // This rule has no When guard, unlike the length rule above, so it runs on every
-            // record.
-            RuleFor(xx => xx.Email).EmailAddress().WithMessage("Email ID Not in Correct Format Wrong");
+            // Like the length rule above, this rule runs only when an email is given.
+            RuleFor(xx => xx.Email).EmailAddress().When(xx => !string.IsNullOrEmpty(xx.Email)).WithMessage("Email ID Not in Correct Format Wrong");
 
             RuleFor(xx => xx.FatherName).MaximumLength(60).When(xx => !string.IsNullOrEmpty(xx.FatherName)).WithMessage("Father Name Can Have Max 60 Character's");
 
@@ -462,9 +460,8 @@ namespace Dravonix.Models.MastersValidator.UCINCDXValidation
             {
                 if (!string.IsNullOrEmpty(data.RecordType) && !string.IsNullOrEmpty(data.Category))
                 {
-                    // && binds tighter than ||, so PEP is required for every RecordType 20, for 30
-                    // only with Category 01, and for Category 11 with any record type.
-                    if (data.RecordType.Equals("20") || (data.RecordType.Equals("30") && data.Category.Equals("01") || data.Category.Equals("11")))
+                    // PEP is required only for Category 01 or 11 on RecordType 20 or 30.
+                    if ((data.RecordType.Equals("20") || data.RecordType.Equals("30")) && (data.Category.Equals("01") || data.Category.Equals("11")))
                     {
                         if (string.IsNullOrEmpty(data.PEP))
                         {

@@ -21,7 +21,7 @@ namespace Dravonix.Models.MastersValidator.UCINSEValidation
                 // missing bank name passes.
                 if (!String.IsNullOrEmpty(data.Category))
                 {
-                    if (!data.Category.Equals("6") || !data.Category.Equals("7") || !data.Category.Equals("8") || !data.Category.Equals("9") || !data.Category.Equals("12") || !data.Category.Equals("16") || !data.Category.Equals("21") || !data.Category.Equals("23") || !data.Category.Equals("22") || !data.Category.Equals("24"))
+                    if (!data.Category.Equals("6") && !data.Category.Equals("7") && !data.Category.Equals("8") && !data.Category.Equals("9") && !data.Category.Equals("12") && !data.Category.Equals("16") && !data.Category.Equals("21") && !data.Category.Equals("23") && !data.Category.Equals("22") && !data.Category.Equals("24"))
                     {
                         if (String.IsNullOrEmpty(data.BankName))
                         {
@@ -38,7 +38,7 @@ namespace Dravonix.Models.MastersValidator.UCINSEValidation
                 // accepted.
                 if (!String.IsNullOrEmpty(data.Category))
                 {
-                    if (!data.Category.Equals("6") || !data.Category.Equals("7") || !data.Category.Equals("8") || !data.Category.Equals("9") || !data.Category.Equals("12") || !data.Category.Equals("16") || !data.Category.Equals("21") || !data.Category.Equals("23") || !data.Category.Equals("22") || !data.Category.Equals("24"))
+                    if (!data.Category.Equals("6") && !data.Category.Equals("7") && !data.Category.Equals("8") && !data.Category.Equals("9") && !data.Category.Equals("12") && !data.Category.Equals("16") && !data.Category.Equals("21") && !data.Category.Equals("23") && !data.Category.Equals("22") && !data.Category.Equals("24"))
                     {
                         if (String.IsNullOrEmpty(data.BankAddress))
                         {
@@ -57,7 +57,7 @@ namespace Dravonix.Models.MastersValidator.UCINSEValidation
                 // passes.
                 if (!String.IsNullOrEmpty(data.Category))
                 {
-                    if (!data.Category.Equals("6") || !data.Category.Equals("7") || !data.Category.Equals("8") || !data.Category.Equals("9") || !data.Category.Equals("12") || !data.Category.Equals("16") || !data.Category.Equals("21") || !data.Category.Equals("23") || !data.Category.Equals("22") || !data.Category.Equals("24"))
+                    if (!data.Category.Equals("6") && !data.Category.Equals("7") && !data.Category.Equals("8") && !data.Category.Equals("9") && !data.Category.Equals("12") && !data.Category.Equals("16") && !data.Category.Equals("21") && !data.Category.Equals("23") && !data.Category.Equals("22") && !data.Category.Equals("24"))
                     {
                         if (String.IsNullOrEmpty(data.BankAccountNo))
                         {

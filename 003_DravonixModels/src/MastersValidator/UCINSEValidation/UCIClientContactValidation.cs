@@ -18,11 +18,11 @@ namespace Dravonix.Models.MastersValidator.UCINSEValidation
             RuleFor(xx => xx.STD).MaximumLength(10).MinimumLength(2).WithMessage("STD Can Have Max 10 and Min 2 character's").Matches(@"^[0-9]+$").WithMessage("STD Can Have Only Number");
             // An STD code is mandatory only when a phone number is given.
             RuleFor(xx => xx.STD).NotEmpty().WithMessage("STD Can't Be Empty If Phone No is Not Empty").When(xx => !string.IsNullOrEmpty(xx.PhoneNo));
-            RuleFor(xx => xx.PhoneNo).MaximumLength(60).MinimumLength(5).WithMessage("Phone Can Have Max 60 and Min 5 character's").Matches(@"^[0-9]+$").WithMessage("Phone Can Have Only Number");
+            RuleFor(xx => xx.PhoneNo).MaximumLength(60).MinimumLength(5).WithMessage("Phone Can Have Max 60 and Min 5 character's").Matches(@"^[0-9]+$").WithMessage("Phone Can Have Only Number").When(xx => !string.IsNullOrEmpty(xx.PhoneNo));
             // At least one of phone or mobile is required. When both are empty, both of these
             // rules fail.
             RuleFor(xx => xx.PhoneNo).NotEmpty().When(xx => string.IsNullOrEmpty(xx.MobileNo));
-            RuleFor(xx => xx.MobileNo).MaximumLength(10).MinimumLength(5).WithMessage("Mobile Can Have Max 10 and Min 5 character's").Matches(@"^[0-9]+$").WithMessage("Mobile Can Have Only Number");
+            RuleFor(xx => xx.MobileNo).MaximumLength(10).MinimumLength(5).WithMessage("Mobile Can Have Max 10 and Min 5 character's").Matches(@"^[0-9]+$").WithMessage("Mobile Can Have Only Number").When(xx => !string.IsNullOrEmpty(xx.MobileNo));
             RuleFor(xx => xx.MobileNo).NotEmpty().When(xx => string.IsNullOrEmpty(xx.PhoneNo));
         }
     }

@@ -351,9 +351,8 @@ namespace Dravonix.Models.MastersValidator.UCINSEValidation
                 }
                 if (!string.IsNullOrEmpty(data.Category))
                 {
-                    // The last comparison is Equals("24") without negation, so this branch runs
-                    // only when Category is "24".
-                    if (!data.Category.Equals("6") && !data.Category.Equals("7") && !data.Category.Equals("8") && !data.Category.Equals("9") && !data.Category.Equals("12") && !data.Category.Equals("16") && !data.Category.Equals("21") && !data.Category.Equals("22") && !data.Category.Equals("23") && data.Category.Equals("24"))
+                    // This branch runs for every Category outside the exclusion list.
+                    if (!data.Category.Equals("6") && !data.Category.Equals("7") && !data.Category.Equals("8") && !data.Category.Equals("9") && !data.Category.Equals("12") && !data.Category.Equals("16") && !data.Category.Equals("21") && !data.Category.Equals("22") && !data.Category.Equals("23") && !data.Category.Equals("24"))
                     {
                         if (data.GrossAnnualIncomeDate == null)
                         {

@@ -16,9 +16,9 @@ namespace Dravonix.Models.Reports
         public string BillNo { get; set; } // Varchar(20)
         public string TdsPer { get; set; } // Varchar(8)
         public string TdsSec { get; set; } // Varchar(8)
-        public DateTime? Amount { get; set; } // Varchar(12)
-        public DateTime? TdsTaxableValue { get; set; } // Varchar(12)
-        public DateTime? TDS { get; set; } // Varchar(12)
+        public decimal? Amount { get; set; } // Varchar(12)
+        public decimal? TdsTaxableValue { get; set; } // Varchar(12)
+        public decimal? TDS { get; set; } // Varchar(12)
     }
     /// <summary>
     /// Date range and report type for the taxation report. Both dates are nullable, so either may

@@ -371,9 +371,10 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                             }
                             else
                             {
+                                cor = ad;
                                 data1 += string.Format("<APP_COR_ADD1>{0}</APP_COR_ADD1>\n" +
-                                    "<APP_COR_ADD1>{1}</APP_COR_ADD2>\n" +
-                                    "<APP_COR_ADD1>{2}</APP_COR_ADD3>\n" +
+                                    "<APP_COR_ADD2>{1}</APP_COR_ADD2>\n" +
+                                    "<APP_COR_ADD3>{2}</APP_COR_ADD3>\n" +
                                     "<APP_COR_CITY>{3}</APP_COR_CITY>\n" +
                                     "<APP_COR_PINCD>{4}</APP_COR_PINCD>\n" +
                                     "<APP_COR_STATE>{5}</APP_COR_STATE>\n" +
@@ -510,8 +511,8 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                             if (cor != null)
                             {
                                 data2 += string.Format("<APP_COR_ADD1>{0}</APP_COR_ADD1>\n" +
-                                    "<APP_COR_ADD1>{1}</APP_COR_ADD2>\n" +
-                                    "<APP_COR_ADD1>{2}</APP_COR_ADD3>\n" +
+                                    "<APP_COR_ADD2>{1}</APP_COR_ADD2>\n" +
+                                    "<APP_COR_ADD3>{2}</APP_COR_ADD3>\n" +
                                     "<APP_COR_CITY>{3}</APP_COR_CITY>\n" +
                                     "<APP_COR_PINCD>{4}</APP_COR_PINCD>\n" +
                                     "<APP_COR_STATE>{5}</APP_COR_STATE>\n" +
@@ -536,9 +537,10 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                             }
                             else
                             {
+                                cor = ad;
                                 data2 += string.Format("<APP_COR_ADD1>{0}</APP_COR_ADD1>\n" +
-                                    "<APP_COR_ADD1>{1}</APP_COR_ADD2>\n" +
-                                    "<APP_COR_ADD1>{2}</APP_COR_ADD3>\n" +
+                                    "<APP_COR_ADD2>{1}</APP_COR_ADD2>\n" +
+                                    "<APP_COR_ADD3>{2}</APP_COR_ADD3>\n" +
                                     "<APP_COR_CITY>{3}</APP_COR_CITY>\n" +
                                     "<APP_COR_PINCD>{4}</APP_COR_PINCD>\n" +
                                     "<APP_COR_STATE>{5}</APP_COR_STATE>\n" +
@@ -591,7 +593,6 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                                 "<APP_PER_ADD_DT>{9:dd\\/MM\\/yyyy}</APP_PER_ADD_DT>\n", cor.AddressLine1, cor.AddressLine2, cor.AddressLine3, cor.City, cor.PINCode, cor.StateCode
                                                    , cor.Country, cor.AddressProof, cor.AddressProofID, cor.AddressProofDate);
                             }
-                            data2 += "" + data1;
                             data2 += string.Format("<APP_INCOME>{0}</APP_INCOME>\n" +
                                                     "<APP_OCC>{1}</APP_OCC>\n" +
                                                     "<APP_OTH_OCC>{2}</APP_OTH_OCC>\n" +
@@ -745,9 +746,10 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                             }
                             else
                             {
+                                cor = ad;
                                 data1 += string.Format("<APP_COR_ADD1>{0}</APP_COR_ADD1>\n" +
-                                    "<APP_COR_ADD1>{1}</APP_COR_ADD2>\n" +
-                                    "<APP_COR_ADD1>{2}</APP_COR_ADD3>\n" +
+                                    "<APP_COR_ADD2>{1}</APP_COR_ADD2>\n" +
+                                    "<APP_COR_ADD3>{2}</APP_COR_ADD3>\n" +
                                     "<APP_COR_CITY>{3}</APP_COR_CITY>\n" +
                                     "<APP_COR_PINCD>{4}</APP_COR_PINCD>\n" +
                                     "<APP_COR_STATE>{5}</APP_COR_STATE>\n" +
@@ -924,8 +926,8 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                             if (cor != null)
                             {
                                 data2 += string.Format("<APP_COR_ADD1>{0}</APP_COR_ADD1>\n" +
-                                    "<APP_COR_ADD1>{1}</APP_COR_ADD2>\n" +
-                                    "<APP_COR_ADD1>{2}</APP_COR_ADD3>\n" +
+                                    "<APP_COR_ADD2>{1}</APP_COR_ADD2>\n" +
+                                    "<APP_COR_ADD3>{2}</APP_COR_ADD3>\n" +
                                     "<APP_COR_CITY>{3}</APP_COR_CITY>\n" +
                                     "<APP_COR_PINCD>{4}</APP_COR_PINCD>\n" +
                                     "<APP_COR_STATE>{5}</APP_COR_STATE>\n" +
@@ -950,9 +952,10 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                             }
                             else
                             {
+                                cor = ad;
                                 data2 += string.Format("<APP_COR_ADD1>{0}</APP_COR_ADD1>\n" +
-                                    "<APP_COR_ADD1>{1}</APP_COR_ADD2>\n" +
-                                    "<APP_COR_ADD1>{2}</APP_COR_ADD3>\n" +
+                                    "<APP_COR_ADD2>{1}</APP_COR_ADD2>\n" +
+                                    "<APP_COR_ADD3>{2}</APP_COR_ADD3>\n" +
                                     "<APP_COR_CITY>{3}</APP_COR_CITY>\n" +
                                     "<APP_COR_PINCD>{4}</APP_COR_PINCD>\n" +
                                     "<APP_COR_STATE>{5}</APP_COR_STATE>\n" +
@@ -1005,7 +1008,7 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                                 "<APP_PER_ADD_DT>{9:dd\\/MM\\/yyyy}</APP_PER_ADD_DT>\n", cor.AddressLine1, cor.AddressLine2, cor.AddressLine3, cor.City, cor.PINCode, cor.StateCode
                                                    , cor.Country, cor.AddressProof, cor.AddressProofID, cor.AddressProofDate);
                             }
-                            data2 += data1 + string.Format("<APP_INCOME>{0}</APP_INCOME>\n" +
+                            data2 += string.Format("<APP_INCOME>{0}</APP_INCOME>\n" +
                                                     "<APP_OCC>{1}</APP_OCC>\n" +
                                                     "<APP_OTH_OCC>{2}</APP_OTH_OCC>\n" +
                                                     "<APP_POL_CONN>{3}</APP_POL_CONN>\n" +

@@ -324,13 +324,14 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                             }
                             // The second block starts with a same-address flag. With more than one
                             // address, it writes "N" followed by the "P" address. Otherwise, it
-                            // writes "Y" followed by the non-"P" address.
+                            // writes "Y" followed by the non-"P" address, or the "P" address when there is none.
                             if (listofadd.Count > 1)
                             {
                                 Record1 = Record1 + string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther);
                             }
                             else
                             {
+                                clientadd1 = clientadd1 ?? clientadd;
                                 Record1 = Record1 + string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd1.AddressLine1, clientadd1.AddressLine2, clientadd1.AddressLine3, clientadd1.City, clientadd1.PINCode, clientadd1.StateCode, clientadd1.StateOther, clientadd1.Country, clientadd1.AddressProof, clientadd1.AddressProofOther);
                             }
                             // If NumberOfDocRecived is null, "02" is written instead. Dates are
@@ -373,6 +374,7 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                             }
                             else
                             {
+                                clientadd2 = clientadd2 ?? clientadd;
                                 Record = Record + string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd2.AddressLine1, clientadd2.AddressLine2, clientadd2.AddressLine3, clientadd2.City, clientadd2.PINCode, clientadd2.StateCode, clientadd2.StateOther, clientadd2.Country, clientadd2.AddressProof, clientadd2.AddressProofOther);
                             }
                             // NoOfDirector fills the 3-character column that is left blank for
@@ -431,6 +433,7 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                             }
                             else
                             {
+                                clientadd1 = clientadd1 ?? clientadd;
                                 Record1 = Record1 + string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd1.AddressLine1, clientadd1.AddressLine2, clientadd1.AddressLine3, clientadd1.City, clientadd1.PINCode, clientadd1.StateCode, clientadd1.StateOther, clientadd1.Country, clientadd1.AddressProof, clientadd1.AddressProofOther);
                             }
                             // The newer layout ends with the FATCA flag, then "01" when the flag
@@ -478,6 +481,7 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                             }
                             else
                             {
+                                clientadd2 = clientadd2 ?? clientadd;
                                 Record = Record + string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd2.AddressLine1, clientadd2.AddressLine2, clientadd2.AddressLine3, clientadd2.City, clientadd2.PINCode, clientadd2.StateCode, clientadd2.StateOther, clientadd2.Country, clientadd2.AddressProof, clientadd2.AddressProofOther);
                             }
                             Record = Record + string.Format("{0,-2}{1,-18}{2,-8}{3,-3}{4,-2}{5,-77}{6,-100}{7,-8}{8,-1}{9,-1}{10,-8}{11,-2}{12,-35}{13,-35}{14,-14}{15,-14}{16,-1}{17,-1}{18,-1}{19,-34}", noind.GrossAnnualIncomeRange, noind.NetWorth, string.Format("{0:yyyyMMdd}", noind.NetWorthDate), noind.NoOfDirector, noind.PEP, string.Empty, noind.OtherInformation, string.Format("{0:yyyyMMdd}", noind.IPVDate), noind.DocumentReceived, noind.DocumentCopiesReceived, string.Format("{0:yyyyMMdd}", noind.DocumnetReceivedDate), noind.NumberOfDocRecived, noind.SenderRefNo1, noind.SenderRefNo2, string.Format("{0:yyyyMMdd}", noind.ClientActivationDate), string.Format("{0:yyyyMMdd}", noind.ClientUpdationDate), string.Empty, noind.FlagForOldRecord, "C", string.Empty);

@@ -248,7 +248,7 @@ namespace Dravonix.Models.UCCModificationValidation.UCC.NSE
                 }
                 if (!string.IsNullOrEmpty(data.Category) && !data.Category.Equals("6") && !data.Category.Equals("7") && !data.Category.Equals("8") && !data.Category.Equals("9") &&
                                         !data.Category.Equals("12") && !data.Category.Equals("16") && !data.Category.Equals("21") &&
-                                        !data.Category.Equals("22") && !data.Category.Equals("23") && data.Category.Equals("24") && !data.GrossAnnualIncomeDate.HasValue)
+                                        !data.Category.Equals("22") && !data.Category.Equals("23") && !data.Category.Equals("24") && !data.GrossAnnualIncomeDate.HasValue)
                 {
                     context.AddFailure("GrossAnnualIncomeDate", "Gross Annual Income Date Can't Be Empty");
                 }

@@ -35,6 +35,7 @@ namespace OrionServiceUpdate
                             try
                             {
                                 proces.Kill();
+                                proces.WaitForExit();
                                 Logger.Log($"Process ID : {proces.Id} Name : {proces.ProcessName} Has been Closed ");
                             }
                             catch (Exception ex)
@@ -174,10 +175,17 @@ namespace OrionServiceUpdate
                     var srv = servicess.FirstOrDefault(xx => xx.ServiceName.Equals(serverName, StringComparison.InvariantCultureIgnoreCase));
                     if (srv != null)
                     {
-                        Logger.Log($"Starting Service {serverName}");
-                        srv.Start();
-                        srv.WaitForStatus(ServiceControllerStatus.Running);
-                        Logger.Log($"Service {serverName} Started");
+                        try
+                        {
+                            Logger.Log($"Starting Service {serverName}");
+                            srv.Start();
+                            srv.WaitForStatus(ServiceControllerStatus.Running);
+                            Logger.Log($"Service {serverName} Started");
+                        }
+                        catch (Exception ex)
+                        {
+                            Logger.Log(ex);
+                        }
                     }
                 }
             }

@@ -179,7 +179,7 @@ namespace Dravonix.Desktop.Controls.CDSLControls
                 DevExpress.XtraEditors.TextEdit txt = _ctrl as DevExpress.XtraEditors.TextEdit;
                 if (txt != null)
                 {
-                    MainBranchControlName = txt.EditValue.ToString();
+                    MainBranchControlName = Util.ToOrionString(txt.EditValue);
 
                 }
                 #endregion

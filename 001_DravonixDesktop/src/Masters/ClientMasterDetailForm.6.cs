@@ -415,7 +415,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     return;
                 }
-                List<OtherHolderDetail> otherHolderDetails = dataTable1 == null ? new List<OtherHolderDetail>() : dataTable1.ToListof<OtherHolderDetail>();
+                List<OtherHolderDetail> otherHolderDetails = dataTable1.ToListof<OtherHolderDetail>();
                 if (otherHolderDetails.Count() > 0)
                 {
                     Repository.DB.ClientOtherHolderIUD(otherHolderDetails);
@@ -466,7 +466,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     return;
                 }
-                List<UBOClientDetail> ubodata = dataTable1 == null ? new List<UBOClientDetail>() : dataTable1.ToListof<UBOClientDetail>();
+                List<UBOClientDetail> ubodata = dataTable1.ToListof<UBOClientDetail>();
                 if (ubodata.Count() > 0)
                 {
                     Repository.DB.ClientUBOIUD(ubodata);

@@ -519,6 +519,7 @@ namespace Dravonix.Desktop.Financial
 				}
 			}
 			#endregion
+			bool BranchStateEmpty = string.IsNullOrEmpty(BranchState);
 			GetGSTParameters();
 			// States left empty in the lookups fall back to the first row of tblGST, which
 			// GetGSTParameters is expected to fill.
@@ -528,11 +529,11 @@ namespace Dravonix.Desktop.Financial
 				{
 					ClientState = tblGST.Rows[0]["ClientState"].ToString();
 				}
-				// The branch state type is taken from the parameters only when the branch state
-				// was also empty, so it is checked before that state is filled in below. A state
+				// The branch state type is taken from the parameters only when the branch lookup
+				// was empty before GetGSTParameters filled it with the default state. A state
 				// chosen in the lookup that isn't found in tblBranchState leaves the type empty,
 				// and the split then goes to UGST, not SGST.
-				if (string.IsNullOrEmpty(BranchStateType) && string.IsNullOrEmpty(Util.ToOrionString(BranchGSTGridLookUpEdit.EditValue)))
+				if (string.IsNullOrEmpty(BranchStateType) && BranchStateEmpty)
 				{
 					BranchStateType = tblGST.Rows[0]["BranchStateType"].ToString();
 				}

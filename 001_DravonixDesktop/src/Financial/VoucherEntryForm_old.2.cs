@@ -365,14 +365,15 @@ namespace Dravonix.Desktop.Financial
                     v2["TDSSection"] = v1["Section"];
                     v2["TDSPercentage"] = v1["Percentage"];
 
-                    double? PercentageValue = v1["Percentage"] == DBNull.Value ? 0 : Convert.ToDouble(v1["Percentage"]);
+                    double? PercentageValue = Util.ToNumberDouble(v1["Percentage"]);
                     double? AmountValue = v2["Amount"] == DBNull.Value ? 0 : Convert.ToDouble(v2["Amount"]);
 
                     // For example, an amount of 1000 at a rate of 2 gives a taxable value of 1000
-                    // × 100 / 2 = 50000.
+                    // × 100 / 2 = 50000. An empty amount counts as 0; an empty rate gives 0, as in
+                    // the amount edit.
                     double? convert = (AmountValue * 100) / PercentageValue;
 
-                    v2["TDSTaxableValue"] = convert;
+                    v2["TDSTaxableValue"] = convert ?? 0;
 
                 }
 

@@ -567,9 +567,9 @@ namespace Dravonix.Desktop.Masters
                     var excseglist = new List<ClientExchangeDetail>();
                     var segmlist = new List<ClientSegmentMaster>();
 
-                    // Exchange rows and segment rows come from separate flag checks, and the
-                    // conditions here differ from the per-segment conditions below. Each exchange
-                    // uses its own category code.
+                    // Exchange rows and segment rows come from separate flag checks: an exchange
+                    // row is added when any of its segment flags below is "Y". Each exchange uses
+                    // its own category code.
                     if (Util.ToOrionString(data.cmbnsecd).Equals("Y") || Util.ToOrionString(data.cmbnsecash).Equals("Y") || Util.ToOrionString(data.cmbnsefo).Equals("Y"))
                     {
                         AddToLog(String.Format("NSE Exchange Detail"));

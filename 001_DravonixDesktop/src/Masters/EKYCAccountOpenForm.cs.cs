@@ -752,7 +752,7 @@ namespace Dravonix.Desktop.Masters {
                             var Signature = new ApiService();
                             // The opt-in flag is "Y" only if some row has NomineeType "N";
                             // otherwise it is "N".
-                            var Detail = PostNomineeDetail.Where(xx => "N".Equals(xx.NomineeType)).FirstOrDefault();
+                            var Detail = PostNomineeDetail.Where(xx => xx.NomineeType.Equals("N")).FirstOrDefault();
                             ClientNomineePost Nominee = new ClientNomineePost();
                             if (Detail != null) {
                                 Nominee.NomineeOptFlag = "Y";

@@ -410,7 +410,8 @@ namespace Dravonix.Desktop.Masters
                 myDataTable.AcceptChanges();
 
                 var gg = Dravonix.Utility.Util.ToListof<ClientSegmentMaster>(myDataTable);
-                // When there are no segments, the second and third grids are cleared.
+                // When there are no segments, the second grid is emptied (new segments can still
+                // be entered) and the third is cleared.
                 if (gg.Count > 0)
                 {
                     // Only segments of the first exchange row are picked. If the exchange table is
@@ -445,7 +446,7 @@ namespace Dravonix.Desktop.Masters
                 {
                     oClientExchange1.LocalData = myDataTable;
                     oClientExchange1.ClientSegment = null;
-                    oClientExchange1.GridControl2.DataSource = null;
+                    oClientExchange1.GridControl2.DataSource = myDataTable.Clone();
                     oClientExchange1.GridControl3.DataSource = null;
                 }
             }

@@ -332,7 +332,8 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                             }
                             // The one-character flag before the second address block is "N" with
                             // the permanent address when there is more than one address row, and
-                            // "Y" with the correspondence address otherwise.
+                            // "Y" with the correspondence address, or the permanent one when there
+                            // is none, otherwise.
                             if (Address.Count > 1)
                             {
                                 amc += string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
@@ -472,6 +473,8 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                             }
                             else
                             {
+                                if (C == null)
+                                    C = P;
                                 amc += string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                               C.AddressLine1, C.AddressLine2, C.AddressLine3, C.City, C.PINCode, C.StateCode, C.StateOther, C.Country, C.AddressProof, C.AddressProofOther);
                             }
@@ -539,6 +542,8 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                             }
                             else
                             {
+                                if (Cnonind == null)
+                                    Cnonind = Pnonind;
                                 amt += string.Format("Y{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                                  Cnonind.AddressLine1, Cnonind.AddressLine2, Cnonind.AddressLine3, Cnonind.City, Cnonind.PINCode, Cnonind.StateCode, Cnonind.StateOther, Cnonind.Country, Cnonind.AddressProof, Cnonind.AddressProofOther);
                             }

@@ -63,10 +63,6 @@ namespace Dravonix.Models.MastersValidator.UCIMSEValidation
                         {
                             context.AddFailure("Designation", "Degination Can't Be Empty When Category 2,3,4,5");
                         }
-                        if (!String.IsNullOrEmpty(data.Designation) && !data.Category.Equals("13") && !data.Category.Equals("15") && !data.Category.Equals("16") && !data.Category.Equals("17"))
-                        {
-                            context.AddFailure("Designation", "Designation Have Wrong Value in Case of Category is 13,15,16,17");
-                        }
                     }
                     // Same pattern as for Name, but over the 13, 15, 16, 17 set. Designation is
                     // required here only when another field is filled.
@@ -186,11 +182,11 @@ namespace Dravonix.Models.MastersValidator.UCIMSEValidation
                     }
                 }
 
-                // For category 01, a failure is added whenever UID is null. This is
-                // independent of the length check above, which applies only to a non-null UID.
+                // For category 01, a failure is added whenever UID is non-null. This is
+                // independent of the length check above, so one UID can produce two UID failures.
                 if(!String.IsNullOrEmpty(data.Category) && data.Category.Equals("01"))
                 {
-                    if (data.UID == null)
+                    if (data.UID != null)
                     {
                         context.AddFailure("UID", "UID Can't Be Empty if Category Code is 01");
                     }

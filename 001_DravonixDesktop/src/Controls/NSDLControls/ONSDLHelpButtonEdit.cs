@@ -180,8 +180,8 @@ namespace Dravonix.Desktop.Controls.NSDLControls
             G.HelpObject = null;
             HelpObject = null;
             // By default the branch used for SubBranch is the MainBranchControlName string itself.
-            // When _ctrl holds a TextEdit, that box's value replaces it. A null EditValue there
-            // would throw, and the catch below would report it.
+            // When it names a sibling TextEdit, that box's value replaces it (empty when the box
+            // is empty).
             string branchCode = _MainBranchControlName;
             string Code = this.EditValue.ToString();
 
@@ -192,10 +192,20 @@ namespace Dravonix.Desktop.Controls.NSDLControls
             // without any lookup.
             try
             {
+                if (_ctrl == null && !Util.IsNullOrEmpty(_MainBranchControlName))
+                {
+                    foreach (Control ctrl in this.Parent.Controls)
+                    {
+                        if (ctrl.Name == _MainBranchControlName)
+                        {
+                            _ctrl = ctrl;
+                        }
+                    }
+                }
                 TextEdit mainBranchControl = _ctrl as TextEdit;
                 if (mainBranchControl != null)
                 {
-                    branchCode = mainBranchControl.EditValue.ToString();
+                    branchCode = Util.ToOrionString(mainBranchControl.EditValue);
                 }
 
                 DataTable dt = new DataTable();

@@ -100,15 +100,19 @@ namespace Dravonix.Desktop.DISPunching
         }
 
         /// <summary>
-        /// Returns false and warns when the execution date falls before the payout date. Only the
-        /// date parts are compared, so an execution on the payout day itself passes. A null payout
-        /// date always passes.
+        /// Returns false and warns when the execution date is empty or falls before the payout
+        /// date. Only the date parts are compared, so an execution on the payout day itself passes.
+        /// A null payout date always passes.
         /// </summary>
         public bool DateChecking(DateTime? PayoutDate)
         {
             if (PayoutDate != null) 
             {
-                // Assumes the execution date edit holds a date; if it is empty, .Value throws.
+                if (ExecutionDateEdit.EditValue.ToOrionDate() == null)
+                {
+                    OrionMessageBox.Show("Can't Perform Punching Because Execution Date Is Empty");
+                    return false;
+                }
                 if (ExecutionDateEdit.EditValue.ToOrionDate().Value.Date < PayoutDate.Value.Date)
                 {
                     OrionMessageBox.Show("Can't Perform Punching Because Execution Date Should Greater Than Or EqualTo Payout Date");

@@ -424,9 +424,9 @@ namespace Dravonix.Desktop.Financial
                 {
                     detailData["TDSSection"] = gridViewData["Section"];
                     detailData["TDSPercentage"] = gridViewData["Percentage"];
-                    var v1 = Convert.ToDouble(gridViewData["Percentage"] ?? 0);
-                    var v2 = Convert.ToDouble(detailData["Amount"] ?? 0);
-                    detailData["TDSTaxableValue"] = ((v2 * 100) / v1);
+                    var v1 = Util.ToNumberDouble(gridViewData["Percentage"]);
+                    var v2 = Util.ToNumberDouble(detailData["Amount"]) ?? 0;
+                    detailData["TDSTaxableValue"] = ((v2 * 100) / v1).GetValueOrDefault();
 
                 }
 

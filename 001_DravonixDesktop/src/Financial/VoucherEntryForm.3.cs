@@ -306,6 +306,7 @@ namespace Dravonix.Desktop.Financial
                         // The chosen name is applied to every line, so all lines are saved under
                         // one template.
                         string vtp = DevExpress.XtraEditors.XtraInputBox.Show("Enter a new value", "Change Template Name", Util.ToOrionString(this.PresentListBoxControl.SelectedItem) ?? "Default");
+                        if (string.IsNullOrEmpty(vtp)) return;
                         foreach (Voucher v in xvoucher)
                         {
                             v.VoucherTemplateName = vtp;

@@ -272,6 +272,12 @@ namespace Dravonix.Desktop.Masters
                     return;
                 }
 
+                if (FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
+                {
+                    OrionMessageBox.Show("First Press Tab then Delete Data");
+                    return;
+                }
+
                 if (OrionMessageBox.Show("Are you sure you want to delete " + Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue), "Confirmation", MessageBoxButtons.YesNo,
                                          MessageBoxIcon.Asterisk) == DialogResult.No)
                 {

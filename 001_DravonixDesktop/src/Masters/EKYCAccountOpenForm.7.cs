@@ -224,39 +224,39 @@ namespace Dravonix.Desktop.Masters
                     // The incoming occupation codes are remapped rather than copied, so "01"
                     // becomes "02" and "02" becomes "01". Both "1" and "01" forms are accepted.
                     // Anything unmatched becomes "99".
-                    if (Util.ToOrionString(data.cmbocc).Equals("01") || Util.ToOrionString(data.cmbocc).Equals("1"))
+                    if (Util.ToOrionString(data.cmbocc) == "01" || Util.ToOrionString(data.cmbocc) == "1")
                     {
                         kyc.Occupation = "02";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("02") || Util.ToOrionString(data.cmbocc).Equals("2"))
+                    else if (Util.ToOrionString(data.cmbocc) == "02" || Util.ToOrionString(data.cmbocc) == "2")
                     {
                         kyc.Occupation = "01";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("03") || Util.ToOrionString(data.cmbocc).Equals("3"))
+                    else if (Util.ToOrionString(data.cmbocc) == "03" || Util.ToOrionString(data.cmbocc) == "3")
                     {
                         kyc.Occupation = "03";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("04") || Util.ToOrionString(data.cmbocc).Equals("4"))
+                    else if (Util.ToOrionString(data.cmbocc) == "04" || Util.ToOrionString(data.cmbocc) == "4")
                     {
                         kyc.Occupation = "09";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("05") || Util.ToOrionString(data.cmbocc).Equals("5"))
+                    else if (Util.ToOrionString(data.cmbocc) == "05" || Util.ToOrionString(data.cmbocc) == "5")
                     {
                         kyc.Occupation = "04";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("06") || Util.ToOrionString(data.cmbocc).Equals("6"))
+                    else if (Util.ToOrionString(data.cmbocc) == "06" || Util.ToOrionString(data.cmbocc) == "6")
                     {
                         kyc.Occupation = "99";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("07") || Util.ToOrionString(data.cmbocc).Equals("7"))
+                    else if (Util.ToOrionString(data.cmbocc) == "07" || Util.ToOrionString(data.cmbocc) == "7")
                     {
                         kyc.Occupation = "06";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("08") || Util.ToOrionString(data.cmbocc).Equals("8"))
+                    else if (Util.ToOrionString(data.cmbocc) == "08" || Util.ToOrionString(data.cmbocc) == "8")
                     {
                         kyc.Occupation = "07";
                     }
-                    else if (Util.ToOrionString(data.cmbocc).Equals("09") || Util.ToOrionString(data.cmbocc).Equals("9"))
+                    else if (Util.ToOrionString(data.cmbocc) == "09" || Util.ToOrionString(data.cmbocc) == "9")
                     {
                         kyc.Occupation = "08";
                     }

@@ -893,27 +893,27 @@ namespace Dravonix.Desktop.Masters
                 // The application codes 1, 2 and 3 are swapped to 02, 01 and 09. Codes 6, 7 and 8
                 // pass through unchanged. Anything else becomes "99" with the "Please Specify"
                 // text.
-                if (Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("01") || Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("1"))
+                if (Util.ToOrionString(data.root.clientdetail.cmbocc) == "01" || Util.ToOrionString(data.root.clientdetail.cmbocc) == "1")
                 {
                     client_kyc_detail.Occupation = "02";
                 }
-                else if (Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("02") || Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("2"))
+                else if (Util.ToOrionString(data.root.clientdetail.cmbocc) == "02" || Util.ToOrionString(data.root.clientdetail.cmbocc) == "2")
                 {
                     client_kyc_detail.Occupation = "01";
                 }
-                else if (Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("03") || Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("3"))
+                else if (Util.ToOrionString(data.root.clientdetail.cmbocc) == "03" || Util.ToOrionString(data.root.clientdetail.cmbocc) == "3")
                 {
                     client_kyc_detail.Occupation = "09";
                 }
-                else if (Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("06") || Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("6"))
+                else if (Util.ToOrionString(data.root.clientdetail.cmbocc) == "06" || Util.ToOrionString(data.root.clientdetail.cmbocc) == "6")
                 {
                     client_kyc_detail.Occupation = "06";
                 }
-                else if (Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("07") || Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("7"))
+                else if (Util.ToOrionString(data.root.clientdetail.cmbocc) == "07" || Util.ToOrionString(data.root.clientdetail.cmbocc) == "7")
                 {
                     client_kyc_detail.Occupation = "07";
                 }
-                else if (Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("08") || Util.ToOrionString(data.root.clientdetail.cmbocc).Equals("8"))
+                else if (Util.ToOrionString(data.root.clientdetail.cmbocc) == "08" || Util.ToOrionString(data.root.clientdetail.cmbocc) == "8")
                 {
                     client_kyc_detail.Occupation = "08";
                 }

@@ -479,35 +479,35 @@ namespace Dravonix.Desktop.Masters
                 }
                 // The occupation codes need exact matches, spelled as the payload sends them (for
                 // example "Bussiness"). Anything else is stored as "99" with the text "Other".
-                if (dataList.data.occupation.ToOrionString().Equals("Pvt.Sector"))
+                if (dataList.data.occupation.ToOrionString() == "Pvt.Sector")
                 {
                     cm.Occupation = "02";
                 }
-                else if (dataList.data.occupation.ToOrionString().Equals("Govt.Sector"))
+                else if (dataList.data.occupation.ToOrionString() == "Govt.Sector")
                 {
                     cm.Occupation = "03";
                 }
-                else if (dataList.data.occupation.ToOrionString().Equals("Professional"))
+                else if (dataList.data.occupation.ToOrionString() == "Professional")
                 {
                     cm.Occupation = "04";
                 }
-                else if (dataList.data.occupation.ToOrionString().Equals("Selfemployed"))
+                else if (dataList.data.occupation.ToOrionString() == "Selfemployed")
                 {
                     cm.Occupation = "05";
                 }
-                else if (dataList.data.occupation.ToOrionString().Equals("Retired"))
+                else if (dataList.data.occupation.ToOrionString() == "Retired")
                 {
                     cm.Occupation = "06";
                 }
-                else if (dataList.data.occupation.ToOrionString().Equals("Housewife"))
+                else if (dataList.data.occupation.ToOrionString() == "Housewife")
                 {
                     cm.Occupation = "07";
                 }
-                else if (dataList.data.occupation.ToOrionString().Equals("Student"))
+                else if (dataList.data.occupation.ToOrionString() == "Student")
                 {
                     cm.Occupation = "08";
                 }
-                else if (dataList.data.occupation.ToOrionString().Equals("Bussiness"))
+                else if (dataList.data.occupation.ToOrionString() == "Bussiness")
                 {
                     cm.Occupation = "09";
                 }

@@ -627,39 +627,39 @@ namespace Dravonix.Desktop.Masters
                     // Numeric occupation codes are remapped to two-digit back-office codes.
                     // Anything else, including empty, becomes "99", which is paired with the
                     // "Please Specify" text below.
-                    if (client.PersonalDetails.Occupation.ToOrionString().Equals("1"))
+                    if (client.PersonalDetails.Occupation.ToOrionString() == "1")
                     {
                         kyc.Occupation = "09";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("2"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "2")
                     {
                         kyc.Occupation = "04";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("3"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "3")
                     {
                         kyc.Occupation = "05";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("4"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "4")
                     {
                         kyc.Occupation = "06";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("5"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "5")
                     {
                         kyc.Occupation = "07";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("6"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "6")
                     {
                         kyc.Occupation = "08";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("7"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "7")
                     {
                         kyc.Occupation = "01";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("8"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "8")
                     {
                         kyc.Occupation = "02";
                     }
-                    else if (client.PersonalDetails.Occupation.ToOrionString().Equals("9"))
+                    else if (client.PersonalDetails.Occupation.ToOrionString() == "9")
                     {
                         kyc.Occupation = "03";
                     }

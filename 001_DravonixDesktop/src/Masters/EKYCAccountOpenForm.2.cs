@@ -475,39 +475,39 @@ namespace Dravonix.Desktop.Masters
                         //7 BUSINESS
                         //8 AGRICULTURE
                         //9 RETIRED
-                        if (edata.PersonalDetails.Occupation.ToOrionString().Equals("1"))
+                        if (edata.PersonalDetails.Occupation.ToOrionString() == "1")
                         {
                             kyc.Occupation = "09";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("2"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "2")
                         {
                             kyc.Occupation = "04";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("3"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "3")
                         {
                             kyc.Occupation = "05";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("4"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "4")
                         {
                             kyc.Occupation = "06";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("5"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "5")
                         {
                             kyc.Occupation = "07";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("6"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "6")
                         {
                             kyc.Occupation = "08";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("7"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "7")
                         {
                             kyc.Occupation = "01";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("8"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "8")
                         {
                             kyc.Occupation = "02";
                         }
-                        else if (edata.PersonalDetails.Occupation.ToOrionString().Equals("9"))
+                        else if (edata.PersonalDetails.Occupation.ToOrionString() == "9")
                         {
                             kyc.Occupation = "03";
                         }

@@ -342,8 +342,8 @@ namespace Dravonix.Desktop.Masters
             // ShowClientBackOffice, so the values left in the editors are the ones written here.
             CDSLClientKYCMaster kykMast = clientMasterDetail.kycDetail.FirstOrDefault();
 
-            oClientBrokOfficeDetail1.BSDAFlag.EditValue = Util.ToOrionString(kykMast.BSDAFlag);
-            ocdslAddress1.SmartReg.EditValue = Util.ToOrionString(kykMast.SmartFlag);
+            oClientBrokOfficeDetail1.BSDAFlag.EditValue = Util.ToOrionString(kykMast?.BSDAFlag);
+            ocdslAddress1.SmartReg.EditValue = Util.ToOrionString(kykMast?.SmartFlag);
 
             // Only the first slab row supplies the slab ID.
             var SlabMast = clientMasterDetail.SlabDetail.FirstOrDefault();

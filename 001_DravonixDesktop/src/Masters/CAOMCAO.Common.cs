@@ -100,9 +100,8 @@ namespace Dravonix.Desktop.Masters
             if (!Util.IsNullOrEmpty(PANNoTextEdit.EditValue))
             {
                 // The fourth character of the PAN (index 3) picks the CKYC category. A PAN shorter
-                // than four characters makes Substring throw; in SaveClientMaster that exception
-                // is caught, logged and shown, and nothing is posted.
-                string _TestPanNo = Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1);
+                // than four characters leaves CKYCCategory unset.
+                string _TestPanNo = Convert.ToString(PANNoTextEdit.EditValue).Length > 3 ? Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1) : string.Empty;
                 // Only these six letters set a category. Any other letter leaves CKYCCategory at
                 // its default. The comparison is case-sensitive, so a lower-case PAN also leaves
                 // it unset.

@@ -500,9 +500,8 @@ namespace Dravonix.Desktop.Masters
             {
                 // The fourth PAN character selects the CKYC category: P gives 01, F gives B, H
                 // gives C, C gives D, A gives G, J gives O. Any other letter leaves CKYCCategory
-                // unset. Substring(3, 1) throws when the PAN is shorter than four characters, and
-                // this method has no catch, so the caller sees the exception.
-                string str = Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1);
+                // unset, and so does a PAN shorter than four characters.
+                string str = Convert.ToString(PANNoTextEdit.EditValue).Length > 3 ? Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1) : string.Empty;
                 if (str.Equals("P"))
                 {
                     clientKYCMaster.CKYCCategory = "01";

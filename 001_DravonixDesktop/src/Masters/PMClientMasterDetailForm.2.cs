@@ -106,7 +106,7 @@ public partial class PMClientMasterDetailForm : XtraForm
 			{
 				// The fourth character of the PAN selects the CKYC category, e.g. "ABCPE1234F"
 				// gives "P", so "01". Any character not listed leaves CKYCCategory unset.
-				var panHolder = Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1);
+				var panHolder = Convert.ToString(PANNoTextEdit.EditValue).Length > 3 ? Convert.ToString(PANNoTextEdit.EditValue).Substring(3, 1) : string.Empty;
 				if (panHolder.Equals("P"))
 				{
 					kyc.CKYCCategory = "01";

@@ -514,7 +514,8 @@ namespace Dravonix.Desktop.Masters
                 List<ClientSegmentMaster> allSegments = Util.ToListof<ClientSegmentMaster>(temp);
                 List<ClientSegmentMaster> segments;
                 DataTable temptbl;
-                // With no segments, none of the segment grids or LocalData are changed.
+                // With no segments, the segment grid is emptied, and the trading grid and
+                // ClientSegment are cleared.
                 if (allSegments.Count > 0)
                 {
                     // Only row 0 of the exchange table is read. If there are segments but no
@@ -524,6 +525,10 @@ namespace Dravonix.Desktop.Masters
                     {
                         temptbl = Util.ToDataTable(segments);
                         oClientExchange1.GridControl2.DataSource = temptbl;
+                    }
+                    else
+                    {
+                        oClientExchange1.GridControl2.DataSource = null;
                     }
                     // LocalData keeps the full segment table. SaveClientExchange later reads it
                     // back for posting.
@@ -542,6 +547,13 @@ namespace Dravonix.Desktop.Masters
                         oClientExchange1.GridControl2.DataSource = null;
                         oClientExchange1.GridControl3.DataSource = null;
                     }
+                }
+                else
+                {
+                    oClientExchange1.LocalData = temp;
+                    oClientExchange1.ClientSegment = null;
+                    oClientExchange1.GridControl2.DataSource = temp.Clone();
+                    oClientExchange1.GridControl3.DataSource = null;
                 }
             }
             catch (Exception ex)

@@ -106,13 +106,13 @@ namespace Dravonix.Desktop.Masters
                 dtSegData.AcceptChanges();
                 List<Dravonix.Models.Masters.ClientSegmentMaster> lcsm = Util.ToListof<Dravonix.Models.Masters.ClientSegmentMaster>(dtSegData);
 
-                // With no segments at all, nothing below runs. The segment and trading grids,
-                // LocalData and ClientSegment keep their previous values.
+                // With no segments at all, the segment grid is emptied, and the trading grid and
+                // ClientSegment are cleared.
                 if (lcsm.Count > 0)
                 {
                     // Segments are filtered to the exchange in the first exchange row only. The
                     // segment grid is filled only when that exchange is active ("Y"). Otherwise it
-                    // keeps whatever DataSource it had before.
+                    // is cleared.
                     List<Dravonix.Models.Masters.ClientSegmentMaster> lcsm1 = lcsm.Where(xx => xx.ExchangeID == Util.ToOrionString(dtExchData.Rows[0]["ExchangeID"])).ToList<Dravonix.Models.Masters.ClientSegmentMaster>();
                     DataTable dtClient;
 
@@ -120,6 +120,10 @@ namespace Dravonix.Desktop.Masters
                     {
                         dtClient = Util.ToDataTable(lcsm1);
                         this.oClientExchange1.GridControl2.DataSource = dtClient;
+                    }
+                    else
+                    {
+                        this.oClientExchange1.GridControl2.DataSource = null;
                     }
 
 
@@ -144,6 +148,13 @@ namespace Dravonix.Desktop.Masters
                     lcsm1 = lcsm.Where(xx => xx.TradingAllow == "Y").ToList<Dravonix.Models.Masters.ClientSegmentMaster>();
                     dtClient = Util.ToDataTable(lcsm1);
                     this.oClientExchange1.GridControl3.DataSource = dtClient;
+                }
+                else
+                {
+                    this.oClientExchange1.LocalData = dtSegData;
+                    this.oClientExchange1.ClientSegment = null;
+                    this.oClientExchange1.GridControl2.DataSource = dtSegData.Clone();
+                    this.oClientExchange1.GridControl3.DataSource = null;
                 }
             }
             catch (Exception ex)
@@ -541,8 +552,10 @@ namespace Dravonix.Desktop.Masters
                 // null below.
                 List<ClientCustomDefData> ccdd = Util.ToListof<ClientCustomDefData>(datatable.GetChanges());
                 // Built from the full table, not only the changed rows, so every visible field
-                // value is sent on each save.
-                ClientCustomData ccd = CustomData(Util.ToListof<ClientCustomDefData>(datatable));
+                // value is sent on each save, each to the Field named by its row's FieldID.
+                ClientCustomData ccd = new ClientCustomData { AccountID = Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue) };
+                foreach (DataRow row in datatable.Rows)
+                    typeof(ClientCustomData).GetProperty(row["FieldID"].ToString(), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(ccd, Util.ToOrionString(row["CustomFieldName"]));
 
                 if (ccdd != null && ccdd.Count > 0)
                 {

@@ -109,7 +109,8 @@ namespace Dravonix.Desktop.Masters
         #region Exchange
         /// <summary>
         /// Loads exchange rows into the first grid and segment rows into the other two. If there
-        /// are no segment rows, none of the segment grids or LocalData is touched.
+        /// are no segment rows, the second grid is emptied, and the third grid and ClientSegment
+        /// are cleared.
         /// </summary>
         public void ShowClientExchange(string Value)
         {
@@ -165,6 +166,13 @@ namespace Dravonix.Desktop.Masters
                         output = Util.ToDataTable(lstdebit);
                         oClientExchange1.GridControl3.DataSource = output;
                     }
+                }
+                else
+                {
+                    oClientExchange1.LocalData = segmentDetail;
+                    oClientExchange1.ClientSegment = null;
+                    oClientExchange1.GridControl2.DataSource = segmentDetail.Clone();
+                    oClientExchange1.GridControl3.DataSource = null;
                 }
             }
             catch (Exception ex)

@@ -418,11 +418,15 @@ namespace Dravonix.Desktop.Masters
                     // empty while segments exist, Rows[0] throws and the catch reports it.
                     var ww = gg.Where(xx => xx.ExchangeID == Dravonix.Utility.Util.ToOrionString(tbl.Rows[0]["ExchangeID"])).ToList();
                     // Segments of the first exchange are shown only when that exchange's
-                    // ActiveFlag is "Y". Otherwise the second grid keeps its old data source.
+                    // ActiveFlag is "Y". Otherwise the second grid is cleared.
                     if (Dravonix.Utility.Util.ToOrionString(tbl.Rows[0]["ActiveFlag"]) == "Y")
                     {
                         DataTable myDataTable1 = Dravonix.Utility.Util.ToDataTable(ww);
                         oClientExchange1.GridControl2.DataSource = myDataTable1;
+                    }
+                    else
+                    {
+                        oClientExchange1.GridControl2.DataSource = null;
                     }
 
                     oClientExchange1.LocalData = myDataTable;

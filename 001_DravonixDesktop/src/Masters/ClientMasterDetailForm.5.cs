@@ -173,11 +173,11 @@ namespace Dravonix.Desktop.Masters
             oClientBrokOfficeDetail1.APPANNo.EditValue = detail.APPANNo;
 
             oClientBrokOfficeDetail1.UnTracedFlag.EditValue = detail.UnTracedFlag;
-            // FirstOrDefault returns null on an empty kycDetail list, and the property access then
-            // throws; the exception is caught and shown by ShowClientBackOffice.
-            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().CKYCCategory;
+            // FirstOrDefault returns null on an empty kycDetail list; CKYCCategory is then cleared
+            // and DocumentType shows "01".
+            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.CKYCCategory;
 
-            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().TypeOfDoc ?? "01";
+            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.TypeOfDoc ?? "01";
             oClientBrokOfficeDetail1.LastTradeDate.EditValue = detail.LastTradeDate;
             oClientBrokOfficeDetail1.CVLKRAStatus.EditValue = detail.CVLKRAStatus;
 

@@ -136,9 +136,11 @@ namespace Dravonix.Desktop.Masters
                 // GetChanges returns null when no row changed since the last AcceptChanges, which
                 // the null check below covers. In that case the definition post is skipped.
                 var j_list = Util.ToListof<ClientCustomDefData>(data.GetChanges());
-                // Built from every row, not just the changed ones, so all twenty value slots are
-                // rebuilt from the current grid order on each save.
-                var custom_data = CustomData(Util.ToListof<ClientCustomDefData>(data));
+                // Built from every row, not just the changed ones; each value goes to the Field
+                // named by its row's FieldID, as when loading.
+                var custom_data = new ClientCustomData { AccountID = ClientCodeHelpButtonEdit.EditValue.ToOrionString() };
+                foreach (DataRow row in data.Rows)
+                    typeof(ClientCustomData).GetProperty(row["FieldID"].ToString(), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(custom_data, Util.ToOrionString(row["CustomFieldName"]));
                  
                
                 if (j_list != null && j_list.Count > 0)
@@ -321,10 +323,9 @@ namespace Dravonix.Desktop.Masters
             oNomineeAddress1.OptedSelection.EditValue = detail.NomineeOptFlag;
             oClientBrokOfficeDetail1.UnTracedFlag.EditValue = detail.UnTracedFlag;
             // CKYC category and document type are read from the first KYC detail record, not from
-            // the back office detail passed in. That makes the method depend on clientMasterDetail
-            // being loaded with at least one KYC row.
-            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().CKYCCategory;
-            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault().TypeOfDoc;
+            // the back office detail passed in. With no KYC row both are cleared.
+            oClientBrokOfficeDetail1.CKYCCategory.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.CKYCCategory;
+            oClientBrokOfficeDetail1.DocumentType.EditValue = clientMasterDetail.kycDetail.FirstOrDefault()?.TypeOfDoc;
         }
 
 

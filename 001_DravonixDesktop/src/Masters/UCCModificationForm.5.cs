@@ -144,11 +144,11 @@ namespace Dravonix.Desktop.Masters
             OClientBackOfficeControl.APPANNo.EditValue = detail.APPANNo;
             OClientBackOfficeControl.UnTracedFlag.EditValue = detail.UnTracedFlag;
             // CKYC category and document type come from the first KYC row of whichever record is
-            // loaded, not from the back office detail; that KYC list must hold at least one row.
-            OClientBackOfficeControl.CKYCCategory.EditValue = this.clientMasterDetail != null ? clientMasterDetail.kycDetail.FirstOrDefault().CKYCCategory : clientMasterModifDetail.kycDetail.FirstOrDefault().CKYCCategory;
+            // loaded, not from the back office detail; with no KYC row they are cleared.
+            OClientBackOfficeControl.CKYCCategory.EditValue = this.clientMasterDetail != null ? clientMasterDetail.kycDetail.FirstOrDefault()?.CKYCCategory : clientMasterModifDetail.kycDetail.FirstOrDefault()?.CKYCCategory;
             // The "01" default applies only on the client master path; a pending modification
             // record shows its own value as it is.
-            OClientBackOfficeControl.DocumentType.EditValue = this.clientMasterDetail != null ? clientMasterDetail.kycDetail.FirstOrDefault().TypeOfDoc ?? "01" : clientMasterModifDetail.kycDetail.FirstOrDefault().TypeOfDoc;
+            OClientBackOfficeControl.DocumentType.EditValue = this.clientMasterDetail != null ? clientMasterDetail.kycDetail.FirstOrDefault()?.TypeOfDoc ?? "01" : clientMasterModifDetail.kycDetail.FirstOrDefault()?.TypeOfDoc;
             OClientBackOfficeControl.LastTradeDate.EditValue = detail.LastTradeDate;
             OClientBackOfficeControl.CVLKRAStatus.EditValue = detail.CVLKRAStatus;
             OClientBackOfficeControl.UPIOptFlag.EditValue = detail.UPIOptFlag;

@@ -125,10 +125,11 @@ namespace Dravonix.Desktop.Masters
             try
             {
                 // Documents are shown only when the status is "07" or the user holds the
-                // ActiveClientDocumentView role. Otherwise the method returns early and the grid
-                // keeps whatever it was bound to before.
+                // ActiveClientDocumentView role. Otherwise the grid is emptied and the method
+                // returns early.
                 if (!StatusLookUpEdit.EditValue.ToOrionString().Equals("07") && !G.IsInRole("ActiveClientDocumentView", false))
                 {
+                    oClientDocument1.DocumentGridControl.DataSource = null;
                     return;
                 }
                 var tableDocument = clientMasterDetail.documentDetail.ToDataTable();

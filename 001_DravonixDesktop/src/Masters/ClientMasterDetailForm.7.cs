@@ -505,11 +505,14 @@ namespace Dravonix.Desktop.Masters
             {
                 G.HelpObject = null;
             }
-            // ViewType is set after ValidateData, so the Validating handler that follows skips its
-            // own TAB validation and then clears the flag. This stops the same code from being
-            // loaded twice.
+            // ViewType is set after ValidateData, and only while the client code box has focus, so
+            // the Validating handler that follows skips its own TAB validation and then clears the
+            // flag. This stops the same code from being loaded twice.
             ValidateData("VIEW");
-            ViewType = "VIEW";
+            if (FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
+            {
+                ViewType = "VIEW";
+            }
         }
 
         #endregion

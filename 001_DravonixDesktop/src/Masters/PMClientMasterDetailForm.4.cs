@@ -313,10 +313,14 @@ namespace Dravonix.Desktop.Masters
             {
                 G.HelpObject = null;
             }
-            // ViewType is set after ValidateData, so the Validating handler that follows skips its
-            // own TAB validation and then clears the flag.
+            // ViewType is set after ValidateData, and only while the client code box has focus, so
+            // the Validating handler that follows skips its own TAB validation and then clears the
+            // flag.
             ValidateData("VIEW");
-            ViewType = "VIEW";
+            if (FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
+            {
+                ViewType = "VIEW";
+            }
         }
 
         #endregion
@@ -421,6 +425,7 @@ namespace Dravonix.Desktop.Masters
             {
                 if (!StatusLookUpEdit.EditValue.ToOrionString().Equals("07") && !G.IsInRole("ActiveClientDocumentView", false))
                 {
+                    oClientDocument1.DocumentGridControl.DataSource = null;
                     return;
                 }
                 var tableDocument = clientMasterDetail.documentDetail.ToDataTable();

@@ -640,7 +640,10 @@ namespace Dravonix.Desktop.Masters
                     G.HelpObject = null;
                 }
                 ValidateData("VIEW");
-                ViewType = "VIEW";
+                if (FormActiveControl.Equals(nameof(ClientCodeHelpButtonEdit)))
+                {
+                    ViewType = "VIEW";
+                }
             }
             catch (Exception exu)
             {

@@ -450,8 +450,8 @@ namespace Dravonix.Desktop.Repository
         /// <summary>
         /// A delete sends the whole row as its key. The object is serialized to JSON, then Base64,
         /// and passed as the Key query value, so the server sees every field, not just an id. The
-        /// value is not URL-encoded. Standard Base64 may contain '+', '/' and '=', which some
-        /// servers decode differently in a query string. Changing the model's fields changes the
+        /// value is URL-encoded, because standard Base64 may contain '+', '/' and '=', which the
+        /// query string would otherwise alter. Changing the model's fields changes the
         /// key that is sent. On failure the user sees the error and an exception is thrown, as with
         /// the saves.
         /// </summary>
@@ -461,7 +461,7 @@ namespace Dravonix.Desktop.Repository
             // before any request is made.
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/InterestSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/InterestSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -478,7 +478,7 @@ namespace Dravonix.Desktop.Repository
         {
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/TMInterestSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/TMInterestSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -495,7 +495,7 @@ namespace Dravonix.Desktop.Repository
         {
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/PMSInterestSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/PMSInterestSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -511,7 +511,7 @@ namespace Dravonix.Desktop.Repository
         {
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/ALShortSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/ALShortSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -527,7 +527,7 @@ namespace Dravonix.Desktop.Repository
         {
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/TMALShortSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/TMALShortSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -543,7 +543,7 @@ namespace Dravonix.Desktop.Repository
         {
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/CDSLInterestSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/CDSLInterestSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -559,7 +559,7 @@ namespace Dravonix.Desktop.Repository
         {
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/NSDLInterestSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/NSDLInterestSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();
@@ -575,7 +575,7 @@ namespace Dravonix.Desktop.Repository
         {
             var str = Dravonix.Utility.Util.ConvertObjectToJSONToBase64(brok);
             API.ApiService _api = new API.ApiService();
-            var response = _api.DeleteResponse("Masters/ArbInterestSlabDetail/Delete?Key=" + str);
+            var response = _api.DeleteResponse("Masters/ArbInterestSlabDetail/Delete?Key=" + Util.OrionUrlEncode(str));
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 Task<ExceptionModel> task = response.Content.ReadAsAsync<ExceptionModel>();

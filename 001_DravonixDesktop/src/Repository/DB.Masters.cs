@@ -123,11 +123,11 @@ namespace Dravonix.Desktop.Repository
         /// </summary>
         public static HttpResponseMessage DeleteClientBrokerageMapping(Dravonix.Models.Masters.ClientBrokerageMapping brok)
         {
-            // The Base64 step keeps the JSON text in a form that can sit in a query string. The
-            // string is appended as it is, without further encoding.
+            // The Base64 string is URL-encoded, because its '+', '/' and '=' would otherwise be
+            // altered in the query string.
             string value = Util.ConvertObjectToJSONToBase64(brok);
             ApiService ApiService = new ApiService();
-            HttpResponseMessage response = ApiService.DeleteResponse("Masters/ClientBrokerageMapping/Delete?Key=" + value);
+            HttpResponseMessage response = ApiService.DeleteResponse("Masters/ClientBrokerageMapping/Delete?Key=" + Util.OrionUrlEncode(value));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 // Something went wrong...
@@ -197,7 +197,7 @@ namespace Dravonix.Desktop.Repository
         {
             string value = Util.ConvertObjectToJSONToBase64(brok);
             ApiService ApiService = new ApiService();
-            HttpResponseMessage response = ApiService.DeleteResponse("Masters/IntroBrokerageMapping/Delete?Key=" + value);
+            HttpResponseMessage response = ApiService.DeleteResponse("Masters/IntroBrokerageMapping/Delete?Key=" + Util.OrionUrlEncode(value));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 // Something went wrong...
@@ -215,7 +215,7 @@ namespace Dravonix.Desktop.Repository
         {
             string value = Util.ConvertObjectToJSONToBase64(brok);
             ApiService ApiService = new ApiService();
-            HttpResponseMessage response = ApiService.DeleteResponse("Masters/IntroBrokerageShareMapping/Delete?Key=" + value);
+            HttpResponseMessage response = ApiService.DeleteResponse("Masters/IntroBrokerageShareMapping/Delete?Key=" + Util.OrionUrlEncode(value));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 // Something went wrong...
@@ -249,7 +249,7 @@ namespace Dravonix.Desktop.Repository
         {
             string value = Util.ConvertObjectToJSONToBase64(brok);
             ApiService ApiService = new ApiService();
-            HttpResponseMessage response = ApiService.DeleteResponse("Masters/IntroToBrokerageMapping/Delete?Key=" + value);
+            HttpResponseMessage response = ApiService.DeleteResponse("Masters/IntroToBrokerageMapping/Delete?Key=" + Util.OrionUrlEncode(value));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 // Something went wrong...
@@ -269,7 +269,7 @@ namespace Dravonix.Desktop.Repository
         {
             string value = Util.ConvertObjectToJSONToBase64(brok);
             ApiService ApiService = new ApiService();
-            HttpResponseMessage response = ApiService.DeleteResponse("Masters/CustomFilters/Delete?Key=" + value);
+            HttpResponseMessage response = ApiService.DeleteResponse("Masters/CustomFilters/Delete?Key=" + Util.OrionUrlEncode(value));
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
                 // Something went wrong...

@@ -331,10 +331,10 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                                      detail.OfficeContactNo, detail.ResidenceContactNo, detail.MobileNo, detail.Fax, detail.Email, alg);
                             }
                             // The one-character flag before the second address block is "N" with
-                            // the permanent address when there is more than one address row, and
-                            // "Y" with the correspondence address, or the permanent one when there
-                            // is none, otherwise.
-                            if (Address.Count > 1)
+                            // the permanent address when there is more than one address row and
+                            // one is "P", and "Y" with the correspondence address, or the permanent
+                            // one when there is none, otherwise.
+                            if (Address.Count > 1 && P != null)
                             {
                                 amc += string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                                     P.AddressLine1, P.AddressLine2, P.AddressLine3, P.City, P.PINCode, P.StateCode, P.StateOther, P.Country, P.AddressProof, P.AddressProofOther);
@@ -391,7 +391,7 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                                      detail.OfficeContactNo, detail.ResidenceContactNo, detail.MobileNo, detail.Fax, detail.Email, alg);
                             }
 
-                            if (Address.Count> 1)
+                            if (Address.Count> 1 && Pnonind != null)
                             {
                                 amt += string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                                     Pnonind.AddressLine1, Pnonind.AddressLine2, Pnonind.AddressLine3, Pnonind.City, Pnonind.PINCode, Pnonind.StateCode, Pnonind.StateOther, Pnonind.Country, Pnonind.AddressProof, Pnonind.AddressProofOther);
@@ -466,7 +466,7 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                                P.AddressLine1, P.AddressLine2, P.AddressLine3, P.City, P.PINCode, P.StateCode, P.StateOther, P.Country, P.AddressProof, P.AddressProofOther,
                                detail.OfficeContactNo, detail.ResidenceContactNo, detail.MobileNo, detail.Fax, detail.Email, alg);
                             }
-                            if (Address.Count > 1)
+                            if (Address.Count > 1 && P != null)
                             {
                                 amc += string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                                   P.AddressLine1, P.AddressLine2, P.AddressLine3, P.City, P.PINCode, P.StateCode, P.StateOther, P.Country, P.AddressProof, P.AddressProofOther);
@@ -535,7 +535,7 @@ namespace Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual
                                      detail.OfficeContactNo, detail.ResidenceContactNo, detail.MobileNo, detail.Fax, detail.Email, alg);
                             }
 
-                            if (Address.Count > 1)
+                            if (Address.Count > 1 && Pnonind != null)
                             {
                                 amt += string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}",
                                      Pnonind.AddressLine1, Pnonind.AddressLine2, Pnonind.AddressLine3, Pnonind.City, Pnonind.PINCode, Pnonind.StateCode, Pnonind.StateOther, Pnonind.Country, Pnonind.AddressProof, Pnonind.AddressProofOther);

@@ -196,12 +196,12 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                     }
                 }
                 // An empty address table always counts as an error. It is reported under the
-                // individual's code and name.
+                // individual's code and name, or else the non-individual's.
                 var cnt = add.Count();
                 if (cnt.Equals(0))
                 {
                     UCCError.Add("Client Address Detail\n");
-                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", indmDetail.ClientCode, indmDetail.ClientName, "Client Address Detail", "Client Address Detail Not Present In This Code " + indmDetail.ClientCode));
+                    UCCError.Add(string.Format("{0,-15}{1,-30}{2,-30}{3}\n", indmDetail != null ? indmDetail.ClientCode : nindmDetail.ClientCode, indmDetail != null ? indmDetail.ClientName : nindmDetail.ClientName, "Client Address Detail", "Client Address Detail Not Present In This Code " + (indmDetail != null ? indmDetail.ClientCode : nindmDetail.ClientCode)));
                 }
 
                 var rp = RelatedPerson;
@@ -399,8 +399,9 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                             }
                             // With more than one address, the permanent-address flag is "N" and
                             // the permanent tags come from the "P" row. With a single address, the
-                            // flag is "Y" and the correspondence row is repeated.
-                            if (add.Count > 1)
+                            // flag is "Y" and the correspondence row is repeated, as it is with
+                            // no "P" row.
+                            if (add.Count > 1 && ad != null)
                             {
                                 data1 += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                                 "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +
@@ -563,7 +564,7 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                                     , ad.Country, data.OfficeISD, data.OfficeSTD, data.OfficeContactNo, data.ResidenceISD, data.ResidenceSTD, data.ResidenceContactNo
                                     , data.MobileISD, data.MobileNo, data.FaxISD, data.FaxSTD, data.FaxNo, data.EmailID, ad.AddressProof, ad.AddressProofID, ad.AddressProofDate);
                             }
-                            if (add.Count > 1)
+                            if (add.Count > 1 && ad != null)
                             {
                                 data2 += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                                 "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +
@@ -772,7 +773,7 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                                     , ad.Country, string.Empty, data.OfficeSTD, string.Empty, string.Empty, data.ResidenceSTD, string.Empty, data.MobileISD, data.MobileNo
                                     , data.FaxISD, data.FaxSTD, data.FaxNo, data.EmailID, ad.AddressProof, ad.AddressProofID, ad.AddressProofDate);
                             }
-                            if (add.Count > 1)
+                            if (add.Count > 1 && ad != null)
                             {
                                 data1 += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                                 "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +
@@ -978,7 +979,7 @@ namespace Dravonix.Models.UCCModification.UCC.CVLKRA
                                     , ad.Country, data.OfficeISD, data.OfficeSTD, data.OfficeContactNo, data.ResidenceISD, data.ResidenceSTD, data.ResidenceContactNo
                                     , data.MobileISD, data.MobileNo, data.FaxISD, data.FaxSTD, data.FaxNo, data.EmailID, ad.AddressProof, ad.AddressProofID, ad.AddressProofDate);
                             }
-                            if (add.Count > 1)
+                            if (add.Count > 1 && ad != null)
                             {
                                 data2 += string.Format("<APP_PER_ADD_FLAG>N</APP_PER_ADD_FLAG>\n" +
                                 "<APP_PER_ADD1>{0}</APP_PER_ADD1>\n" +

@@ -323,9 +323,9 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                                 Record1 = Record1 + string.Format("{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}{10,-24}{11,-24}{12,-15}{13,-24}{14,-50}{15,-50}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther, ind.OfficeContactNo, ind.ResidenceContactNo, ind.MobileNo, ind.Fax, ind.Email, string.Empty);
                             }
                             // The second block starts with a same-address flag. With more than one
-                            // address, it writes "N" followed by the "P" address. Otherwise, it
+                            // address and a "P" row, it writes "N" followed by the "P" address. Otherwise, it
                             // writes "Y" followed by the non-"P" address, or the "P" address when there is none.
-                            if (listofadd.Count > 1)
+                            if (listofadd.Count > 1 && clientadd != null)
                             {
                                 Record1 = Record1 + string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther);
                             }
@@ -368,7 +368,7 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                             {
                                 Record = Record + string.Format("{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}{10,-24}{11,-24}{12,-15}{13,-24}{14,-50}{15,-50}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther, noind.OfficeContactNo, noind.ResidenceContactNo, noind.MobileNo, noind.Fax, noind.Email, string.Empty);
                             }
-                            if (listofadd.Count > 1)
+                            if (listofadd.Count > 1 && clientadd != null)
                             {
                                 Record = Record + string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther);
                             }
@@ -427,7 +427,7 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                             {
                                 Record1 = Record1 + string.Format("{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}{10,-24}{11,-24}{12,-15}{13,-24}{14,-50}{15,-50}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther, ind.OfficeContactNo, ind.ResidenceContactNo, ind.MobileNo, ind.Fax, ind.Email, string.Empty);
                             }
-                            if (listofadd.Count > 1)
+                            if (listofadd.Count > 1 && clientadd != null)
                             {
                                 Record1 = Record1 + string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther);
                             }
@@ -475,7 +475,7 @@ namespace Dravonix.Models.UCCModification.UCC.NDML
                             {
                                 Record = Record + string.Format("{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}{10,-24}{11,-24}{12,-15}{13,-24}{14,-50}{15,-50}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther, noind.OfficeContactNo, noind.ResidenceContactNo, noind.MobileNo, noind.Fax, noind.Email, string.Empty);
                             }
-                            if (listofadd.Count > 1)
+                            if (listofadd.Count > 1 && clientadd != null)
                             {
                                 Record = Record + string.Format("N{0,-36}{1,-36}{2,-36}{3,-36}{4,-10}{5,-2}{6,-75}{7,-3}{8,-2}{9,-75}", clientadd.AddressLine1, clientadd.AddressLine2, clientadd.AddressLine3, clientadd.City, clientadd.PINCode, clientadd.StateCode, clientadd.StateOther, clientadd.Country, clientadd.AddressProof, clientadd.AddressProofOther);
                             }

@@ -32,7 +32,7 @@ namespace Dravonix.Models.MastersValidator
             RuleFor(x => x.SerialNo).NotEmpty().WithMessage("Serial No Can't be Empty");
             RuleFor(x => x.VoucherNo).NotEmpty().WithMessage("Voucher No Can't be Empty");
             RuleFor(x => x.VoucherDate).NotEmpty().WithMessage("Voucher Date Can't be Empty");
-            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20");
+            RuleFor(x => x.AccountID).NotEmpty().WithMessage("AccountID Can't be Empty").MaximumLength(20).WithMessage("AccountID Maximum Length Should be 20").When(x => x.VoucherType == "SV" || x.VoucherType == "PV");
             RuleFor(x => x.Narration).NotEmpty().WithMessage("Narration Can't be Empty").MaximumLength(200).WithMessage("Narration Maximum Length Should be 200");
             RuleFor(x => x.DCFlag).NotEmpty().WithMessage("Debit Credit Flag Can't be Empty").MaximumLength(1).WithMessage("Debit Credit Flag Length Should be 1");
             // For a numeric Amount, NotEmpty already rejects zero. With the default cascade, zero

@@ -12,10 +12,9 @@ namespace Dravonix.Models.MastersValidator
                 .NotEmpty().WithMessage("From Date Can't Be Empty");
             RuleFor(xx => xx.ToDate)
                 .NotEmpty().WithMessage("To Date Can't Be Empty");
-            // A range whose end equals its start fails as well, because the end must be strictly
-            // later.
+            // A range whose end equals its start passes, because the end may not be earlier.
             RuleFor(xx => xx.ToDate)
-                .GreaterThan(xx => xx.FromDate).WithMessage("From Date Can't Be Greater Than To Date");
+                .GreaterThanOrEqualTo(xx => xx.FromDate).WithMessage("From Date Can't Be Greater Than To Date");
 
         }
     }

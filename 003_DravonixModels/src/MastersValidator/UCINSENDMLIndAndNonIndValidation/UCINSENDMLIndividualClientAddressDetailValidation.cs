@@ -20,7 +20,7 @@ namespace Dravonix.Models.MastersValidator.UCINSENDMLIndAndNonIndValidation
 
             RuleFor(xx => xx.City).MaximumLength(36).When(xx => !string.IsNullOrEmpty(xx.City)).WithMessage("City Can Have Max 36 Charater's");
 
-            RuleFor(xx => xx.PINCode).MaximumLength(36).When(xx => !string.IsNullOrEmpty(xx.PINCode)).WithMessage("PIN Can Have Max 10 Charater's");
+            RuleFor(xx => xx.PINCode).MaximumLength(10).When(xx => !string.IsNullOrEmpty(xx.PINCode)).WithMessage("PIN Can Have Max 10 Charater's");
             RuleFor(xx => xx.PINCode).NotEmpty().WithMessage("PIN Can't Be Empty");
 
             RuleFor(xx => xx.StateCode).MaximumLength(2).When(xx => !string.IsNullOrEmpty(xx.StateCode)).WithMessage("State Can Have Max 2 Charater's");

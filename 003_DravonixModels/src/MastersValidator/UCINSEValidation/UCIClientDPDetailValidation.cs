@@ -66,9 +66,8 @@ namespace Dravonix.Models.MastersValidator.UCINSEValidation
                 }
             });
 
-            // Guarded by AccountID, not ClientID. With no AccountID, a ClientID of any length
-            // passes.
-            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).WithMessage("Client ID Can Have Max 16 and Min 8 Character's").When(xx=>!string.IsNullOrEmpty(xx.AccountID));
+            // Guarded by ClientID itself, so only a given ClientID has its length checked.
+            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).WithMessage("Client ID Can Have Max 16 and Min 8 Character's").When(xx=>!string.IsNullOrEmpty(xx.ClientID));
 
             RuleFor(xx => xx).Custom((data,context) =>
             {

@@ -91,9 +91,9 @@ namespace Dravonix.Models.UCCModificationValidation.UCC.NSE
             });
 
 
-            // The length check runs whenever AccountID is set, not ClientID, so an empty ClientID
-            // with an AccountID present fails here as well as under the category rule below.
-            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).When(xx => !string.IsNullOrEmpty(xx.AccountID)).WithMessage("Client ID Can Have Max 16 and Min 8 Character's");
+            // The length check runs only when ClientID is set; an empty ClientID is left to the
+            // category rule below.
+            RuleFor(xx => xx.ClientID).MaximumLength(16).MinimumLength(8).When(xx => !string.IsNullOrEmpty(xx.ClientID)).WithMessage("Client ID Can Have Max 16 and Min 8 Character's");
 
             RuleFor(xx => xx).Custom((data, context) =>
             {

@@ -131,6 +131,11 @@ namespace Dravonix.Desktop.Masters
                 {
                     return;
                 }
+                if (this.FormActiveControl.Equals("ClientCodeHelpButtonEdit"))
+                {
+                    OrionMessageBox.Show("First Press Tab then Delete Data");
+                    return;
+                }
                 if (OrionMessageBox.Show("Are you sure you want to delete " + Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
                 {
                     return;

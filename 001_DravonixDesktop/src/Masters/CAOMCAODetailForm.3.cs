@@ -341,6 +341,12 @@ namespace Dravonix.Desktop.Masters
             {
                 if (G.IsInRole("ClientMasterDelete", true) == false) return;
 
+                if (FormActiveControl.Equals(nameof(ClientCodeHelpButtonEdit)))
+                {
+                    OrionMessageBox.Show("First Press Tab then Delete Data");
+                    return;
+                }
+
                 if (OrionMessageBox.Show("Are you sure you want to delete " + Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue), "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
                     return;
 

@@ -161,6 +161,29 @@ namespace Orion.Tests
         }
 
         [Fact]
+        public void ResetClearsThePreviousClientsFATCAAndCKYCExport()
+        {
+            SignIn("admin", "admin123");
+            object[] after = null;
+            Run(() =>
+            {
+                using (OClientBrokOfficeDetail panel = new OClientBrokOfficeDetail())
+                {
+                    panel.FATCATINNo.EditValue = "TIN12345";
+                    panel.FATCADate.EditValue = new DateTime(2024, 5, 1);
+                    panel.FATCACountry.EditValue = "IN";
+                    panel.AnnualIncomeAmount.EditValue = 500000d;
+                    panel.CKYCExportDate.EditValue = new DateTime(2024, 5, 2);
+                    panel.CKYCExportBy.EditValue = "admin";
+                    panel.RefresAction();
+                    after = new[] { panel.FATCATINNo.EditValue, panel.FATCADate.EditValue, panel.FATCACountry.EditValue, panel.AnnualIncomeAmount.EditValue, panel.CKYCExportDate.EditValue, panel.CKYCExportBy.EditValue };
+                }
+            });
+
+            Assert.Equal(new object[] { null, null, null, null, null, string.Empty }, after);
+        }
+
+        [Fact]
         public void OnlyARegisteredClientIsDeleted()
         {
             SignIn("admin", "admin123");
@@ -174,6 +197,31 @@ namespace Orion.Tests
             Assert.Contains("Only Registered Account Can Be Deleted.", delete("C0001"));
             Assert.Contains("1 Record Deleted.", delete("N0003"));
             Assert.Empty(DB.GetClientHelp(string.Empty, "N0003"));
+        }
+
+        /// <summary>
+        /// With a registered client loaded, another code typed in the code box (not yet tabbed out
+        /// of) is not deleted: the delete waits for that code to load.
+        /// </summary>
+        [Fact]
+        public void DeleteWaitsUntilATypedCodeIsLoaded()
+        {
+            SignIn("admin", "admin123");
+            Assert.Contains("1 Record Added Or Updated.", Run(() => SaveNewClient("N0004", "ABCPN4567Q")));
+            Assert.Contains("1 Record Added Or Updated.", Run(() => SaveNewClient("N0005", "ABCPN5678Q")));
+            List<string> messages = Run(() =>
+            {
+                using (ClientMasterDetailForm form = new ClientMasterDetailForm("N0004"))
+                {
+                    HelpButtonEdit code = Field<HelpButtonEdit>(form, "ClientCodeHelpButtonEdit");
+                    form.GetType().GetMethod("ClientCodeHelpButtonEdit_GotFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { code, EventArgs.Empty });
+                    code.EditValue = "N0005";
+                    form.DeleteAction();
+                }
+            });
+
+            Assert.Contains("First Press Tab then Delete Data", messages);
+            Assert.NotEmpty(DB.GetClientHelp(string.Empty, "N0005"));
         }
 
         static ClientKYCMaster Kyc() { return new ClientKYCMaster { ClientCode = "N1", PanNo = "ABCPN1234Q", ClientType = "I", Dob = new DateTime(1990, 1, 1) }; }

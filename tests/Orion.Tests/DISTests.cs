@@ -145,6 +145,46 @@ namespace Orion.Tests
             Assert.Null(Slip("INTDPPOA", "IP", "2002").Single().Maker);
         }
 
+        [Fact]
+        public void SlipWithoutLastTradingDateIsShown()
+        {
+            SignIn("admin", "admin123");
+            string name = null, dormant = null;
+            object lastTrading = "?";
+            Run(() =>
+            {
+                using (NSDLInterDPForm form = new NSDLInterDPForm())
+                {
+                    form.ObjectToCOntrol(new NSDLDISDetail { AccountID = "10000001", AccountName = "Rahul Sharma", LastTradingDate = null });
+                    name = Field<TextEdit>(form, "NameTextEdit").EditValue as string;
+                    lastTrading = Field<DateEdit>(form, "LastTradingDateEdit").EditValue;
+                    dormant = Field<CheckEdit>(form, "DormantCheckEdit").EditValue as string;
+                }
+            });
+
+            Assert.Equal("Rahul Sharma", name);
+            Assert.Null(lastTrading);
+            Assert.Equal("N", dormant);
+        }
+
+        [Fact]
+        public void POASlipWithEmptyExecutionDateIsRefusedAgainstAPayoutDate()
+        {
+            SignIn("admin", "admin123");
+            bool passed = true;
+            List<string> messages = Run(() =>
+            {
+                using (NSDLPOAInterDPForm form = new NSDLPOAInterDPForm())
+                {
+                    Field<DateEdit>(form, "ExecutionDateEdit").EditValue = null;
+                    passed = form.DateChecking(new DateTime(2026, 12, 14));
+                }
+            });
+
+            Assert.False(passed);
+            Assert.Equal(new[] { "Can't Perform Punching Because Execution Date Is Empty" }, messages);
+        }
+
         class ProcessLog
         {
             public ProcessLog(object resp)

@@ -68,6 +68,53 @@ namespace Orion.Tests
             Assert.Matches(@"EK0002\s+Skipped", log);
         }
 
+        /// <summary>A blank line in a Rensanor file is passed over; the client rows around it are listed.</summary>
+        [Fact]
+        public void RensanorFileWithABlankLineListsItsClient()
+        {
+            Session.SignIn("admin", "admin123", "TRD01");
+            string[] f = Enumerable.Repeat(string.Empty, 44).ToArray();
+            f[3] = "HO"; f[16] = "RN0001"; f[43] = "Kiran Desai";
+            string file = Path.Combine(Path.GetTempPath(), "ekyc-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllLines(file, new[] { "header", string.Join(",", f), "" });
+
+            int rows = -1;
+            UiThread.Run(() =>
+            {
+                using (var form = new EKYCAccountOpenForm())
+                {
+                    Field<TextEdit>(form, "FilePathTextEdit").EditValue = file;
+                    form.RensanorShowData();
+                    rows = ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource).Rows.Count;
+                }
+            }, false);
+
+            Assert.Equal(1, rows);
+        }
+
+        /// <summary>An MNM record without an occupation code still creates the client.</summary>
+        [Fact]
+        public void MNMRecordWithoutOccupationCreatesTheClient()
+        {
+            Session.SignIn("admin", "admin123", "TRD01");
+            G.SoftwareType = "TRADING";
+            var data = new Dravonix.Models.Masters.EKYCMNM
+            {
+                firstname = "Asha", lastname = "Kulkarni", panno = "ABCPK1234C", gender = "F", dobincorporationdate = "15/08/1985",
+                mobile = "9820022222", emailid = "asha@example.com", address1 = "4 Hill Road", city = "Mumbai", pincode = "400001",
+                bankname = "HDFC BANK", ifsccode = "HDFC0000060", micrno = "400240015", acno = "50100087654321", actype = "SAVING",
+                nse_eq = "Y", nse_fo = "N", nse_cd = "N", bse_eq = "N", bse_fo = "N", bse_cd = "N", mcx_cd = "N", mcx_co = "N", ncx_co = "N"
+            };
+
+            UiThread.Run(() =>
+            {
+                using (var form = new EKYCAccountOpenForm())
+                    form.PushClientToDatabaseMNM(data, "MN0001");
+            }, false);
+
+            Assert.NotNull(DB.GetClient("MN0001", "A"));
+        }
+
         /// <summary>An unknown reference finds no data; a known one for an account that exists is not imported, and the log says so on its own line.</summary>
         [Fact]
         public void EPahchanFetchOfAnUnknownReferenceFindsNoDataAndAnExistingAccountIsKept()

@@ -96,5 +96,12 @@ namespace Orion.Tests
             Assert.Contains(messages, xx => xx.Contains("'Pan No' must not be empty."));
             Assert.Empty(DB.GetClientHelp(string.Empty, "TM0102"));
         }
+
+        [Fact]
+        public void KYCWithAPANShorterThanFourCharactersIsSaved()
+        {
+            SignIn();
+            Assert.Contains("1 Record Added Or Updated.", PmsScreen.Run(() => SaveNewClient("TM0103", "ABC")));
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Linq;
+using Dravonix.Models.DISPunching;
 using Dravonix.Models.Financial.Voucher;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Masters.CDSLClientAO;
@@ -7,6 +9,9 @@ using Dravonix.Models.Masters.UCI;
 using Dravonix.Models.MastersValidator;
 using Dravonix.Models.MastersValidator.CDSLClientAOValidation;
 using Dravonix.Models.MastersValidator.UCINSEValidation;
+using Dravonix.Models.UCCModification.UCC.CVLKRA;
+using Dravonix.Models.UCCModification.UCC.NDML;
+using Dravonix.Models.UCCModificationValidation.UCC.NSE;
 using FluentValidation.Results;
 using Xunit;
 
@@ -111,6 +116,116 @@ namespace Orion.Tests
             var client = new UCINSEClientDetail { PAN = pan, Category = "1", Segment = "C", Gender = "M" };
             ValidationResult result = new UCIClientDetailValidation().Validate(client);
             Assert.Equal(formatError, result.Errors.Any(e => e.PropertyName == "PAN" && e.ErrorMessage == "PAN No. Not in Correct Formate"));
+        }
+
+        [Fact]
+        public void CVL_KRA_export_writes_the_non_individual_record_in_the_new_layout()
+        {
+            var ds = new DataSet();
+            DataTable client = ds.Tables.Add();
+            foreach (string c in new[] { "ClientType", "ClientCode", "ClientName", "PlaceOFInCorp", "PAN", "FatcaFlag" }) client.Columns.Add(c);
+            client.Columns.Add("DOC", typeof(DateTime));
+            client.Columns.Add("NetWorth", typeof(double));
+            client.Columns.Add("NetWorthDate", typeof(DateTime));
+            client.Rows.Add("NI", "N001", "Acme Traders Ltd", "Mumbai", "AAACA1234F", "N", new DateTime(2001, 1, 1), 5000000d, new DateTime(2024, 3, 31));
+            DataTable address = ds.Tables.Add();
+            foreach (string c in new[] { "AddressType", "AddressLine1", "PINCode", "StateCode", "Country", "AddressProof" }) address.Columns.Add(c);
+            address.Rows.Add("C", "1 Fort Road", "400001", "MH", "IN", "01");
+            ds.Tables.Add();
+
+            int fatca = 0;
+            var export = new Dravonix.Models.Masters.UCICVLNDML.UCICVLNDMLIndAndNonInd(ds, new UCCExportParameters { CKYCType = "New", MemberID = "M1" }, ref fatca);
+            Assert.Empty(export.UCCError);
+            Assert.Contains("<APP_NAME>Acme Traders Ltd</APP_NAME>", Assert.Single(export.UCCNonIndData));
+        }
+
+        [Fact]
+        public void NSDL_DIS_issue_export_reports_a_record_past_the_hundredth_line()
+        {
+            var slip = new NSDLExportDetail { BatchNo = 5, AccountID = "10000001", ClientName = "Rahul Sharma", POAFlag = "N", DISFormate = "Y", Prefix = "AB", DISFrom = 1, DISTo = 10, IssueDate = new DateTime(2024, 4, 1) };
+            int line = 100;
+            var export = new NSDLExport(slip, ref line);
+            Assert.Empty(export.UCCData);
+            Assert.Contains("Error", Assert.Single(export.UCCSuccess));
+        }
+
+        [Fact]
+        public void NSDL_payout_slip_without_format_flag_needs_settlement_details()
+        {
+            var slip = new NSDLDISDetail { DISRegisterType = "PAYOUT", TokenNo = "T1", Prefix = "A", DISNo = "1", ISIN = "INE000A01010", Quantity = 10 };
+            ValidationResult result = new NSDLDISDetailValidation().Validate(slip);
+            Assert.Contains("CMBP ID Can't Be Empty", Messages(result));
+        }
+
+        [Fact]
+        public void UCC_bank_details_not_required_for_exempt_category()
+        {
+            ValidationResult result = new UCIClientBankValidation().Validate(new UCINSEClientBank { Category = "6" });
+            Assert.True(result.IsValid);
+        }
+
+        [Fact]
+        public void UCC_contact_with_mobile_only_passes()
+        {
+            var contact = new UCINSEClientContact { MobileNo = "9800000000", PhoneNo = "" };
+            Assert.True(new UCIClientContactValidation().Validate(contact).IsValid);
+        }
+
+        [Theory]
+        [InlineData("1", true)]
+        [InlineData("24", false)]
+        public void UCC_modification_needs_income_date_unless_category_is_exempt(string category, bool dateError)
+        {
+            var client = new UCINSEClientDetail { PAN = "ABCDE1234F", Category = category, Segment = "C", Gender = "M" };
+            ValidationResult result = new UCIClientDetailModifValidation().Validate(client);
+            Assert.Equal(dateError, result.Errors.Any(e => e.PropertyName == "GrossAnnualIncomeDate" && e.ErrorMessage == "Gross Annual Income Date Can't Be Empty"));
+        }
+
+        // A non-individual client (type "NI") with a single address of type "P", in the table
+        // shapes the UCC modification exports read: clients, addresses, related persons.
+        private static DataSet NonIndividualWithOnlyPermanentAddress()
+        {
+            var clients = new DataTable();
+            foreach (string column in new[] { "ClientType", "ClientCode", "ClientName", "PlaceOFInCorp", "PAN" })
+                clients.Columns.Add(column);
+            clients.Columns.Add("DOB", typeof(DateTime));
+            clients.Columns.Add("DOC", typeof(DateTime));
+            clients.Columns.Add("NetWorth", typeof(double));
+            clients.Columns.Add("NetWorthDate", typeof(DateTime));
+            clients.Rows.Add("NI", "N001", "Acme Ltd", "Mumbai", "AAACA1234F", new DateTime(2001, 1, 1), new DateTime(2001, 1, 1), 1000000d, new DateTime(2024, 3, 31));
+            var addresses = new DataTable();
+            foreach (string column in new[] { "AddressType", "AddressLine1", "AddressLine2", "AddressLine3", "City", "PINCode", "StateCode", "Country", "AddressProof" })
+                addresses.Columns.Add(column);
+            addresses.Rows.Add("P", "1 Main Road", "Fort", "Near Bank", "Mumbai", "400001", "MH", "IN", "01");
+            var related = new DataTable();
+            related.Columns.Add("Name");
+            var data = new DataSet();
+            data.Tables.Add(clients);
+            data.Tables.Add(addresses);
+            data.Tables.Add(related);
+            return data;
+        }
+
+        [Fact]
+        public void CVL_modification_exports_client_with_only_a_permanent_address()
+        {
+            int fatca = 0;
+            var export = new CVLNDMLIndAndNonIndModif(NonIndividualWithOnlyPermanentAddress(), new UCCExportParameters { CKYCType = "Old", MemberID = "M1", BranchCode = "B1" }, ref fatca);
+
+            Assert.Empty(export.UCCError);
+            string xml = Assert.Single(export.UCCNonIndData);
+            Assert.Contains("<APP_COR_ADD2>Fort</APP_COR_ADD2>", xml);
+            Assert.Contains("<APP_PER_ADD_FLAG>Y</APP_PER_ADD_FLAG>\n<APP_PER_ADD1>1 Main Road</APP_PER_ADD1>", xml);
+        }
+
+        [Fact]
+        public void NDML_modification_exports_client_with_only_a_permanent_address()
+        {
+            int line = 0;
+            var export = new NDMLIndAndNonIndModif(NonIndividualWithOnlyPermanentAddress(), ref line, new UCCExportParameters { CKYCType = "Old" });
+
+            Assert.Empty(export.UCCError);
+            Assert.Contains("Y" + "1 Main Road".PadRight(36) + "Fort".PadRight(36), Assert.Single(export.UCCNonIndData));
         }
     }
 }

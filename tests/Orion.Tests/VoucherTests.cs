@@ -141,15 +141,23 @@ namespace Orion.Tests
             Assert.Equal(words, VoucherEntryForm.NumberToWordsWithCents(amount));
         }
 
-        /// <summary>Keys a purchase voucher of the party with two 1000 lines at 18% and saves it.</summary>
-        static string SavePV(SellPurchaseVoucherEntryForm form, string party)
+        /// <summary>Chooses the party of a purchase voucher and leaves the box; true when refused.</summary>
+        static bool ChooseParty(SellPurchaseVoucherEntryForm form, string party)
         {
             Field<LookUpEdit>(form, "VoucherTypeLookUpEdit").EditValue = "PV";
             HelpButtonEdit account = Field<HelpButtonEdit>(form, "AccountIdHelpButtonEdit");
             account.EditValue = party;
             account.HelpObject = DB.GetClientHelp(string.Empty, party).First();
+            System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
             form.GetType().GetMethod("AccountIdHelpButtonEdit_Validating", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { account, new System.ComponentModel.CancelEventArgs() });
+                .Invoke(form, new object[] { account, e });
+            return e.Cancel;
+        }
+
+        /// <summary>Keys a purchase voucher of the party with two 1000 lines at 18% and saves it.</summary>
+        static string SavePV(SellPurchaseVoucherEntryForm form, string party)
+        {
+            ChooseParty(form, party);
             Field<TextEdit>(form, "NarrationTextEdit").EditValue = "Purchase of services";
             foreach (string expense in new[] { "EXP001", "EXP002" })
             {
@@ -190,6 +198,49 @@ namespace Orion.Tests
             List<SPVoucher> lines = DB.GetSPVoucherDetail("PV", null, null, string.Empty, string.Empty, bill);
             Assert.Equal(2, lines.Count);
             Assert.All(lines, xx => Assert.Equal(new double?[] { 1000, cgst, sgst, igst, 0 }, new[] { xx.Amount, xx.CGST, xx.SGST, xx.IGST, xx.UGST }));
+        }
+
+        /// <summary>The party changed to a closed account (the branch set by the first one) is refused.</summary>
+        [Fact]
+        public void PurchasePartyChangedToAClosedAccountIsRefused()
+        {
+            SignIn("PMS01");
+            bool refused = false;
+            List<string> messages = Run(() =>
+            {
+                using (SellPurchaseVoucherEntryForm form = new SellPurchaseVoucherEntryForm())
+                {
+                    ChooseParty(form, "SUP001");
+                    refused = ChooseParty(form, "C0009");
+                }
+            });
+
+            Assert.True(refused);
+            Assert.Contains("Account Status is Closed or Registered", messages);
+        }
+
+        /// <summary>A new GST rate on a line of a party of state "XX" splits as an amount does: CGST + SGST.</summary>
+        [Fact]
+        public void PurchaseLineRateOfAnOtherStatePartySplitsLikeItsAmount()
+        {
+            SignIn("PMS01");
+            double[] tax = null;
+            Run(() =>
+            {
+                using (SellPurchaseVoucherEntryForm form = new SellPurchaseVoucherEntryForm())
+                {
+                    ChooseParty(form, "SUP002");
+                    Field<GridLookUpEdit>(form, "ClientGSTGridLookUpEdit").EditValue = "XX";
+                    form.AddRowAction();
+                    Key(form, "AccountID", "EXP001");
+                    Key(form, "Amount", 1000.0);
+                    Key(form, "GSTPer", 12.0);
+                    GridView view = Field<GridView>(form, "gridView1");
+                    tax = new[] { "CGST", "SGST", "IGST" }.Select(f => Convert.ToDouble(view.GetRowCellValue(0, f))).ToArray();
+                }
+            });
+
+            Assert.Equal(new double[] { 60, 60, 0 }, tax);
         }
     }
 }

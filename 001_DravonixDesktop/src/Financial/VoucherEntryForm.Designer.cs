@@ -1,287 +1,45 @@
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using Dravonix.Desktop.Controls;
+using System;
+using System.Data;
+using System.Windows.Forms;
 using Dravonix.Desktop.Repository;
 using Dravonix.Utility;
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 
 namespace Dravonix.Desktop.Financial
 {
     public partial class VoucherEntryForm : DevExpress.XtraEditors.XtraForm
     {
-        private void Init()
+        private DevExpress.XtraEditors.SimpleButton AddRowSimpleButton;
+
+        /// <summary>
+        /// Adds a line once the voucher type and prefix are chosen. The first line gives the voucher
+        /// its number (the next of its type and prefix) and fixes the type and prefix.
+        /// </summary>
+        public void AddRowAction()
         {
             try
             {
-                PurposeCodeManualFlag = G.GetFirmParameters("PURPOSE_CODE_MANUAL_FLAG");
-                if (string.IsNullOrEmpty(PurposeCodeManualFlag))
+                if (Util.IsNullOrEmpty(VoucherTypeLookUpEdit.EditValue) || Util.IsNullOrEmpty(VoucherPrefixGridLookUpEdit.EditValue))
                 {
-                    PurposeCodeManualFlag = "N";
+                    OrionMessageBox.Show("Select Voucher Type and Prefix First.");
+                    return;
                 }
-
-                G.SetDateBoundary(new DevExpress.XtraEditors.DateEdit[] { VoucherDateEdit });
-
-                DataTable list = new DataTable();
-                list.Columns.Add("Code");
-                list.Columns.Add("Name");
-
-                list.Rows.Add("V", "Voucher");
-                list.Rows.Add("CASH-MARGIN", "Cash Margin");
-
-                TransactionTypeRrepositoryItemLookUpEdit.DataSource = list;
-
-                VoucherPrefixGridLookUpEdit.QueryPopUp += VoucherPrefixGridLookUpEdit_QueryPopUp;
-
-                VoucherDateEdit.EditValue = DateTime.Now;
-
-                VoucherTypeLookUpEdit.Properties.DataSource = DB.GetVoucherTypeMaster("DEF");
-                VoucherTypeLookUpEdit.EditValueChanged += VoucherTypeLookUpEdit_EditValueChanged;
-
-                G.LoadExchangeOnControl(ExchangeComboBoxEdit, false, "A");
-
-                ExchangeComboBoxEdit.EditValueChanged += ExchangeComboBoxEdit_EditValueChanged;
-
-                SegmentComboBoxEdit.EditValueChanged += SegmentComboBoxEdit_EditValueChanged;
-                SettlementTypeLookUpEdit.EditValueChanged += SettlementTypeLookUpEdit_EditValueChanged;
-
-                PaymentModeLookUpEdit.DataSource = G.GetStaticCode("00034");
-                DCFlagRepositoryItemLookUpEdit.DataSource = G.GetStaticCode("00035");
-                PurposeGridLookUpEdit.Properties.DataSource = G.GetStaticCode("00036");
-                ProductGridLookUpEdit.Properties.DataSource = G.GetStaticCode("00037");
-
-                BankCashGridLookUpEdit.EditValueChanged += BankCashGridLookUpEdit_EditValueChanged;
-
-                DataTable currency = new DataTable();
-                currency.Columns.Add("Code");
-                currency.Columns.Add("Name");
-                currency.Rows.Add("INR", "Indian Rupees");
-                currency.Rows.Add("USD", "US Dollar");
-
-                CurGridLookUpEdit.Properties.DataSource = currency;
-
-                IFSCFlag = Dravonix.Desktop.Repository.DB.GetIFSCFlag() ?? "N";
-
-                RefreshAction();
-
-                gridView1.ValidatingEditor += GridView1_ValidatingEditor;
-                gridView1.ValidateRow += GridView1_ValidateRow;
-                gridView1.InitNewRow += GridView1_InitNewRow;
-                gridView1.CellValueChanged += gridView1_CellValueChanged;
-
-                PurposeGridLookUpEdit.EditValueChanged += PurposeGridLookUpEdit_EditValueChanged;
-
-                BankAccountNoRepositoryItemPopupContainerEdit.Enter += BankAccountNoRepositoryItemPopupContainerEdit_Enter;
-                BankAccountNoRepositoryItemPopupContainerEdit.CloseUp += BankAccountNoRepositoryItemPopupContainerEdit_CloseUp;
-                FinancialBalanceRepositoryItemPopupContainerEdit.Popup += FinancialBalanceRepositoryItemPopupContainerEdit_Enter;
-                TDSSectionRepositoryItemPopupContainerEdit.Enter += TDSSectionRepositoryItemPopupContainerEdit_Enter;
-                TDSSectionRepositoryItemPopupContainerEdit.CloseUp += TDSSectionRepositoryItemPopupContainerEdit_CloseUp;
-
-                SaveTempleteSimpleButton.Click += SaveTempleteSimpleButton_Click;
-                DeleteTempleteSimpleButton.Click += DeleteTempleteSimpleButton_Click;
-                PresentListBoxControl.DoubleClick += PresentListBoxControl_DoubleClick;
-
-                DocumnetSimpleButton.Click += DocumnetSimpleButton_Click;
-                DeleteDocSimpleButton.Click += DeleteDocSimpleButton_Click;
-
-                gridControl1.Enabled = false;
-
-                GetTemplateName();
-
-                #region Popup Bank GridView
-
-                bankgc.BeginInit();
-                gv = new GridView();
-                gv.BeginInit();
-
-                gv.Columns.AddRange(new GridColumn[] {
-new GridColumn() { Name = "gvBankAccountNumber", FieldName = "BankAccountNumber", Caption = "Account No.", Visible = true },
-new GridColumn() { Name = "gvBankCode", FieldName = "BankCode", Caption = "Name", Width = 100, Visible = true },
-new GridColumn() { Name = "gvBankIFSC", FieldName = "BankIFSC", Caption = "IFSC", Width = 35, Visible = true },
-new GridColumn() { Name = "gvBankMICR", FieldName = "BankMICR", Caption = "MICR", Width = 35, Visible = true },
-new GridColumn() { Name = "gvChequePrintName", FieldName = "ChequePrintName", Caption = "Cheque Print Name", Width = 100, Visible = true },
-new GridColumn() { Name = "gvPrimaryFlag", FieldName = "PrimaryFlag", Caption = "Primary Flag", Width = 30, Visible = true }
-                });
-
-                gv.OptionsView.BestFitMaxRowCount = 100;
-                gv.OptionsView.BestFitMode = GridBestFitMode.Fast;
-                gv.OptionsView.ColumnHeaderAutoHeight = DevExpress.Utils.DefaultBoolean.True;
-                gv.OptionsView.ShowGroupPanel = false;
-
-                gv.EndInit();
-
-                // This is lookup edit. Readonly
-                foreach (GridColumn col in gv.Columns)
+                if (Util.IsNullOrEmpty(VoucherSerialNoTextEdit.EditValue))
                 {
-                    col.OptionsColumn.ReadOnly = true;
+                    string prefix = Util.ToOrionString(VoucherPrefixGridLookUpEdit.EditValue);
+                    VoucherNo = DB.GetVoucherNo(Util.ToOrionString(VoucherTypeLookUpEdit.EditValue), prefix, Util.ToOrionDate(VoucherDateEdit.EditValue));
+                    VoucherSerialNoTextEdit.EditValue = VoucherNo;
+                    VoucherNumberTextEdit.EditValue = string.Format("{0}/{1}/{2:0}", prefix, VoucherTypeLookUpEdit.EditValue, VoucherNo);
+                    VoucherTypeLookUpEdit.ReadOnly = true;
+                    VoucherPrefixGridLookUpEdit.ReadOnly = true;
+                    // As for a loaded voucher, the totals follow every line kept or removed.
+                    DataTable table = gridControl1.DataSource as DataTable;
+                    table.RowChanged += new DataRowChangeEventHandler(Tbl_RowChanged);
+                    table.RowDeleted += new DataRowChangeEventHandler(Tbl_RowChanged);
                 }
-
-                bankgc.MainView = gv;
-                bankgc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gv });
-
-                DevExpress.XtraEditors.PopupContainerControl pcc = new DevExpress.XtraEditors.PopupContainerControl();
-                bankgc.Dock = DockStyle.Fill;
-                pcc.Controls.Add(bankgc);
-
-                // set popupcontrol
-                BankAccountNoRepositoryItemPopupContainerEdit.PopupControl = pcc;
-
-                // To hide unnecessary scrollbar.
-                pcc.VerticalScroll.Visible = false;
-
-                // Readonly
-                gv.OptionsBehavior.Editable = false;
-
-                gv.RowClick += (sender, e) =>
-                {
-                    DataRow dr = gv.GetFocusedDataRow();
-                    if (dr == null)
-                    {
-                        pcc.OwnerEdit.CancelPopup();
-                        return;
-                    }
-
-                    pcc.OwnerEdit.EditValue = dr["BankAccountNumber"];
-                    pcc.OwnerEdit.ClosePopup();
-                };
-
-                gv.KeyPress += (sender, e) =>
-                {
-                    DataRow dr = gv.GetFocusedDataRow();
-                    if (dr == null)
-                    {
-                        pcc.OwnerEdit.CancelPopup();
-                        return;
-                    }
-
-                    pcc.OwnerEdit.EditValue = dr["BankAccountNumber"];
-                    pcc.OwnerEdit.ClosePopup();
-                };
-
-                bankgc.EndInit();
-
-                #endregion Popup Bank GridView
-
-                #region Popup Financial Balance GridView
-
-                finbalgc.BeginInit();
-                finbalgv = new GridView();
-                finbalgv.BeginInit();
-
-                finbalgv.Columns.AddRange(new GridColumn[] {
-new GridColumn() { Name = "gvExchange", FieldName = "Exchange", Caption = "Exchange", Width = 50, Visible = true },
-new GridColumn() { Name = "gvFinancialBalance", FieldName = "FinancialBalance", Caption = "Financial Balance", Width = 50, Visible = true },
-new GridColumn() { Name = "gvClearBalance", FieldName = "ClearBalance", Caption = "Clear Balance", Width = 50, Visible = true }
-                });
-
-                finbalgv.OptionsView.BestFitMaxRowCount = 100;
-                finbalgv.OptionsView.BestFitMode = GridBestFitMode.Fast;
-                finbalgv.OptionsView.ColumnHeaderAutoHeight = DevExpress.Utils.DefaultBoolean.True;
-                finbalgv.OptionsView.ShowGroupPanel = false;
-
-                finbalgv.EndInit();
-
-                // This is lookup edit. Readonly
-                foreach (GridColumn col in finbalgv.Columns)
-                {
-                    col.OptionsColumn.ReadOnly = true;
-                }
-
-                finbalgc.MainView = finbalgv;
-                finbalgc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { finbalgv });
-
-                DevExpress.XtraEditors.PopupContainerControl pccFinancial = new DevExpress.XtraEditors.PopupContainerControl();
-                finbalgc.Dock = DockStyle.Fill;
-                pccFinancial.Controls.Add(finbalgc);
-
-                // set popupcontrol
-                FinancialBalanceRepositoryItemPopupContainerEdit.PopupControl = pccFinancial;
-
-                // To hide unnecessary scrollbar.
-                pccFinancial.VerticalScroll.Visible = false;
-
-                // Readonly
-                finbalgv.OptionsBehavior.Editable = false;
-
-                finbalgc.EndInit();
-
-                #endregion Popup Financial Balance GridView
-
-                #region Popup TDS Section GridView
-
-                tdsgc.BeginInit();
-                tdsgv = new GridView();
-                tdsgv.BeginInit();
-
-                tdsgv.Columns.AddRange(new GridColumn[] {
-new GridColumn() { Name = "gvTDSSection", FieldName = "Section", Caption = "Section", Visible = true },
-new GridColumn() { Name = "gvDescription", FieldName = "Description", Caption = "Description", Width = 100, Visible = true },
-new GridColumn() { Name = "gvPercent", FieldName = "Percentage", Caption = "Percentage", Width = 35, Visible = true },
-new GridColumn() { Name = "gvStartDate", FieldName = "StartDate", Caption = "StartDate", Width = 80, Visible = true }
-                });
-
-                tdsgv.OptionsView.BestFitMaxRowCount = 100;
-                tdsgv.OptionsView.BestFitMode = GridBestFitMode.Fast;
-                tdsgv.OptionsView.ColumnHeaderAutoHeight = DevExpress.Utils.DefaultBoolean.True;
-                tdsgv.OptionsView.ShowGroupPanel = false;
-
-                tdsgv.EndInit();
-
-                // This is lookup edit. Readonly
-                foreach (GridColumn col in tdsgv.Columns)
-                {
-                    col.OptionsColumn.ReadOnly = true;
-                }
-
-                tdsgc.MainView = tdsgv;
-                tdsgc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { tdsgv });
-
-                DevExpress.XtraEditors.PopupContainerControl tdspcc = new DevExpress.XtraEditors.PopupContainerControl();
-                tdsgc.Dock = DockStyle.Fill;
-                tdspcc.Controls.Add(tdsgc);
-
-                // set popupcontrol
-                TDSSectionRepositoryItemPopupContainerEdit.PopupControl = tdspcc;
-
-                // To hide unnecessary scrollbar.
-                tdspcc.VerticalScroll.Visible = false;
-
-                // Readonly
-                tdsgv.OptionsBehavior.Editable = false;
-
-                tdsgv.RowClick += (sender, e) =>
-                {
-                    DataRow dr = tdsgv.GetFocusedDataRow();
-                    if (dr == null)
-                    {
-                        tdspcc.OwnerEdit.CancelPopup();
-                        return;
-                    }
-
-                    tdspcc.OwnerEdit.EditValue = dr["Section"];
-                    tdspcc.OwnerEdit.ClosePopup();
-                };
-
-                tdsgv.KeyPress += (sender, e) =>
-                {
-                    DataRow dr = tdsgv.GetFocusedDataRow();
-                    if (dr == null)
-                    {
-                        tdspcc.OwnerEdit.CancelPopup();
-                        return;
-                    }
-
-                    tdspcc.OwnerEdit.EditValue = dr["Section"];
-                    tdspcc.OwnerEdit.ClosePopup();
-                };
-
-                tdsgc.EndInit();
-
-                #endregion Popup TDS Section GridView
+                gridControl1.Enabled = true;
+                gridView1.AddNewRow();
+                gridView1.FocusedColumn = gridView1.Columns["AccountID"];
+                gridControl1.Focus();
             }
             catch (Exception ex)
             {
@@ -290,195 +48,469 @@ new GridColumn() { Name = "gvStartDate", FieldName = "StartDate", Caption = "Sta
             }
         }
 
-        private void RefreshControl()
+        /// <summary>
+        /// Lists the saved vouchers; the one chosen there is loaded when the list closes.
+        /// </summary>
+        public void ViewAction()
         {
-            List<Dravonix.Models.Financial.Voucher.Voucher> list = new List<Dravonix.Models.Financial.Voucher.Voucher>();
-            gridControl1.DataSource = Util.ToDataTable(list);
-
-            gridControl1.Enabled = false;
-
-            VoucherDateEdit.Enabled = true;
-            VoucherSerialNoTextEdit.EditValue = null;
-            VoucherNumberTextEdit.EditValue = null;
-
-            LastValidatedRow = null;
-
-            TotalDebitLabelControl.Text = "0.00";
-            TotalCreditLabelControl.Text = "0.00";
-            BankCashBalanceLabelControl.Text = "0.00";
-
-            SerialNo = 0;
-            VoucherNo = 0;
-
-            VoucherSerialNoTextEdit.Focus();
-
-            deleteTable = null;
-
-            ProductGridLookUpEdit.EditValue = "DEF";
-
-            VoucherTypeLookUpEdit.ReadOnly = false;
-            BankCashGridLookUpEdit.ReadOnly = false;
-            VoucherPrefixGridLookUpEdit.ReadOnly = false;
-            PurposeGridLookUpEdit.ReadOnly = false;
-            PurposeOthersTextEdit.ReadOnly = false;
-
-            VoucherDateEdit.ReadOnly = false;
-            ExchangeComboBoxEdit.ReadOnly = false;
-            SegmentComboBoxEdit.ReadOnly = false;
-            SettlementHelpButtonEdit.ReadOnly = false;
-            SettlementTypeLookUpEdit.ReadOnly = false;
-
-            PurposeGridLookUpEdit.ReadOnly = false;
-            PurposeOthersTextEdit.ReadOnly = false;
-            ProductGridLookUpEdit.ReadOnly = false;
-
-            CurGridLookUpEdit.ReadOnly = false;
-
-            bankdetail = null;
-            findetail = null;
-
-            TemplateFlag = "N";
-
-            GlobalVoucher = null;
-            GlobalImage = null;
-
-            DocumnetSimpleButton.Enabled = false;
-            DeleteDocSimpleButton.Enabled = false;
+            VoucherViewForm frm = new VoucherViewForm();
+            frm.FormClosing += new FormClosingEventHandler(Frm_FormClosing);
+            frm.ShowDialog(this);
         }
 
-        public void ShowData(Dravonix.Models.Financial.Voucher.Voucher vou)
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
         {
-            DataTable table = Util.ToDataTable(DB.GetVoucherDetail(vou.VoucherType, vou.VoucherDate, vou.VoucherDate, string.Empty, string.Empty, vou.BillNo, "", string.Format("{0:0}", vou.TokenNo)));
-
-            if (table == null || table.Rows.Count <= 0)
+            if (disposing && (components != null))
             {
-                OrionMessageBox.Show("No Voucher Found For Display");
-                return;
+                components.Dispose();
             }
-
-            if (GlobalVoucher == null)
-            {
-                GlobalVoucher = new Dravonix.Models.Financial.Voucher.Voucher();
-                GlobalVoucher = vou;
-            }
-
-            DocumnetSimpleButton.Enabled = true;
-
-            DataRow row = table.Rows[0];
-
-            VoucherTypeLookUpEdit.EditValue = row["VoucherType"];
-            VoucherDateEdit.EditValue = row["FinancialDate"];
-            BankCashGridLookUpEdit.EditValue = row["BankCashCode"];
-            VoucherPrefixGridLookUpEdit.EditValue = row["Prefix"];
-            VoucherSerialNoTextEdit.EditValue = row["VoucherNo"];
-            VoucherNumberTextEdit.EditValue = row["BillNo"];
-            PurposeGridLookUpEdit.EditValue = row["PurposeCode"];
-            PurposeOthersTextEdit.EditValue = row["PurposeOther"];
-            ProductGridLookUpEdit.EditValue = row["Product"];
-
-            ExchangeComboBoxEdit.EditValue = row["Exchange"];
-            SegmentComboBoxEdit.EditValue = row["Segment"];
-            SettlementTypeLookUpEdit.EditValue = row["SettlementType"];
-            SettlementHelpButtonEdit.EditValue = row["SettlementNo"];
-
-            gridControl1.DataSource = table;
-
-            VoucherTypeLookUpEdit.ReadOnly = true;
-            VoucherPrefixGridLookUpEdit.ReadOnly = true;
-
-            List<DataRow> ListReco = table.AsEnumerable().Where(v => (v.Field<string>("RecoFlag") ?? "N").Equals("Y")).ToList();
-            List<DataRow> ListSystem = table.AsEnumerable().Where(v => (v.Field<string>("SystemVoucher") ?? "N").Equals("Y")).ToList();
-
-            if (ListReco.Count > 0 || (ListSystem.Count > 0 && !G.IsInRole("SystemVoucherEdit", false)))
-            {
-                PurposeGridLookUpEdit.ReadOnly = true;
-                PurposeOthersTextEdit.ReadOnly = true;
-                BankCashGridLookUpEdit.ReadOnly = true;
-                ProductGridLookUpEdit.ReadOnly = true;
-
-                VoucherDateEdit.Properties.ReadOnly = true;
-                ExchangeComboBoxEdit.Properties.ReadOnly = true;
-                SegmentComboBoxEdit.Properties.ReadOnly = true;
-                SettlementTypeLookUpEdit.ReadOnly = true;
-                SettlementHelpButtonEdit.ReadOnly = true;
-            }
-            else
-            {
-                PurposeGridLookUpEdit.ReadOnly = false;
-                PurposeOthersTextEdit.ReadOnly = false;
-                BankCashGridLookUpEdit.ReadOnly = false;
-                ProductGridLookUpEdit.ReadOnly = false;
-
-                VoucherDateEdit.Properties.ReadOnly = false;
-                ExchangeComboBoxEdit.Properties.ReadOnly = false;
-                SegmentComboBoxEdit.Properties.ReadOnly = false;
-                SettlementTypeLookUpEdit.ReadOnly = false;
-                SettlementHelpButtonEdit.ReadOnly = false;
-            }
-
-            gridControl1.Enabled = true;
-            TotalDebitCredit();
-
-            SerialNo = 0;
-            foreach (DataRow dr in table.Rows)
-            {
-                double? number = Util.ToNumberDouble(dr["SerialNo"]);
-                if (number != null && SerialNo < number)
-                {
-                    SerialNo = number.Value;
-                }
-            }
-
-            if (SerialNo > 0)
-            {
-                ++SerialNo;
-            }
-
-            // Base Table Event
-            table.RowChanged += Tbl_RowChanged;
-            table.RowDeleted += Tbl_RowChanged;
+            base.Dispose(disposing);
         }
 
-        public void ShowVoucherImage()
+        private void InitializeComponent()
         {
-            if (GlobalVoucher == null)
-            {
-                return;
-            }
-
-            Scanner scn = null;
-
-            // If already upload image, then show in screen
-            if (GlobalImage != null)
-            {
-                DeleteDocSimpleButton.Enabled = true;
-
-                scn = new Scanner(GlobalImage.UploadData, GlobalImage.UploadFileName);
-                scn.Show();
-            }
-            else
-            {
-                GlobalImage = new Dravonix.Models.Financial.Voucher.VoucherImage();
-                GlobalImage = DB.GetVoucherImage(GlobalVoucher.VoucherType, Util.ToOrionString(GlobalVoucher.VoucherNo), string.Format("{0:0}", GlobalVoucher.TokenNo)).FirstOrDefault();
-
-                if (GlobalImage == null)
-                {
-                    OrionMessageBox.Show("No Voucher Image Uploaded");
-
-                    scn = new Scanner();
-
-                    scn.Show();
-                }
-                else
-                {
-                    DeleteDocSimpleButton.Enabled = true;
-
-                    scn = new Scanner(GlobalImage.UploadData, GlobalImage.UploadFileName);
-                    scn.Show();
-                }
-            }
-
-            scn.FormClosed += Scn_FormClosed;
+            this.components = new System.ComponentModel.Container();
+            this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
+            this.xtraScrollableControl3 = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.VoucherTypeLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.VoucherPrefixGridLookUpEdit = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.VoucherSerialNoTextEdit = new Dravonix.Desktop.Controls.OTextEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.VoucherNumberTextEdit = new Dravonix.Desktop.Controls.OTextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.VoucherDateEdit = new Dravonix.Desktop.Controls.ODateEdit();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.ExchangeComboBoxEdit = new Dravonix.Desktop.Controls.OExchangeComboBoxEdit();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.SegmentComboBoxEdit = new Dravonix.Desktop.Controls.OSegmentComboBoxEdit();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.SettlementTypeLookUpEdit = new Dravonix.Desktop.Controls.OSettlementTypeLookUpEdit();
+            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.SettlementHelpButtonEdit = new Dravonix.Desktop.Controls.HelpButtonEdit();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.ProductGridLookUpEdit = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.BankCashGridLookUpEdit = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
+            this.BankCashBalanceLabelControl = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.PurposeGridLookUpEdit = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.PurposeOthersTextEdit = new Dravonix.Desktop.Controls.OTextEdit();
+            this.lblCurrency = new DevExpress.XtraEditors.LabelControl();
+            this.CurGridLookUpEdit = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.lblCurrencyRate = new DevExpress.XtraEditors.LabelControl();
+            this.CurRateoTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.AmountInWordTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.AddRowSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.DocumnetSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.DeleteDocSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.TotalDebitLabelControl = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
+            this.TotalCreditLabelControl = new DevExpress.XtraEditors.LabelControl();
+            this.splitContainerControl3 = new DevExpress.XtraEditors.SplitContainerControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.PresentListBoxControl = new DevExpress.XtraEditors.ListBoxControl();
+            this.SaveTempleteSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.DeleteTempleteSimpleButton = new DevExpress.XtraEditors.SimpleButton();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.VoucherEntryAccountCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ClientCodeHelpButtonEdit = new Dravonix.Desktop.Controls.RepositoryHelpButtonEdit();
+            this.VoucherEntryAccountName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.VoucherEntryDRCR = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.DCFlagRepositoryItemLookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.VoucherEntryAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.VoucherEntryNarration = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.NarrationRepositoryItemLookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.VoucherEntryFinancialBalance = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.FinancialBalanceRepositoryItemPopupContainerEdit = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit();
+            this.VoucherEntryBankAccountNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.BankAccountNoRepositoryItemPopupContainerEdit = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit();
+            this.BankAccountLookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.VoucherEntryBankCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.VoucherEntryPaymentMode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PaymentModeLookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.VoucherEntryRefrenceNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.VoucherEntryRecoDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.VoucherEntryBranchCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.BranchCodeHelpButtonEdit = new Dravonix.Desktop.Controls.RepositoryHelpButtonEdit();
+            this.VoucherEntryTransactionType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TransactionTypeRrepositoryItemLookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colTDSSection = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TDSSectionRepositoryItemPopupContainerEdit = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit();
+            this.colTDSPercentage = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTDSTaxableValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCurrency = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCurrRate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colINRAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCurDiff = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
+            this.splitContainerControl1.SuspendLayout();
+            this.xtraScrollableControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl3)).BeginInit();
+            this.splitContainerControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // splitContainerControl1: the header above, the lines and templates below
+            // 
+            this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerControl1.Horizontal = false;
+            this.splitContainerControl1.Name = "splitContainerControl1";
+            this.splitContainerControl1.Panel1.Controls.Add(this.xtraScrollableControl3);
+            this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl3);
+            this.splitContainerControl1.SplitterPosition = 172;
+            // 
+            // xtraScrollableControl3
+            // 
+            this.xtraScrollableControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraScrollableControl3.Name = "xtraScrollableControl3";
+            this.xtraScrollableControl3.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.labelControl1, this.VoucherTypeLookUpEdit, this.labelControl6, this.VoucherPrefixGridLookUpEdit,
+                this.labelControl11, this.VoucherSerialNoTextEdit, this.labelControl2, this.VoucherNumberTextEdit,
+                this.labelControl3, this.VoucherDateEdit,
+                this.labelControl5, this.ExchangeComboBoxEdit, this.labelControl9, this.SegmentComboBoxEdit,
+                this.labelControl10, this.SettlementTypeLookUpEdit, this.labelControl12, this.SettlementHelpButtonEdit,
+                this.labelControl16, this.ProductGridLookUpEdit,
+                this.labelControl7, this.BankCashGridLookUpEdit, this.labelControl19, this.BankCashBalanceLabelControl,
+                this.labelControl4, this.PurposeGridLookUpEdit, this.PurposeOthersTextEdit,
+                this.lblCurrency, this.CurGridLookUpEdit, this.lblCurrencyRate, this.CurRateoTextEdit,
+                this.labelControl8, this.AmountInWordTextEdit,
+                this.AddRowSimpleButton, this.DocumnetSimpleButton, this.DeleteDocSimpleButton,
+                this.labelControl13, this.TotalDebitLabelControl, this.labelControl15, this.TotalCreditLabelControl });
+            // 
+            // first line: voucher type, prefix, numbers and date
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(10, 13);
+            this.labelControl1.Text = "Voucher Type";
+            this.VoucherTypeLookUpEdit.Location = new System.Drawing.Point(90, 10);
+            this.VoucherTypeLookUpEdit.Name = "VoucherTypeLookUpEdit";
+            this.VoucherTypeLookUpEdit.Size = new System.Drawing.Size(140, 22);
+            this.VoucherTypeLookUpEdit.Properties.ValueMember = "VoucherType";
+            this.VoucherTypeLookUpEdit.Properties.DisplayMember = "VoucherDescription";
+            this.VoucherTypeLookUpEdit.Properties.NullText = "";
+            this.VoucherTypeLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("VoucherType", "Type"),
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("VoucherDescription", "Description") });
+            this.labelControl6.Location = new System.Drawing.Point(240, 13);
+            this.labelControl6.Text = "Prefix";
+            this.VoucherPrefixGridLookUpEdit.Location = new System.Drawing.Point(297, 10);
+            this.VoucherPrefixGridLookUpEdit.Name = "VoucherPrefixGridLookUpEdit";
+            this.VoucherPrefixGridLookUpEdit.Size = new System.Drawing.Size(90, 22);
+            this.VoucherPrefixGridLookUpEdit.Properties.ValueMember = "Prefix";
+            this.VoucherPrefixGridLookUpEdit.Properties.DisplayMember = "Prefix";
+            this.VoucherPrefixGridLookUpEdit.Properties.NullText = "";
+            this.labelControl11.Location = new System.Drawing.Point(385, 13);
+            this.labelControl11.Text = "Serial No.";
+            this.VoucherSerialNoTextEdit.Location = new System.Drawing.Point(450, 10);
+            this.VoucherSerialNoTextEdit.Name = "VoucherSerialNoTextEdit";
+            this.VoucherSerialNoTextEdit.Properties.ReadOnly = true;
+            this.VoucherSerialNoTextEdit.Size = new System.Drawing.Size(65, 22);
+            this.labelControl2.Location = new System.Drawing.Point(525, 13);
+            this.labelControl2.Text = "Voucher No.";
+            this.VoucherNumberTextEdit.Location = new System.Drawing.Point(600, 10);
+            this.VoucherNumberTextEdit.Name = "VoucherNumberTextEdit";
+            this.VoucherNumberTextEdit.Properties.ReadOnly = true;
+            this.VoucherNumberTextEdit.Size = new System.Drawing.Size(100, 22);
+            this.labelControl3.Location = new System.Drawing.Point(705, 13);
+            this.labelControl3.Text = "Date";
+            this.VoucherDateEdit.Location = new System.Drawing.Point(755, 10);
+            this.VoucherDateEdit.Name = "VoucherDateEdit";
+            this.VoucherDateEdit.Size = new System.Drawing.Size(100, 22);
+            // 
+            // second line: exchange, segment, settlement and product
+            // 
+            this.labelControl5.Location = new System.Drawing.Point(10, 43);
+            this.labelControl5.Text = "Exchange";
+            this.ExchangeComboBoxEdit.Location = new System.Drawing.Point(90, 40);
+            this.ExchangeComboBoxEdit.Name = "ExchangeComboBoxEdit";
+            this.ExchangeComboBoxEdit.Size = new System.Drawing.Size(140, 22);
+            this.labelControl9.Location = new System.Drawing.Point(240, 43);
+            this.labelControl9.Text = "Segment";
+            this.SegmentComboBoxEdit.Location = new System.Drawing.Point(297, 40);
+            this.SegmentComboBoxEdit.Name = "SegmentComboBoxEdit";
+            this.SegmentComboBoxEdit.Size = new System.Drawing.Size(90, 22);
+            this.labelControl10.Location = new System.Drawing.Point(385, 43);
+            this.labelControl10.Text = "Sett. Type";
+            this.SettlementTypeLookUpEdit.Location = new System.Drawing.Point(450, 40);
+            this.SettlementTypeLookUpEdit.Name = "SettlementTypeLookUpEdit";
+            this.SettlementTypeLookUpEdit.Size = new System.Drawing.Size(65, 22);
+            this.SettlementTypeLookUpEdit.Properties.ValueMember = "SettlementType";
+            this.SettlementTypeLookUpEdit.Properties.DisplayMember = "SettlementType";
+            this.SettlementTypeLookUpEdit.Properties.NullText = "";
+            this.labelControl12.Location = new System.Drawing.Point(525, 43);
+            this.labelControl12.Text = "Settlement";
+            this.SettlementHelpButtonEdit.HelpType = HelpTypeEnum.Settlement;
+            this.SettlementHelpButtonEdit.Location = new System.Drawing.Point(600, 40);
+            this.SettlementHelpButtonEdit.Name = "SettlementHelpButtonEdit";
+            this.SettlementHelpButtonEdit.Size = new System.Drawing.Size(100, 22);
+            this.labelControl16.Location = new System.Drawing.Point(705, 43);
+            this.labelControl16.Text = "Product";
+            this.ProductGridLookUpEdit.Location = new System.Drawing.Point(755, 40);
+            this.ProductGridLookUpEdit.Name = "ProductGridLookUpEdit";
+            this.ProductGridLookUpEdit.Size = new System.Drawing.Size(100, 22);
+            this.ProductGridLookUpEdit.Properties.ValueMember = "Code";
+            this.ProductGridLookUpEdit.Properties.DisplayMember = "Name";
+            this.ProductGridLookUpEdit.Properties.NullText = "";
+            // 
+            // third line: bank or cash book, its balance and the purpose
+            // 
+            this.labelControl7.Location = new System.Drawing.Point(10, 73);
+            this.labelControl7.Text = "Bank / Cash";
+            this.BankCashGridLookUpEdit.Location = new System.Drawing.Point(90, 70);
+            this.BankCashGridLookUpEdit.Name = "BankCashGridLookUpEdit";
+            this.BankCashGridLookUpEdit.Size = new System.Drawing.Size(140, 22);
+            this.BankCashGridLookUpEdit.Properties.ValueMember = "BankCashCode";
+            this.BankCashGridLookUpEdit.Properties.DisplayMember = "BankCashName";
+            this.BankCashGridLookUpEdit.Properties.NullText = "";
+            this.labelControl19.Location = new System.Drawing.Point(240, 73);
+            this.labelControl19.Text = "Balance";
+            this.BankCashBalanceLabelControl.Location = new System.Drawing.Point(297, 73);
+            this.BankCashBalanceLabelControl.Name = "BankCashBalanceLabelControl";
+            this.BankCashBalanceLabelControl.Text = "0.00";
+            this.labelControl4.Location = new System.Drawing.Point(385, 73);
+            this.labelControl4.Text = "Purpose";
+            this.PurposeGridLookUpEdit.Location = new System.Drawing.Point(450, 70);
+            this.PurposeGridLookUpEdit.Name = "PurposeGridLookUpEdit";
+            this.PurposeGridLookUpEdit.Size = new System.Drawing.Size(140, 22);
+            this.PurposeGridLookUpEdit.Properties.ValueMember = "Code";
+            this.PurposeGridLookUpEdit.Properties.DisplayMember = "Name";
+            this.PurposeGridLookUpEdit.Properties.NullText = "";
+            this.PurposeOthersTextEdit.Enabled = false;
+            this.PurposeOthersTextEdit.Location = new System.Drawing.Point(605, 70);
+            this.PurposeOthersTextEdit.Name = "PurposeOthersTextEdit";
+            this.PurposeOthersTextEdit.Size = new System.Drawing.Size(245, 22);
+            // 
+            // fourth line: currency, rate and the amount in words
+            // 
+            this.lblCurrency.Location = new System.Drawing.Point(10, 103);
+            this.lblCurrency.Text = "Currency";
+            this.CurGridLookUpEdit.Location = new System.Drawing.Point(90, 100);
+            this.CurGridLookUpEdit.Name = "CurGridLookUpEdit";
+            this.CurGridLookUpEdit.Size = new System.Drawing.Size(140, 22);
+            this.CurGridLookUpEdit.Properties.ValueMember = "Code";
+            this.CurGridLookUpEdit.Properties.DisplayMember = "Name";
+            this.lblCurrencyRate.Location = new System.Drawing.Point(240, 103);
+            this.lblCurrencyRate.Text = "Rate";
+            this.CurRateoTextEdit.Location = new System.Drawing.Point(297, 100);
+            this.CurRateoTextEdit.Name = "CurRateoTextEdit";
+            this.CurRateoTextEdit.Size = new System.Drawing.Size(90, 22);
+            this.labelControl8.Location = new System.Drawing.Point(385, 103);
+            this.labelControl8.Text = "In Words";
+            this.AmountInWordTextEdit.Location = new System.Drawing.Point(450, 100);
+            this.AmountInWordTextEdit.Name = "AmountInWordTextEdit";
+            this.AmountInWordTextEdit.Properties.ReadOnly = true;
+            this.AmountInWordTextEdit.Size = new System.Drawing.Size(400, 22);
+            // 
+            // buttons and totals
+            // 
+            this.AddRowSimpleButton.Location = new System.Drawing.Point(90, 132);
+            this.AddRowSimpleButton.Name = "AddRowSimpleButton";
+            this.AddRowSimpleButton.Size = new System.Drawing.Size(100, 26);
+            this.AddRowSimpleButton.Text = "Add Line";
+            this.AddRowSimpleButton.Click += (sender, e) => this.AddRowAction();
+            this.DocumnetSimpleButton.Location = new System.Drawing.Point(200, 132);
+            this.DocumnetSimpleButton.Name = "DocumnetSimpleButton";
+            this.DocumnetSimpleButton.Size = new System.Drawing.Size(100, 26);
+            this.DocumnetSimpleButton.Text = "Document";
+            this.DeleteDocSimpleButton.Location = new System.Drawing.Point(297, 132);
+            this.DeleteDocSimpleButton.Name = "DeleteDocSimpleButton";
+            this.DeleteDocSimpleButton.Size = new System.Drawing.Size(115, 26);
+            this.DeleteDocSimpleButton.Text = "Delete Document";
+            this.labelControl13.Location = new System.Drawing.Point(525, 137);
+            this.labelControl13.Text = "Total Debit";
+            this.TotalDebitLabelControl.Location = new System.Drawing.Point(600, 137);
+            this.TotalDebitLabelControl.Name = "TotalDebitLabelControl";
+            this.TotalDebitLabelControl.Text = "0.00";
+            this.labelControl15.Location = new System.Drawing.Point(680, 137);
+            this.labelControl15.Text = "Total Credit";
+            this.TotalCreditLabelControl.Location = new System.Drawing.Point(755, 137);
+            this.TotalCreditLabelControl.Name = "TotalCreditLabelControl";
+            this.TotalCreditLabelControl.Text = "0.00";
+            // 
+            // splitContainerControl3: the lines, and the saved templates at the right
+            // 
+            this.splitContainerControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerControl3.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.Panel2;
+            this.splitContainerControl3.Name = "splitContainerControl3";
+            this.splitContainerControl3.Panel1.Controls.Add(this.gridControl1);
+            this.splitContainerControl3.Panel2.Controls.Add(this.PresentListBoxControl);
+            this.splitContainerControl3.Panel2.Controls.Add(this.DeleteTempleteSimpleButton);
+            this.splitContainerControl3.Panel2.Controls.Add(this.SaveTempleteSimpleButton);
+            this.splitContainerControl3.Panel2.Controls.Add(this.labelControl17);
+            this.splitContainerControl3.SplitterPosition = 180;
+            this.labelControl17.Dock = System.Windows.Forms.DockStyle.Top;
+            this.labelControl17.Text = "Templates";
+            this.SaveTempleteSimpleButton.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.SaveTempleteSimpleButton.Name = "SaveTempleteSimpleButton";
+            this.SaveTempleteSimpleButton.Text = "Save Template";
+            this.DeleteTempleteSimpleButton.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.DeleteTempleteSimpleButton.Name = "DeleteTempleteSimpleButton";
+            this.DeleteTempleteSimpleButton.Text = "Delete Template";
+            this.PresentListBoxControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PresentListBoxControl.Name = "PresentListBoxControl";
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+                this.ClientCodeHelpButtonEdit, this.DCFlagRepositoryItemLookUpEdit, this.NarrationRepositoryItemLookUpEdit,
+                this.FinancialBalanceRepositoryItemPopupContainerEdit, this.BankAccountNoRepositoryItemPopupContainerEdit, this.BankAccountLookUpEdit,
+                this.PaymentModeLookUpEdit, this.BranchCodeHelpButtonEdit, this.TransactionTypeRrepositoryItemLookUpEdit,
+                this.TDSSectionRepositoryItemPopupContainerEdit });
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                this.gridColumn3, this.VoucherEntryAccountCode, this.VoucherEntryAccountName, this.VoucherEntryDRCR,
+                this.VoucherEntryAmount, this.VoucherEntryNarration, this.VoucherEntryFinancialBalance, this.VoucherEntryBankAccountNo,
+                this.VoucherEntryBankCode, this.VoucherEntryPaymentMode, this.VoucherEntryRefrenceNo, this.VoucherEntryRecoDate,
+                this.VoucherEntryBranchCode, this.VoucherEntryTransactionType, this.colTDSSection, this.colTDSPercentage,
+                this.colTDSTaxableValue, this.colCurrency, this.colCurrRate, this.colINRAmount, this.colCurDiff });
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridColumn3.Caption = "Sr.";
+            this.gridColumn3.FieldName = "SerialNo";
+            this.gridColumn3.OptionsColumn.ReadOnly = true;
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.Width = 35;
+            this.VoucherEntryAccountCode.Caption = "Account";
+            this.VoucherEntryAccountCode.ColumnEdit = this.ClientCodeHelpButtonEdit;
+            this.VoucherEntryAccountCode.FieldName = "AccountID";
+            this.VoucherEntryAccountCode.Visible = true;
+            this.VoucherEntryAccountCode.Width = 80;
+            this.ClientCodeHelpButtonEdit.HelpType = HelpTypeEnum.Client;
+            this.VoucherEntryAccountName.Caption = "Account Name";
+            this.VoucherEntryAccountName.FieldName = "AccountName";
+            this.VoucherEntryAccountName.OptionsColumn.ReadOnly = true;
+            this.VoucherEntryAccountName.Visible = true;
+            this.VoucherEntryAccountName.Width = 150;
+            this.VoucherEntryDRCR.Caption = "Dr/Cr";
+            this.VoucherEntryDRCR.ColumnEdit = this.DCFlagRepositoryItemLookUpEdit;
+            this.VoucherEntryDRCR.FieldName = "DCFlag";
+            this.VoucherEntryDRCR.Visible = true;
+            this.VoucherEntryDRCR.Width = 55;
+            this.DCFlagRepositoryItemLookUpEdit.ValueMember = "Code";
+            this.DCFlagRepositoryItemLookUpEdit.DisplayMember = "Name";
+            this.DCFlagRepositoryItemLookUpEdit.NullText = "";
+            this.VoucherEntryAmount.Caption = "Amount";
+            this.VoucherEntryAmount.FieldName = "Amount";
+            this.VoucherEntryAmount.Visible = true;
+            this.VoucherEntryAmount.Width = 80;
+            this.VoucherEntryNarration.Caption = "Narration";
+            this.VoucherEntryNarration.ColumnEdit = this.NarrationRepositoryItemLookUpEdit;
+            this.VoucherEntryNarration.FieldName = "Narration";
+            this.VoucherEntryNarration.Visible = true;
+            this.VoucherEntryNarration.Width = 150;
+            this.NarrationRepositoryItemLookUpEdit.ValueMember = "Description";
+            this.NarrationRepositoryItemLookUpEdit.DisplayMember = "Description";
+            this.NarrationRepositoryItemLookUpEdit.NullText = "";
+            this.VoucherEntryFinancialBalance.Caption = "Balance";
+            this.VoucherEntryFinancialBalance.ColumnEdit = this.FinancialBalanceRepositoryItemPopupContainerEdit;
+            this.VoucherEntryFinancialBalance.FieldName = "FinancialBalance";
+            this.VoucherEntryFinancialBalance.Visible = true;
+            this.VoucherEntryFinancialBalance.Width = 80;
+            this.VoucherEntryBankAccountNo.Caption = "Bank A/c No.";
+            this.VoucherEntryBankAccountNo.ColumnEdit = this.BankAccountNoRepositoryItemPopupContainerEdit;
+            this.VoucherEntryBankAccountNo.FieldName = "BankAcNo";
+            this.VoucherEntryBankAccountNo.Visible = true;
+            this.VoucherEntryBankAccountNo.Width = 110;
+            this.BankAccountLookUpEdit.ValueMember = "BankAccountNumber";
+            this.BankAccountLookUpEdit.DisplayMember = "BankAccountNumber";
+            this.VoucherEntryBankCode.Caption = "Bank";
+            this.VoucherEntryBankCode.FieldName = "BankCode";
+            this.VoucherEntryBankCode.OptionsColumn.ReadOnly = true;
+            this.VoucherEntryBankCode.Visible = true;
+            this.VoucherEntryBankCode.Width = 60;
+            this.VoucherEntryPaymentMode.Caption = "Mode";
+            this.VoucherEntryPaymentMode.ColumnEdit = this.PaymentModeLookUpEdit;
+            this.VoucherEntryPaymentMode.FieldName = "PaymentMode";
+            this.VoucherEntryPaymentMode.Visible = true;
+            this.VoucherEntryPaymentMode.Width = 60;
+            this.PaymentModeLookUpEdit.ValueMember = "Code";
+            this.PaymentModeLookUpEdit.DisplayMember = "Name";
+            this.PaymentModeLookUpEdit.NullText = "";
+            this.VoucherEntryRefrenceNo.Caption = "Reference No.";
+            this.VoucherEntryRefrenceNo.FieldName = "ReferenceNo";
+            this.VoucherEntryRefrenceNo.Visible = true;
+            this.VoucherEntryRefrenceNo.Width = 80;
+            this.VoucherEntryRecoDate.Caption = "Reco Date";
+            this.VoucherEntryRecoDate.FieldName = "RecoDate";
+            this.VoucherEntryRecoDate.OptionsColumn.ReadOnly = true;
+            this.VoucherEntryRecoDate.Visible = true;
+            this.VoucherEntryRecoDate.Width = 70;
+            this.VoucherEntryBranchCode.Caption = "Branch";
+            this.VoucherEntryBranchCode.ColumnEdit = this.BranchCodeHelpButtonEdit;
+            this.VoucherEntryBranchCode.FieldName = "BranchCode";
+            this.VoucherEntryBranchCode.Visible = true;
+            this.VoucherEntryBranchCode.Width = 60;
+            this.BranchCodeHelpButtonEdit.HelpType = HelpTypeEnum.Branch;
+            this.VoucherEntryTransactionType.Caption = "Trans. Type";
+            this.VoucherEntryTransactionType.ColumnEdit = this.TransactionTypeRrepositoryItemLookUpEdit;
+            this.VoucherEntryTransactionType.FieldName = "TransactionType";
+            this.VoucherEntryTransactionType.Visible = true;
+            this.VoucherEntryTransactionType.Width = 70;
+            this.TransactionTypeRrepositoryItemLookUpEdit.ValueMember = "Code";
+            this.TransactionTypeRrepositoryItemLookUpEdit.DisplayMember = "Name";
+            this.colTDSSection.Caption = "TDS Section";
+            this.colTDSSection.ColumnEdit = this.TDSSectionRepositoryItemPopupContainerEdit;
+            this.colTDSSection.FieldName = "TDSSection";
+            this.colTDSSection.Visible = true;
+            this.colTDSSection.Width = 70;
+            this.colTDSPercentage.Caption = "TDS %";
+            this.colTDSPercentage.FieldName = "TDSPercentage";
+            this.colTDSPercentage.Visible = true;
+            this.colTDSPercentage.Width = 50;
+            this.colTDSTaxableValue.Caption = "TDS Taxable";
+            this.colTDSTaxableValue.FieldName = "TDSTaxableValue";
+            this.colTDSTaxableValue.Visible = true;
+            this.colTDSTaxableValue.Width = 80;
+            this.colCurrency.Caption = "Currency";
+            this.colCurrency.FieldName = "OrgCurrency";
+            this.colCurrency.Visible = true;
+            this.colCurrency.Width = 60;
+            this.colCurrRate.Caption = "Rate";
+            this.colCurrRate.FieldName = "CurrencyRate";
+            this.colCurrRate.Visible = true;
+            this.colCurrRate.Width = 60;
+            this.colINRAmount.Caption = "Org. Amount";
+            this.colINRAmount.FieldName = "OrgAmount";
+            this.colINRAmount.Visible = true;
+            this.colINRAmount.Width = 80;
+            this.colCurDiff.Caption = "Difference";
+            this.colCurDiff.FieldName = "LocalDiff";
+            this.colCurDiff.Visible = true;
+            this.colCurDiff.Width = 70;
+            // 
+            // VoucherEntryForm
+            // 
+            this.ClientSize = new System.Drawing.Size(880, 560);
+            this.Controls.Add(this.splitContainerControl1);
+            this.Name = "VoucherEntryForm";
+            this.Text = "Voucher Entry";
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl3)).EndInit();
+            this.splitContainerControl3.ResumeLayout(false);
+            this.xtraScrollableControl3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
+            this.splitContainerControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }

@@ -85,9 +85,9 @@ namespace Dravonix.Desktop.Financial
             // cached and not queried again.
             if (bankdetail.Where(xx => xx.ClientCode == Code).ToList().Count == 0)
             {
-                List<BankDetail> temp1 = DB.GetBankDetail(Util.ToOrionString(gridrow["AccountID"]), string.Empty, "D");
+                List<BankDetail> fetchedBanks = DB.GetBankDetail(Util.ToOrionString(gridrow["AccountID"]), string.Empty, "D");
                 bankdetail.Add(new BankDetail() { ClientCode = Code });
-                bankdetail.AddRange(temp1);
+                bankdetail.AddRange(fetchedBanks);
             }
             List<BankDetail> temp = bankdetail.Where(xx => xx.ClientCode == Code).ToList();
             DataTable d = temp.ToDataTable();
@@ -145,8 +145,7 @@ namespace Dravonix.Desktop.Financial
             // financial year end across all segments, so the voucher date does not affect them.
             if (findetail.Where(xx => xx.AccountID == Code).ToList().Count == 0)
             {
-                List<FinancialBalanceData> temp1 = DB.GetFinancialBalance(new FinancialBalanceRequest() {AccountID=Code,AsOnDate=G.FinancialYearDetail.EndDate,Segment="ALL"});
-                findetail.AddRange(temp1);
+                findetail.AddRange(DB.GetFinancialBalance(new FinancialBalanceRequest() {AccountID=Code,AsOnDate=G.FinancialYearDetail.EndDate,Segment="ALL"}));
             }
             DataTable d = findetail.Where(xx => xx.AccountID == Code).ToList().ToDataTable();            
             finbalgc.DataSource = d;
@@ -191,7 +190,7 @@ namespace Dravonix.Desktop.Financial
                 G.UpdateGrid(gridControl1);
                 if (!gridView1.UpdateCurrentRow()) return;
 
-                List<Voucher> xvoucher = new List<Voucher>();
+                List<Voucher> voucherLines = new List<Voucher>();
 
                 DataTable dt = gridControl1.DataSource as DataTable;
                 if (dt == null)
@@ -297,7 +296,7 @@ namespace Dravonix.Desktop.Financial
                         }
                         dr["AccountType"] = "OWN";
                     }
-                    xvoucher = Util.ToListof<Voucher>(dt);
+                    voucherLines = Util.ToListof<Voucher>(dt);
                     if (this.TemplateFlag == "Y")
                     {
                         // If the template role check fails, the method returns with TemplateFlag
@@ -307,11 +306,11 @@ namespace Dravonix.Desktop.Financial
                         // one template.
                         string vtp = DevExpress.XtraEditors.XtraInputBox.Show("Enter a new value", "Change Template Name", Util.ToOrionString(this.PresentListBoxControl.SelectedItem) ?? "Default");
                         if (string.IsNullOrEmpty(vtp)) return;
-                        foreach (Voucher v in xvoucher)
+                        foreach (Voucher v in voucherLines)
                         {
                             v.VoucherTemplateName = vtp;
                         }
-                        DB.InsertUpdateVoucherTemplate("TEMPLATE_IU", xvoucher);
+                        DB.InsertUpdateVoucherTemplate("TEMPLATE_IU", voucherLines);
                         this.GetTemplateName();
                         OrionMessageBox.Show("Voucher Template Inserted or Updated Successfully.");
                     }
@@ -323,7 +322,7 @@ namespace Dravonix.Desktop.Financial
                         {
                             DB.InsertUpdateVoucherImage(GlobalImage);
                         }
-                        DB.InsertUpdateVoucher("IU", xvoucher);
+                        DB.InsertUpdateVoucher("IU", voucherLines);
                         // Unbinding the grid here keeps the save from being repeated for the same
                         // rows if anything later fails.
                         gridControl1.DataSource = null;
@@ -358,8 +357,8 @@ namespace Dravonix.Desktop.Financial
                         }
                         dr["AccountType"] = "OWN";
                     }
-                    xvoucher = Util.ToListof<Voucher>(dt);
-                    DB.InsertUpdateVoucher("D", xvoucher);
+                    voucherLines = Util.ToListof<Voucher>(dt);
+                    DB.InsertUpdateVoucher("D", voucherLines);
                     // Clearing the queue stops the same deletions from being sent again on the
                     // next save.
                     deleteTable = null;
@@ -390,7 +389,7 @@ namespace Dravonix.Desktop.Financial
                 {
                     return;
                 }
-                List<Voucher> xvoucher = new List<Voucher>();
+                List<Voucher> voucherLines = new List<Voucher>();
                 DataTable dt = gridControl1.DataSource as DataTable;
                 if (dt == null)
                 {
@@ -399,10 +398,10 @@ namespace Dravonix.Desktop.Financial
                 }
                 if (dt!=null && dt.Rows.Count>0)
                 {
-                    xvoucher = Util.ToListof<Voucher>(dt);
+                    voucherLines = Util.ToListof<Voucher>(dt);
                     // The delete role is chosen from the first line's segment only; a null Segment
                     // on that line throws and is reported through the catch.
-                    if (xvoucher[0].Segment.Equals("CAP"))
+                    if (voucherLines[0].Segment.Equals("CAP"))
                     {
                         if (!G.IsInRole("VoucherEntryCapDelete", false))
                         {
@@ -410,7 +409,7 @@ namespace Dravonix.Desktop.Financial
                             return;
                         }
                     }
-                    else if (xvoucher[0].Segment.Equals("COM"))
+                    else if (voucherLines[0].Segment.Equals("COM"))
                     {
                         if (!G.IsInRole("VoucherEntryComDelete", false))
                         {
@@ -418,7 +417,7 @@ namespace Dravonix.Desktop.Financial
                             return;
                         }
                     }
-                    else if (xvoucher[0].Segment.Equals("CUR"))
+                    else if (voucherLines[0].Segment.Equals("CUR"))
                     {
                         if (!G.IsInRole("VoucherEntryCurDelete", false))
                         {
@@ -426,7 +425,7 @@ namespace Dravonix.Desktop.Financial
                             return;
                         }
                     }
-                    else if (xvoucher[0].Segment.Equals("FNO"))
+                    else if (voucherLines[0].Segment.Equals("FNO"))
                     {
                         if (!G.IsInRole("VoucherEntryFnoDelete", false))
                         {
@@ -434,7 +433,7 @@ namespace Dravonix.Desktop.Financial
                             return;
                         }
                     }
-                    else if (xvoucher[0].Segment.Equals("MF"))
+                    else if (voucherLines[0].Segment.Equals("MF"))
                     {
                         if (!G.IsInRole("VoucherEntryMFDelete", false))
                         {
@@ -442,7 +441,7 @@ namespace Dravonix.Desktop.Financial
                             return;
                         }
                     }
-                    else if (xvoucher[0].Segment.Equals("SLB"))
+                    else if (voucherLines[0].Segment.Equals("SLB"))
                     {
                         if (!G.IsInRole("VoucherEntrySLBDelete", false))
                         {
@@ -452,12 +451,12 @@ namespace Dravonix.Desktop.Financial
                     }
                     // Reconciled lines block deletion for every user, while system vouchers can be
                     // deleted by holders of SystemVoucherEdit.
-                    if (xvoucher.Where(zz => (zz.RecoFlag??"N").Equals("Y")).ToList().Count > 0)
+                    if (voucherLines.Where(zz => (zz.RecoFlag??"N").Equals("Y")).ToList().Count > 0)
                     {
                         OrionMessageBox.Show("This voucher is reconciled can not delete.");
                         return;
                     }
-                    if (xvoucher.Where(zz => (zz.SystemVoucher ?? "N").Equals("Y")).ToList().Count > 0 && !G.IsInRole("SystemVoucherEdit", false))
+                    if (voucherLines.Where(zz => (zz.SystemVoucher ?? "N").Equals("Y")).ToList().Count > 0 && !G.IsInRole("SystemVoucherEdit", false))
                     {
                         OrionMessageBox.Show("This voucher is system generated can not delete.");
                         return;
@@ -466,11 +465,11 @@ namespace Dravonix.Desktop.Financial
                     {
                         if (!G.IsInRole("CAPFNOVoucherTemplate", true)) return;
                         string vtp = DevExpress.XtraEditors.XtraInputBox.Show("Template Name", "Enter Template Name You Want to Delete", Util.ToOrionString(this.PresentListBoxControl.SelectedItem) ?? "Default");
-                        foreach (Voucher v in xvoucher)
+                        foreach (Voucher v in voucherLines)
                         {
                             v.VoucherTemplateName = vtp;
                         }
-                        DB.InsertUpdateVoucherTemplate("TEMPLATE_D", xvoucher);
+                        DB.InsertUpdateVoucherTemplate("TEMPLATE_D", voucherLines);
                         this.GetTemplateName();
                         OrionMessageBox.Show("Voucher Template Deteled Successfully.");
                     }
@@ -483,7 +482,7 @@ namespace Dravonix.Desktop.Financial
                             GlobalImage.DeleteFlag = "Y";
                             DB.InsertUpdateVoucherImage(GlobalImage);
                         }
-                        DB.InsertUpdateVoucher("D", xvoucher);
+                        DB.InsertUpdateVoucher("D", voucherLines);
                         OrionMessageBox.Show("Voucher Deleted Successfully");
                     }
                     deleteTable = null;

@@ -359,7 +359,7 @@ namespace Dravonix.Utility
         }
 
         /// <summary>
-        /// Converts object to Decimal
+        /// Converts object to nullable double
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
@@ -379,7 +379,7 @@ namespace Dravonix.Utility
             return newobj;
         }
         /// <summary>
-        /// Converts object to Nubble Decimal
+        /// Converts object to nullable decimal
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>

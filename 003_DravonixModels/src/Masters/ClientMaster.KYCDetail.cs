@@ -14,10 +14,6 @@ using FluentValidation.Results;
 
 namespace Dravonix.Models.Masters
 {
-    /// <summary>
-    /// ClientMasterValidation is bound through the attribute, so renamed properties drop out of its
-    /// rules.
-    /// </summary>
     public class ClientMaster
     {
         public string FirmID { get; set; }

@@ -113,9 +113,9 @@ namespace Dravonix.Desktop.Masters
             }
            
 
-            // Assumes SlabDetail has at least one row.
+            // Only the first slab row supplies the slab ID; with no slab row it is left empty.
             var slab = clientMasterDetail.SlabDetail.FirstOrDefault();
-            oClientBrokOfficeDetail1.SlabID.EditValue = Util.ToOrionString(slab.SLabID);
+            oClientBrokOfficeDetail1.SlabID.EditValue = Util.ToOrionString(slab?.SLabID);
 
 
         }

@@ -13,8 +13,8 @@ namespace Dravonix.Models.MastersValidator
         {
             RuleFor(x => x.FirmID).NotEmpty().WithMessage("FirmID Can't be Empty").MaximumLength(20).WithMessage("FirmID Can't Exceed the Limit of 20 Character's");
             RuleFor(x => x.SlabID).NotEmpty().WithMessage("SlabID Can't be Empty").MaximumLength(20).WithMessage("BrokID Can't Exceed the Limit of 20 Character's");
-            // NotEmpty on a numeric value also fails when it is zero, so a zero rate is rejected
-            // here even though the custom check allows >=0.
+            // NotEmpty on these nullable values fails only when they are null, so a zero rate
+            // passes, as the custom check's >=0 allows.
             RuleFor(x => x.Intraday).NotEmpty().WithMessage("Intra Day value Can't be Empty");
             RuleFor(x => x.CarryOver).NotEmpty().WithMessage("Carry Over value Can't be Empty");
             RuleFor(x => x.MTM).NotEmpty().WithMessage("MTM value Can't be Empty");

@@ -308,9 +308,8 @@ namespace Dravonix.Desktop.Masters
 
 
         /// <summary>
-        /// Copies CustomFieldName values by position into Field1 to Field40, so list order decides
-        /// which column each value lands in. Items past the 40th are ignored. An empty list gives a
-        /// record with only AccountID set.
+        /// Copies each CustomFieldName value into the Field that its FieldID names, as the load
+        /// reads them back. An empty list gives a record with only AccountID set.
         /// </summary>
         public ClientCustomData CustomData(List<Dravonix.Models.Masters.ClientCustomDefData> ccdd)
         {
@@ -319,169 +318,8 @@ namespace Dravonix.Desktop.Masters
             // hold the client being saved.
             ccd.AccountID = Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue);
 
-            for (int i = 0; i < ccdd.Count; i++)
-            {
-                if (i.Equals(0))
-                {
-                    ccd.Field1 = Util.ToOrionString(ccdd[0].CustomFieldName);
-                }
-                else if (i.Equals(1))
-                {
-                    ccd.Field2 = Util.ToOrionString(ccdd[1].CustomFieldName);
-                }
-                else if (i.Equals(2))
-                {
-                    ccd.Field3 = Util.ToOrionString(ccdd[2].CustomFieldName);
-                }
-                else if (i.Equals(3))
-                {
-                    ccd.Field4 = Util.ToOrionString(ccdd[3].CustomFieldName);
-                }
-                else if (i.Equals(4))
-                {
-                    ccd.Field5 = Util.ToOrionString(ccdd[4].CustomFieldName);
-                }
-                else if (i.Equals(5))
-                {
-                    ccd.Field6 = Util.ToOrionString(ccdd[5].CustomFieldName);
-                }
-                else if (i.Equals(6))
-                {
-                    ccd.Field7 = Util.ToOrionString(ccdd[6].CustomFieldName);
-                }
-                else if (i.Equals(7))
-                {
-                    ccd.Field8 = Util.ToOrionString(ccdd[7].CustomFieldName);
-                }
-                else if (i.Equals(8))
-                {
-                    ccd.Field9 = Util.ToOrionString(ccdd[8].CustomFieldName);
-                }
-                else if (i.Equals(9))
-                {
-                    ccd.Field10 = Util.ToOrionString(ccdd[9].CustomFieldName);
-                }
-                else if (i.Equals(10))
-                {
-                    ccd.Field11 = Util.ToOrionString(ccdd[10].CustomFieldName);
-                }
-                else if (i.Equals(11))
-                {
-                    ccd.Field12 = Util.ToOrionString(ccdd[11].CustomFieldName);
-                }
-                else if (i.Equals(12))
-                {
-                    ccd.Field13 = Util.ToOrionString(ccdd[12].CustomFieldName);
-                }
-                else if (i.Equals(13))
-                {
-                    ccd.Field14 = Util.ToOrionString(ccdd[13].CustomFieldName);
-                }
-                else if (i.Equals(14))
-                {
-                    ccd.Field15 = Util.ToOrionString(ccdd[14].CustomFieldName);
-                }
-                else if (i.Equals(15))
-                {
-                    ccd.Field16 = Util.ToOrionString(ccdd[15].CustomFieldName);
-                }
-                else if (i.Equals(16))
-                {
-                    ccd.Field17 = Util.ToOrionString(ccdd[16].CustomFieldName);
-                }
-                else if (i.Equals(17))
-                {
-                    ccd.Field18 = Util.ToOrionString(ccdd[17].CustomFieldName);
-                }
-                else if (i.Equals(18))
-                {
-                    ccd.Field19 = Util.ToOrionString(ccdd[18].CustomFieldName);
-                }
-                else if (i.Equals(19))
-                {
-                    ccd.Field20 = Util.ToOrionString(ccdd[19].CustomFieldName);
-                }
-                else if (i.Equals(20))
-                {
-                    ccd.Field21 = Util.ToOrionString(ccdd[20].CustomFieldName);
-                }
-                else if (i.Equals(21))
-                {
-                    ccd.Field22 = Util.ToOrionString(ccdd[21].CustomFieldName);
-                }
-                else if (i.Equals(22))
-                {
-                    ccd.Field23 = Util.ToOrionString(ccdd[22].CustomFieldName);
-                }
-                else if (i.Equals(23))
-                {
-                    ccd.Field24 = Util.ToOrionString(ccdd[23].CustomFieldName);
-                }
-                else if (i.Equals(24))
-                {
-                    ccd.Field25 = Util.ToOrionString(ccdd[24].CustomFieldName);
-                }
-                else if (i.Equals(25))
-                {
-                    ccd.Field26 = Util.ToOrionString(ccdd[25].CustomFieldName);
-                }
-                else if (i.Equals(26))
-                {
-                    ccd.Field27 = Util.ToOrionString(ccdd[26].CustomFieldName);
-                }
-                else if (i.Equals(27))
-                {
-                    ccd.Field28 = Util.ToOrionString(ccdd[27].CustomFieldName);
-                }
-                else if (i.Equals(28))
-                {
-                    ccd.Field29 = Util.ToOrionString(ccdd[28].CustomFieldName);
-                }
-                else if (i.Equals(29))
-                {
-                    ccd.Field30 = Util.ToOrionString(ccdd[29].CustomFieldName);
-                }
-                else if (i.Equals(30))
-                {
-                    ccd.Field31 = Util.ToOrionString(ccdd[30].CustomFieldName);
-                }
-                else if (i.Equals(31))
-                {
-                    ccd.Field32 = Util.ToOrionString(ccdd[31].CustomFieldName);
-                }
-                else if (i.Equals(32))
-                {
-                    ccd.Field33 = Util.ToOrionString(ccdd[32].CustomFieldName);
-                }
-                else if (i.Equals(33))
-                {
-                    ccd.Field34 = Util.ToOrionString(ccdd[33].CustomFieldName);
-                }
-                else if (i.Equals(34))
-                {
-                    ccd.Field35 = Util.ToOrionString(ccdd[34].CustomFieldName);
-                }
-                else if (i.Equals(35))
-                {
-                    ccd.Field36 = Util.ToOrionString(ccdd[35].CustomFieldName);
-                }
-                else if (i.Equals(36))
-                {
-                    ccd.Field37 = Util.ToOrionString(ccdd[36].CustomFieldName);
-                }
-                else if (i.Equals(37))
-                {
-                    ccd.Field38 = Util.ToOrionString(ccdd[37].CustomFieldName);
-                }
-                else if (i.Equals(38))
-                {
-                    ccd.Field39 = Util.ToOrionString(ccdd[38].CustomFieldName);
-                }
-                else if (i.Equals(39))
-                {
-                    ccd.Field40 = Util.ToOrionString(ccdd[39].CustomFieldName);
-                }
-            }
+            foreach (ClientCustomDefData item in ccdd)
+                typeof(ClientCustomData).GetProperty(item.FieldID ?? string.Empty, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(ccd, Util.ToOrionString(item.CustomFieldName));
 
             return ccd;
         }
@@ -553,9 +391,7 @@ namespace Dravonix.Desktop.Masters
                 List<ClientCustomDefData> ccdd = Util.ToListof<ClientCustomDefData>(datatable.GetChanges());
                 // Built from the full table, not only the changed rows, so every visible field
                 // value is sent on each save, each to the Field named by its row's FieldID.
-                ClientCustomData ccd = new ClientCustomData { AccountID = Util.ToOrionString(this.ClientCodeHelpButtonEdit.EditValue) };
-                foreach (DataRow row in datatable.Rows)
-                    typeof(ClientCustomData).GetProperty(row["FieldID"].ToString(), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(ccd, Util.ToOrionString(row["CustomFieldName"]));
+                ClientCustomData ccd = CustomData(Util.ToListof<ClientCustomDefData>(datatable));
 
                 if (ccdd != null && ccdd.Count > 0)
                 {

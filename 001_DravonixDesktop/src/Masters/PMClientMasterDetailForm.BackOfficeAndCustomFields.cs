@@ -24,37 +24,15 @@ namespace Dravonix.Desktop.Masters
     {
 
         /// <summary>
-        /// Copies the name column of up to twenty definition rows into Field1..Field20 by list
-        /// position, so row order decides which field gets which value. Rows past the twentieth are
-        /// ignored. An empty list gives a result with only AccountID set.
+        /// Copies the name column of each definition row into the Field that its FieldID names, as
+        /// the load reads them back. An empty list gives a result with only AccountID set.
         /// </summary>
         public ClientCustomData CustomData(List<ClientCustomDefData> ccdd)
         {
             var result = new ClientCustomData();
             result.AccountID = ClientCodeHelpButtonEdit.EditValue.ToOrionString();
-            for (int i = 0; i < ccdd.Count; i++)
-            {
-                if (i.Equals(0)) result.Field1 = ccdd[0].CustomFieldName.ToOrionString();
-                else if (i.Equals(1)) result.Field2 = ccdd[1].CustomFieldName.ToOrionString();
-                else if (i.Equals(2)) result.Field3 = ccdd[2].CustomFieldName.ToOrionString();
-                else if (i.Equals(3)) result.Field4 = ccdd[3].CustomFieldName.ToOrionString();
-                else if (i.Equals(4)) result.Field5 = ccdd[4].CustomFieldName.ToOrionString();
-                else if (i.Equals(5)) result.Field6 = ccdd[5].CustomFieldName.ToOrionString();
-                else if (i.Equals(6)) result.Field7 = ccdd[6].CustomFieldName.ToOrionString();
-                else if (i.Equals(7)) result.Field8 = ccdd[7].CustomFieldName.ToOrionString();
-                else if (i.Equals(8)) result.Field9 = ccdd[8].CustomFieldName.ToOrionString();
-                else if (i.Equals(9)) result.Field10 = ccdd[9].CustomFieldName.ToOrionString();
-                else if (i.Equals(10)) result.Field11 = ccdd[10].CustomFieldName.ToOrionString();
-                else if (i.Equals(11)) result.Field12 = ccdd[11].CustomFieldName.ToOrionString();
-                else if (i.Equals(12)) result.Field13 = ccdd[12].CustomFieldName.ToOrionString();
-                else if (i.Equals(13)) result.Field14 = ccdd[13].CustomFieldName.ToOrionString();
-                else if (i.Equals(14)) result.Field15 = ccdd[14].CustomFieldName.ToOrionString();
-                else if (i.Equals(15)) result.Field16 = ccdd[15].CustomFieldName.ToOrionString();
-                else if (i.Equals(16)) result.Field17 = ccdd[16].CustomFieldName.ToOrionString();
-                else if (i.Equals(17)) result.Field18 = ccdd[17].CustomFieldName.ToOrionString();
-                else if (i.Equals(18)) result.Field19 = ccdd[18].CustomFieldName.ToOrionString();
-                else if (i.Equals(19)) result.Field20 = ccdd[19].CustomFieldName.ToOrionString();
-            }
+            foreach (ClientCustomDefData item in ccdd)
+                typeof(ClientCustomData).GetProperty(item.FieldID ?? string.Empty, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(result, Util.ToOrionString(item.CustomFieldName));
             return result;
         }
 
@@ -138,9 +116,7 @@ namespace Dravonix.Desktop.Masters
                 var j_list = Util.ToListof<ClientCustomDefData>(data.GetChanges());
                 // Built from every row, not just the changed ones; each value goes to the Field
                 // named by its row's FieldID, as when loading.
-                var custom_data = new ClientCustomData { AccountID = ClientCodeHelpButtonEdit.EditValue.ToOrionString() };
-                foreach (DataRow row in data.Rows)
-                    typeof(ClientCustomData).GetProperty(row["FieldID"].ToString(), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(custom_data, Util.ToOrionString(row["CustomFieldName"]));
+                var custom_data = CustomData(Util.ToListof<ClientCustomDefData>(data));
                  
                
                 if (j_list != null && j_list.Count > 0)

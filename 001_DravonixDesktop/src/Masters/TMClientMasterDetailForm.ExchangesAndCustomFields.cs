@@ -310,9 +310,8 @@ namespace Dravonix.Desktop.Masters
         #region Custom
 
         /// <summary>
-        /// Maps the definitions by position: item i goes to Field(i+1). For a list of 3, Field1 to
-        /// Field3 are set and the rest stay unset. Items past index 39 are ignored, so at most 40
-        /// fields are carried.
+        /// Maps each definition to the Field that its FieldID names, as the load reads them back;
+        /// the other fields stay unset.
         /// </summary>
         public Dravonix.Models.Masters.ClientCustomData CustomData(List<ClientCustomDefData> ccdd)
         {
@@ -321,169 +320,8 @@ namespace Dravonix.Desktop.Masters
                 AccountID = Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue)
             };
 
-            for (int i = 0; i < ccdd.Count; i++)
-            {
-                if (i.Equals(0))
-                {
-                    ccmd.Field1 = Util.ToOrionString(ccdd[0].CustomFieldName);
-                }
-                else if (i.Equals(1))
-                {
-                    ccmd.Field2 = Util.ToOrionString(ccdd[1].CustomFieldName);
-                }
-                else if (i.Equals(2))
-                {
-                    ccmd.Field3 = Util.ToOrionString(ccdd[2].CustomFieldName);
-                }
-                else if (i.Equals(3))
-                {
-                    ccmd.Field4 = Util.ToOrionString(ccdd[3].CustomFieldName);
-                }
-                else if (i.Equals(4))
-                {
-                    ccmd.Field5 = Util.ToOrionString(ccdd[4].CustomFieldName);
-                }
-                else if (i.Equals(5))
-                {
-                    ccmd.Field6 = Util.ToOrionString(ccdd[5].CustomFieldName);
-                }
-                else if (i.Equals(6))
-                {
-                    ccmd.Field7 = Util.ToOrionString(ccdd[6].CustomFieldName);
-                }
-                else if (i.Equals(7))
-                {
-                    ccmd.Field8 = Util.ToOrionString(ccdd[7].CustomFieldName);
-                }
-                else if (i.Equals(8))
-                {
-                    ccmd.Field9 = Util.ToOrionString(ccdd[8].CustomFieldName);
-                }
-                else if (i.Equals(9))
-                {
-                    ccmd.Field10 = Util.ToOrionString(ccdd[9].CustomFieldName);
-                }
-                else if (i.Equals(10))
-                {
-                    ccmd.Field11 = Util.ToOrionString(ccdd[10].CustomFieldName);
-                }
-                else if (i.Equals(11))
-                {
-                    ccmd.Field12 = Util.ToOrionString(ccdd[11].CustomFieldName);
-                }
-                else if (i.Equals(12))
-                {
-                    ccmd.Field13 = Util.ToOrionString(ccdd[12].CustomFieldName);
-                }
-                else if (i.Equals(13))
-                {
-                    ccmd.Field14 = Util.ToOrionString(ccdd[13].CustomFieldName);
-                }
-                else if (i.Equals(14))
-                {
-                    ccmd.Field15 = Util.ToOrionString(ccdd[14].CustomFieldName);
-                }
-                else if (i.Equals(15))
-                {
-                    ccmd.Field16 = Util.ToOrionString(ccdd[15].CustomFieldName);
-                }
-                else if (i.Equals(16))
-                {
-                    ccmd.Field17 = Util.ToOrionString(ccdd[16].CustomFieldName);
-                }
-                else if (i.Equals(17))
-                {
-                    ccmd.Field18 = Util.ToOrionString(ccdd[17].CustomFieldName);
-                }
-                else if (i.Equals(18))
-                {
-                    ccmd.Field19 = Util.ToOrionString(ccdd[18].CustomFieldName);
-                }
-                else if (i.Equals(19))
-                {
-                    ccmd.Field20 = Util.ToOrionString(ccdd[19].CustomFieldName);
-                }
-                else if (i.Equals(20))
-                {
-                    ccmd.Field21 = Util.ToOrionString(ccdd[20].CustomFieldName);
-                }
-                else if (i.Equals(21))
-                {
-                    ccmd.Field22 = Util.ToOrionString(ccdd[21].CustomFieldName);
-                }
-                else if (i.Equals(22))
-                {
-                    ccmd.Field23 = Util.ToOrionString(ccdd[22].CustomFieldName);
-                }
-                else if (i.Equals(23))
-                {
-                    ccmd.Field24 = Util.ToOrionString(ccdd[23].CustomFieldName);
-                }
-                else if (i.Equals(24))
-                {
-                    ccmd.Field25 = Util.ToOrionString(ccdd[24].CustomFieldName);
-                }
-                else if (i.Equals(25))
-                {
-                    ccmd.Field26 = Util.ToOrionString(ccdd[25].CustomFieldName);
-                }
-                else if (i.Equals(26))
-                {
-                    ccmd.Field27 = Util.ToOrionString(ccdd[26].CustomFieldName);
-                }
-                else if (i.Equals(27))
-                {
-                    ccmd.Field28 = Util.ToOrionString(ccdd[27].CustomFieldName);
-                }
-                else if (i.Equals(28))
-                {
-                    ccmd.Field29 = Util.ToOrionString(ccdd[28].CustomFieldName);
-                }
-                else if (i.Equals(29))
-                {
-                    ccmd.Field30 = Util.ToOrionString(ccdd[29].CustomFieldName);
-                }
-                else if (i.Equals(30))
-                {
-                    ccmd.Field31 = Util.ToOrionString(ccdd[30].CustomFieldName);
-                }
-                else if (i.Equals(31))
-                {
-                    ccmd.Field32 = Util.ToOrionString(ccdd[31].CustomFieldName);
-                }
-                else if (i.Equals(32))
-                {
-                    ccmd.Field33 = Util.ToOrionString(ccdd[32].CustomFieldName);
-                }
-                else if (i.Equals(33))
-                {
-                    ccmd.Field34 = Util.ToOrionString(ccdd[33].CustomFieldName);
-                }
-                else if (i.Equals(34))
-                {
-                    ccmd.Field35 = Util.ToOrionString(ccdd[34].CustomFieldName);
-                }
-                else if (i.Equals(35))
-                {
-                    ccmd.Field36 = Util.ToOrionString(ccdd[35].CustomFieldName);
-                }
-                else if (i.Equals(36))
-                {
-                    ccmd.Field37 = Util.ToOrionString(ccdd[36].CustomFieldName);
-                }
-                else if (i.Equals(37))
-                {
-                    ccmd.Field38 = Util.ToOrionString(ccdd[37].CustomFieldName);
-                }
-                else if (i.Equals(38))
-                {
-                    ccmd.Field39 = Util.ToOrionString(ccdd[38].CustomFieldName);
-                }
-                else if (i.Equals(39))
-                {
-                    ccmd.Field40 = Util.ToOrionString(ccdd[39].CustomFieldName);
-                }
-            }
+            foreach (ClientCustomDefData item in ccdd)
+                typeof(Dravonix.Models.Masters.ClientCustomData).GetProperty(item.FieldID ?? string.Empty, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.SetValue(ccmd, Util.ToOrionString(item.CustomFieldName));
             return ccmd;
         }
         public void ShowClientCustomFeild(string Value)
@@ -555,9 +393,7 @@ namespace Dravonix.Desktop.Masters
                List<ClientCustomDefData> ccdd = Util.ToListof<ClientCustomDefData>(dt2.GetChanges());
                 // The value record is built from all grid rows, not only changed ones, and each
                 // value goes to the Field named by its row's FieldID, as when loading.
-                Dravonix.Models.Masters.ClientCustomData ccmd = new Dravonix.Models.Masters.ClientCustomData { AccountID = Util.ToOrionString(ClientCodeHelpButtonEdit.EditValue) };
-                foreach (DataRow row in dt2.Rows)
-                    typeof(Dravonix.Models.Masters.ClientCustomData).GetProperty(row["FieldID"].ToString(), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.SetValue(ccmd, Util.ToOrionString(row["CustomFieldName"]));
+                Dravonix.Models.Masters.ClientCustomData ccmd = CustomData(Util.ToListof<ClientCustomDefData>(dt2));
                 HttpResponseMessage m;
                 if (ccdd != null && ccdd.Count > 0)
                 {

@@ -12,7 +12,9 @@ using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Controls.CDSLControls;
 using Dravonix.Desktop.Controls.NSDLControls;
 using Dravonix.Desktop.Repository;
+using Dravonix.Models.Interest;
 using Dravonix.Models.Login;
+using Dravonix.Models.Masters;
 using Dravonix.Models.Reports.Masters;
 using Dravonix.Models.Security;
 using Xunit;
@@ -88,6 +90,43 @@ namespace Orion.Tests
             Assert.False(unknown);
             Assert.Equal(string.Empty, unknownName);
             Assert.Equal(new[] { "Invalid Client Code" }, messages);
+        }
+
+        [Fact]
+        public void ProductAndDealerCodesKeepTheirOwnRows()
+        {
+            SignIn("PMS01");
+            List<string> messages = new List<string>();
+            object product = null, cycle = null, dealer = null;
+            bool cycleOk = false;
+            Run(() =>
+            {
+                using (Form form = new Form())
+                {
+                    LookUpEdit productBox = new LookUpEdit() { Name = "ProductLookUpEdit" };
+                    ClientEdit productEdit = new ClientEdit() { Name = "ProductHelpButtonEdit", HelpType = HelpTypeEnum.ProductID, ControlName = "NameTextEdit" };
+                    ClientEdit cycleEdit = new ClientEdit() { Name = "CycleHelpButtonEdit", HelpType = HelpTypeEnum.ADVInterestCycle, ControlName = "NameTextEdit", ADVProductCodeControlName = "ProductLookUpEdit" };
+                    form.Controls.AddRange(new Control[] { productBox, productEdit, cycleEdit, new TextEdit() { Name = "NameTextEdit" } });
+                    productBox.EditValue = "PRD01";
+                    productEdit.EditValue = "PRD01";
+                    productEdit.Check();
+                    product = productEdit.HelpObject;
+                    cycleEdit.EditValue = "1";
+                    cycleOk = cycleEdit.Check();
+                    cycle = cycleEdit.HelpObject;
+                }
+                RepositoryHelpButtonEdit item = new RepositoryHelpButtonEdit() { HelpType = HelpTypeEnum.Dealer };
+                typeof(RepositoryHelpButtonEdit).GetMethod("RepositoryHelpButtonEdit_Validating", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(item, new object[] { new ButtonEdit() { EditValue = "D01" }, new CancelEventArgs() });
+                dealer = item.HelpObject;
+                return true;
+            }, messages);
+
+            Assert.Equal("PRD01", Assert.IsType<PMProductMaster>(product).ProductID);
+            Assert.True(cycleOk);
+            Assert.Equal("PRD01", Assert.IsType<ADVInterestCycle>(cycle).ProductID);
+            Assert.Equal("Amit Joshi", Assert.IsType<DealerMaster>(dealer).DealerName);
+            Assert.Empty(messages);
         }
 
         [Theory]

@@ -166,11 +166,19 @@ namespace Dravonix.Desktop.Controls
                     {
                         _Rename = ctrl;
                     }
-                    // The main-branch box is located only in this same pass. It is therefore not
-                    // refreshed here once _Rename has been found.
+                    // The main-branch and product boxes are located only in this same pass. They
+                    // are therefore not refreshed here once _Rename has been found.
                     if (ctrl.Name == MainBranchControlName)
                     {
                         _MainBranchName = ctrl;
+                    }
+                    if (ctrl.Name == ProductCodeControlName)
+                    {
+                        _ProductCodeName = ctrl;
+                    }
+                    if (ctrl.Name == ADVProductCodeControlName)
+                    {
+                        _ADVProductCodeName = ctrl;
                     }
                 }
             }
@@ -1197,8 +1205,8 @@ namespace Dravonix.Desktop.Controls
                     }
                     else
                     {
-                        G.SetHelpObject(this, HelpTypeEnum.CustomCharges, dataTable.Rows[0]);
-                        GetHelpValue(HelpTypeEnum.CustomCharges, e);
+                        G.SetHelpObject(this, HelpTypeEnum.ProductID, dataTable.Rows[0]);
+                        GetHelpValue(HelpTypeEnum.ProductID, e);
                     }
                 }
                 else if (_HelpType == HelpTypeEnum.ProductScripCodeHelp)

@@ -319,8 +319,7 @@ namespace Dravonix.Desktop.Controls
                     }
                     else
                     {
-                        // A dealer match is published with the RM help type.
-                        G.SetHelpObject(this, HelpTypeEnum.RM, dt.Rows[0]);
+                        G.SetHelpObject(this, HelpTypeEnum.Dealer, dt.Rows[0]);
                     }
                 }
                 else if (_HelpType == HelpTypeEnum.BrokerageSlab)

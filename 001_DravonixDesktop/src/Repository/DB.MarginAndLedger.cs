@@ -459,13 +459,13 @@ namespace Dravonix.Desktop.Repository
         }
 
         /// <summary>
-        /// Posts the list to the Margins/FOMargin/Post route. It uses the same error path as the
+        /// Posts the list to the route GetEmployeeDetail reads. It uses the same error path as the
         /// other updates.
         /// </summary>
         public static Decimal UpdateEmpDetail(List<EmployeeDetail> mgn)
         {
             ApiService service = new ApiService();
-            var response = service.PostResponse("Margins/FOMargin/Post", mgn);
+            var response = service.PostResponse("Master/EmployeeSample/Post", mgn);
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 var ret = response.Content.ReadAsAsync<Decimal>();

@@ -6,8 +6,12 @@ using Dravonix.Models.Financial.Voucher;
 using Dravonix.Models.Masters;
 using Dravonix.Models.Masters.CDSLClientAO;
 using Dravonix.Models.Masters.UCI;
+using Dravonix.Models.Masters.UCINDMLIndividualAndNonIndividual;
+using Dravonix.Models.Masters.UCINSENDML;
 using Dravonix.Models.MastersValidator;
 using Dravonix.Models.MastersValidator.CDSLClientAOValidation;
+using Dravonix.Models.MastersValidator.UCINDMLIndAndNonIndValidation;
+using Dravonix.Models.MastersValidator.UCINSENDMLIndAndNonIndValidation;
 using Dravonix.Models.MastersValidator.UCINSEValidation;
 using Dravonix.Models.UCCModification.UCC.CVLKRA;
 using Dravonix.Models.UCCModification.UCC.NDML;
@@ -169,6 +173,16 @@ namespace Orion.Tests
         {
             var contact = new UCINSEClientContact { MobileNo = "9800000000", PhoneNo = "" };
             Assert.True(new UCIClientContactValidation().Validate(contact).IsValid);
+        }
+
+        [Theory]
+        [InlineData("99", true)]
+        [InlineData("01", false)]
+        public void NDML_address_needs_other_proof_text_only_for_proof_99(string proof, bool error)
+        {
+            string message = "Other Address Proof Can't Be Empty";
+            Assert.Equal(error, Messages(new UCINDMLIndividualClientAddressDetailValidation().Validate(new UCINDMLClientAddressDetail { AddressProof = proof })).Contains(message));
+            Assert.Equal(error, Messages(new UCINSENDMLIndividualClientAddressDetailValidation().Validate(new UCINSENDMLClientAddressDetail { AddressProof = proof })).Contains(message));
         }
 
         [Theory]

@@ -46,9 +46,8 @@ namespace Dravonix.Models.MastersValidator.UCINDMLIndAndNonIndValidation
             RuleFor(xx => xx.AddressProof).NotEmpty().WithMessage("Address Proof Can't Be Empty");
 
             RuleFor(xx => xx.AddressProofOther).MaximumLength(75).When(xx => !string.IsNullOrEmpty(xx.AddressProofOther)).WithMessage("Other Address Proof Can Have Max 75 Charater's");
-            // Other Address Proof is required only while AddressProof is null or empty. Once any
-            // AddressProof is supplied, this field may be left blank.
-            RuleFor(xx => xx.AddressProofOther).NotEmpty().When(xx => string.IsNullOrEmpty(xx.AddressProof)).WithMessage("Other Address Proof Can't Be Empty");
+            // Other Address Proof is required only when AddressProof is the 'other' code "99".
+            RuleFor(xx => xx.AddressProofOther).NotEmpty().When(xx => xx.AddressProof == "99").WithMessage("Other Address Proof Can't Be Empty");
             RuleFor(xx => xx.CPSame).NotEmpty().WithMessage("Correspondence Same As Permanent Address");
 
         }

@@ -50,7 +50,7 @@ namespace Dravonix.Models.MastersValidator.UCINSENDMLIndAndNonIndValidation
 
             RuleFor(xx => xx.AddressProofOther).MaximumLength(75).When(xx => !string.IsNullOrEmpty(xx.AddressProofOther)).WithMessage("Other Address Proof Can Have Max 75 Charater's");
 
-            RuleFor(xx => xx.AddressProofOther).NotEmpty().When(xx => string.IsNullOrEmpty(xx.AddressProof)).WithMessage("Other Address Proof Can't Be Empty");
+            RuleFor(xx => xx.AddressProofOther).NotEmpty().When(xx => xx.AddressProof == "99").WithMessage("Other Address Proof Can't Be Empty");
 
             // NotEmpty fails on the type's default value, so the flag must be explicitly set.
             RuleFor(xx => xx.CPSame).NotEmpty().WithMessage("Correspondence Same As Permanent Address");

@@ -5,18 +5,16 @@ using System.Collections.Generic;
 namespace Dravonix.Models.OrionEKYC
 {
     /// <summary>
-    /// Groups all onboarding detail lists for one request. The lists are private with no accessors,
-    /// so nothing outside this class sets or reads them, and a JSON serializer skips non-public
-    /// members by default.
+    /// Groups all onboarding detail lists for one request.
     /// </summary>
     public class OnlineEKYCAPIRequestDetail
     {
-        List<OLEEKYCDetails> eKYCDetails { get; set; }
-        List<OLEAddressDetails> addressDetails { get; set; }
-        List<OLEBankDetails> bankDetails { get; set; }
-        List<OLENomineeDetails> nomineeDetails { get; set; }
-        List<OLEDocumentDetails> documentDetails { get; set; }
-        List<OLEOtherHolderDetail> otherHolderDetails { get; set; }
+        public List<OLEEKYCDetails> eKYCDetails { get; set; }
+        public List<OLEAddressDetails> addressDetails { get; set; }
+        public List<OLEBankDetails> bankDetails { get; set; }
+        public List<OLENomineeDetails> nomineeDetails { get; set; }
+        public List<OLEDocumentDetails> documentDetails { get; set; }
+        public List<OLEOtherHolderDetail> otherHolderDetails { get; set; }
     }
 
     /// <summary>

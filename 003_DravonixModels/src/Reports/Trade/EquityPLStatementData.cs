@@ -127,7 +127,7 @@ namespace Dravonix.Models.Reports.Trade
         public List<AccountMasterReport> AccountMaster { get; set; }
         public List<DerivativePLStatementData> PositionData { get; set; }
         public List<DerivativePLExpenseData> ExpenseData { get; set; }
-        public List<AccountMasterReport> BranchMaster { get; set; }
+        public List<BranchMasterReport> BranchMaster { get; set; }
         public List<FirmMasterReport> FirmMaster { get; set; }
         public List<ComplienceOfficerReport> ComplienceOfficer { get; set; }
         public List<ReportMessage> Message { get; set; }

@@ -218,7 +218,7 @@ namespace Dravonix.Desktop.Masters
                                 {
                                     xx.RelatedTo = "M"; //MOTHER
                                 }
-                                else if (xx.RelatedTo.Equals("3"))
+                                else if (xx.RelatedTo.Equals("4"))
                                 {
                                     xx.RelatedTo = "SO"; //SON
                                 }

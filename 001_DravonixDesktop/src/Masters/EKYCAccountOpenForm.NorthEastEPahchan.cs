@@ -357,7 +357,7 @@ namespace Dravonix.Desktop.Masters
                             {
                                 contact.RelatedTo = "M";
                             }
-                            else if (contact.RelatedTo.Equals("3"))
+                            else if (contact.RelatedTo.Equals("4"))
                             {
                                 contact.RelatedTo = "SO";
                             }

@@ -218,7 +218,7 @@
                                  {
                                      kycMaster.Occupation = "08";
                                  }
-                                 else if (ArrayDetail[19].ToOrionString().Equals("10"))
+                                 else if (ArrayDetail[40].ToOrionString().Equals("10"))
                                  {
                                      kycMaster.Occupation = "03";
                                  }

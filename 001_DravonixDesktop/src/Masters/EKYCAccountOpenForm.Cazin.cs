@@ -752,6 +752,7 @@ namespace Dravonix.Desktop.Masters
                         #region Nominee
                         if (!nom_guar.NOM_GUAR_NAME.IsNullOrEmpty())
                         {
+                            dby = null;
                             if (!nom_guar.NOM_GUAR_DOB.IsNullOrEmpty())
                             {
                                 dby = DateTime.ParseExact(nom_guar.NOM_GUAR_DOB, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
@@ -879,6 +880,7 @@ namespace Dravonix.Desktop.Masters
                         // its share from NOMINEE_SHARE.
                         if (nom_guar.NOMINEE_MINOR_FLAG.Equals("Y") && !nom_guar.NOMINEE_GUARDIAN_NAME.IsNullOrEmpty())
                         {
+                            dby = null;
                             if (!nom_guar.NOMINEE_GUARDIAN_DOB.IsNullOrEmpty())
                             {
                                 dby = DateTime.ParseExact(nom_guar.NOMINEE_GUARDIAN_DOB, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);

@@ -548,18 +548,20 @@ namespace Dravonix.Desktop.Masters {
                             bankcountry = "IN";
                         }
                         AddToLog($"Nominee/Gaurdian Detail");
-                        // The "N" type and the guardian type build identical rows. Name parts are
-                        // joined with single spaces, so missing parts leave extra spaces.
+                        // The "N" type and the guardian type ("G") build the same rows but for their type.
+                        // Name parts are joined with single spaces, so missing parts leave extra spaces.
                         if (Util.ToOrionString(data.guardiannomineetype).Equals("N")) {
                             PostNomineeDetail.Add(new Nominee {
                                 Delete = "N",
+                                NomineeType = "N",
                                 ClientCode = Util.ToOrionString(AccountID),
                                 Name = Util.ToOrionString(data.nomineefirstname) + " " + Util.ToOrionString(data.nomineemiddlename) + " " + Util.ToOrionString(data.nomineelastname),
                                 FatherName = Util.ToOrionString(data.nomineefathername),
                                 FatherSpouse = !Util.IsNullOrEmpty(data.nomineefathername) ? "F" : null,
                                 Relation = Util.ToOrionString(data.nomineerelation),
                                 DOB = Util.ToOrionDate(data.nomineedob),
-                                PANNO = Util.IsNullOrEmpty(data.nomineepincode) ? "000000" : Util.ToOrionString(data.nomineepincode),
+                                PANNO = Util.ToOrionString(data.nomineepanno),
+                                Pincode = Util.IsNullOrEmpty(data.nomineepincode) ? "000000" : Util.ToOrionString(data.nomineepincode),
                                 Address1 = Util.ToOrionString(data.nomineeaddress1),
                                 Address2 = Util.ToOrionString(data.nomineeaddress2),
                                 Address3 = Util.ToOrionString(data.nomineeaddress3) + " " + Util.ToOrionString(data.nomineeaddress4),
@@ -570,13 +572,15 @@ namespace Dravonix.Desktop.Masters {
                         } else {
                             PostNomineeDetail.Add(new Nominee {
                                 Delete = "N",
+                                NomineeType = "G",
                                 ClientCode = Util.ToOrionString(AccountID),
                                 Name = Util.ToOrionString(data.nomineefirstname) + " " + Util.ToOrionString(data.nomineemiddlename) + " " + Util.ToOrionString(data.nomineelastname),
                                 FatherName = Util.ToOrionString(data.nomineefathername),
                                 FatherSpouse = !Util.IsNullOrEmpty(data.nomineefathername) ? "F" : null,
                                 Relation = Util.ToOrionString(data.nomineerelation),
                                 DOB = Util.ToOrionDate(data.nomineedob),
-                                PANNO = Util.IsNullOrEmpty(data.nomineepincode) ? "000000" : Util.ToOrionString(data.nomineepincode),
+                                PANNO = Util.ToOrionString(data.nomineepanno),
+                                Pincode = Util.IsNullOrEmpty(data.nomineepincode) ? "000000" : Util.ToOrionString(data.nomineepincode),
                                 Address1 = Util.ToOrionString(data.nomineeaddress1),
                                 Address2 = Util.ToOrionString(data.nomineeaddress2),
                                 Address3 = Util.ToOrionString(data.nomineeaddress3) + " " + Util.ToOrionString(data.nomineeaddress4),

@@ -10,6 +10,7 @@ using DevExpress.XtraTab;
 using Dravonix.Desktop;
 using Dravonix.Desktop.Masters;
 using Dravonix.Desktop.Repository;
+using Dravonix.Models.Masters;
 using Dravonix.Models.Login;
 using Dravonix.Models.Security;
 using Xunit;
@@ -17,8 +18,8 @@ using static Orion.Tests.Forms;
 
 namespace Orion.Tests
 {
-    // EKYC account opening, file tab: a SouthAsian export of two clients, one without the bank
-    // IFSC (and a MICR the bank master lacks); ProcessAction creates the other and logs the refused one.
+    // EKYC account opening, file tab: a SouthAsian export of two clients (occupation code 10), one without
+    // the bank IFSC (and a MICR the bank master lacks); ProcessAction creates the other and logs the refused one.
     [Collection("G")]
     public class EKYCTests
     {
@@ -30,7 +31,7 @@ namespace Orion.Tests
             f[19] = "M"; f[21] = "15 Aug 1985"; f[22] = pan;
             f[27] = "9820011111"; f[28] = "client@example.com";
             f[29] = "12 Marine Drive"; f[30] = "Churchgate"; f[32] = "Mumbai"; f[33] = "400001";
-            f[39] = "2"; f[40] = "1";
+            f[39] = "2"; f[40] = "10";
             f[41] = "50100012345678"; f[42] = micr; f[43] = ifsc; f[44] = "SAVING"; f[45] = "HDFC BANK";
             f[46] = "Fort Branch"; f[49] = "Mumbai"; f[50] = "400001";
             return string.Join("~", f);
@@ -61,7 +62,7 @@ namespace Orion.Tests
             }, false);
 
             Assert.Matches(@"PIN Code 400001\r?\nDetail (Not )?Received\r?\nGetting IFSC", box);
-            Assert.NotNull(DB.GetClient("EK0001", "A"));
+            Assert.Equal("03", DB.GetClient("EK0001", "A").Occupation);
             Assert.Null(DB.GetClient("EK0002", "A"));
             string log = File.ReadAllText(Directory.GetFiles(G.AppPath, "*EKYCLog_*", SearchOption.AllDirectories).Single());
             Assert.Matches(@"EK0001\s+Inserted", log);
@@ -92,7 +93,7 @@ namespace Orion.Tests
             Assert.Equal(1, rows);
         }
 
-        /// <summary>An MNM record without an occupation code still creates the client.</summary>
+        /// <summary>An MNM record without an occupation code still creates the client; its nominee keeps its PAN and PIN code.</summary>
         [Fact]
         public void MNMRecordWithoutOccupationCreatesTheClient()
         {
@@ -103,7 +104,8 @@ namespace Orion.Tests
                 firstname = "Asha", lastname = "Kulkarni", panno = "ABCPK1234C", gender = "F", dobincorporationdate = "15/08/1985",
                 mobile = "9820022222", emailid = "asha@example.com", address1 = "4 Hill Road", city = "Mumbai", pincode = "400001",
                 bankname = "HDFC BANK", ifsccode = "HDFC0000060", micrno = "400240015", acno = "50100087654321", actype = "SAVING",
-                nse_eq = "Y", nse_fo = "N", nse_cd = "N", bse_eq = "N", bse_fo = "N", bse_cd = "N", mcx_cd = "N", mcx_co = "N", ncx_co = "N"
+                nse_eq = "Y", nse_fo = "N", nse_cd = "N", bse_eq = "N", bse_fo = "N", bse_cd = "N", mcx_cd = "N", mcx_co = "N", ncx_co = "N",
+                nomineerequiredyn = "Y", guardiannomineetype = "N", nomineefirstname = "Ravi", nomineelastname = "Kulkarni", nomineepanno = "ABCPK5678D", nomineepincode = "400001"
             };
 
             UiThread.Run(() =>
@@ -113,6 +115,8 @@ namespace Orion.Tests
             }, false);
 
             Assert.NotNull(DB.GetClient("MN0001", "A"));
+            Nominee nominee = DB.GetClientMasterDetail("MN0001", "A").nomineeDetail.Single();
+            Assert.Equal(new[] { "ABCPK5678D", "400001" }, new[] { nominee.PANNO, nominee.Pincode });
         }
 
         /// <summary>An unknown reference finds no data; a known one for an account that exists is not imported, and the log says so on its own line.</summary>
@@ -151,6 +155,56 @@ namespace Orion.Tests
             Assert.Null(DB.GetClient("EP9001", "A"));
             Assert.Contains("Account(C0001) Detail Already Exist", existing);
             Assert.Equal("Getting Data From API Server" + Environment.NewLine + "Account Detail Already Exist", box);
+        }
+
+        /// <summary>A mobile number that the record gives to the son ("4", after the mother's "3") is saved as his by both e-Pahchan imports.</summary>
+        [Fact]
+        public void EPahchanMobileOfTheSonIsSavedAsHis()
+        {
+            Session.SignIn("admin", "admin123", "TRD01");
+            G.SoftwareType = "TRADING";
+            object api = Activator.CreateInstance(typeof(EKYCAccountOpenForm).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
+            var response = (System.Net.Http.HttpResponseMessage)api.GetType().GetMethod("GetResponse", new[] { typeof(string) }).Invoke(api, new object[] { "Masters/EKYCFetch/Get?RefrenceNo=ABCPM4321E" });
+            var record = Newtonsoft.Json.Linq.JObject.Parse(response.Content.ReadAsStringAsync().Result);
+            var client = record["ClientData"][0];
+            client["ContactDetails"]["MobileBelongsTo"] = "4";
+            client["ContactDetails"]["RequestID"] = "EP9003";
+            // The north-east payload holds its nominees in fixed slots, not in a list.
+            ((Newtonsoft.Json.Linq.JObject)client).Remove("NomineeDetails");
+
+            UiThread.Run(() =>
+            {
+                using (var form = new EKYCAccountOpenForm())
+                {
+                    form.PushClientToDatabaseEPAHCHAN(record.ToObject<Dravonix.Models.EPahchan.EKYCClientDataEPahchan>(), "EP9002");
+                    form.NorthEastEPAHCHAN(record.ToObject<Dravonix.Models.EPahchan.EKYCClientData>(), "EP9003");
+                }
+            }, false);
+
+            foreach (string code in new[] { "EP9002", "EP9003" })
+                Assert.Equal("SO", DB.GetClientMasterDetail(code, "A").contactDetail.Single(c => c.ContactType == "M").RelatedTo);
+        }
+
+        /// <summary>A Cazin nominee without a birth date after one with a date is saved without one.</summary>
+        [Fact]
+        public void CazinNomineeWithoutBirthDateKeepsNone()
+        {
+            Session.SignIn("admin", "admin123", "TRD01");
+            G.SoftwareType = "TRADING";
+            Func<string, string, string> nominee = (no, dob) => "{NOM_GUAR_INDICATOR: 'N', NOMINEE_NO: '" + no + "', NOM_GUAR_NAME: 'Nominee " + no + "', NOM_GUAR_DOB: '" + dob
+                + "', NOM_GUAR_PAN_AADHAAR: '', NOM_GUAR_PIN: '400001', NOMINEE_MINOR_FLAG: 'N', NOM_GUAR_PERCENTAGE: '50'}";
+            var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Dravonix.Models.Cazin.XMLForm>("{RowList: {PInfo: {}, Kyc: {PAN: 'ABCPJ1234F', CLIENT_FIRST_NAME: 'Nisha', CLIENT_LAST_NAME: 'Joshi'},"
+                + " Individual: {KYC: {ADHAR_NO: 'XXXXXXXX1234', GENDER: 'F', OCCUPATION: '01', DOB: '05/11/1990'}},"
+                + " Trades: {Main: {CLIENT_CODE: 'CZ0001'}, Segment: [], Bank_Details: {ROW: {}}},"
+                + " NomineeDetail: [" + nominee("1", "12/03/1960") + ", " + nominee("2", "") + "]}}");
+
+            UiThread.Run(() =>
+            {
+                using (var form = new EKYCAccountOpenForm())
+                    form.PushCazinXMLData(data, new Dravonix.Models.Cazin.XMLDOCFORM());
+            }, false);
+
+            Assert.Null(DB.GetClientMasterDetail("CZ0001", "A").nomineeDetail.Single(n => n.Name == "Nominee 2").DOB);
         }
     }
 }

@@ -141,7 +141,14 @@ namespace Orion.Tests
             {
                 using (NSDLClientMasterDetailModForm form = new NSDLClientMasterDetailModForm(Client))
                 {
+                    // A first save in the same form; its counts must not be shown again for the
+                    // sections that then fail their validation.
+                    form.SaveAction();
+                    Field<ONSDLHelpButtonEdit>(form, "ClientCodeHelpButtonEdit").EditValue = Client;
+                    form.ShowSavedClientDetail();
                     Field<ONSDLNomineeAccountOpeningDetail>(form, "oNomineeAddress1").NomGridView.SetRowCellValue(0, "Name", null);
+                    foreach (var cell in new[] { "oAddressDynamic1.AddressGridControl.AddressPincode", "oBankDetailDynamic1.BankGridControl.BankAccountNumber", "oContactDynamic1.ContactGridControl.PrimaryFlag", "oDirectorDynamic1.OtherGridControl.Name" }.Select(xx => xx.Split('.')))
+                        (Field<DevExpress.XtraGrid.GridControl>(Field<object>(form, cell[0]), cell[1]).DataSource as System.Data.DataTable).Rows[0][cell[2]] = null;
                     form.SaveAction();
                 }
                 // The modification is deleted again, so the other tests start from the approved record.
@@ -152,7 +159,8 @@ namespace Orion.Tests
             });
 
             Assert.Contains(messages, xx => xx.Contains("Data Validation Failed") && xx.Contains("Nominee Name Can't Be Empty"));
-            Assert.Contains(messages, xx => xx.Contains("0 Nominee Detail Updated"));
+            Assert.Contains(messages, xx => xx.Contains("1 Nominee Detail Updated"));
+            Assert.Contains(messages, xx => xx.Contains("0 Nominee Detail Updated") && xx.Contains(" 0 Address") && xx.Contains(" 0 Bank") && xx.Contains(" 0 Contact") && xx.Contains(" 0 Other Holder"));
             Assert.Contains("1 Record Deleted.", messages);
             Assert.False(pending);
         }

@@ -73,6 +73,8 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
+                // Slot 8 holds the karta and coparcener count; it is cleared before any check.
+                UpdateCount[8] = 0;
                 NSDLClientKYCMasterAO ao = new NSDLClientKYCMasterAO
                 {
                     KartaName = Util.ToOrionString(onsdlKartaAccountOpeningDetail1.NameOfKarta.EditValue),
@@ -95,8 +97,6 @@ namespace Dravonix.Desktop.Masters
                     return;
                 }
 
-                // Slot 8 holds the karta and coparcener count; it is cleared before posting.
-                UpdateCount[8] = 0;
                 // The karta header is posted only when both the karta name and the father's name
                 // are filled. The coparcener rows below are posted either way.
                 if (!Util.IsNullOrEmpty(ao.KartaName) && !Util.IsNullOrEmpty(ao.KartaFatherName))

@@ -187,17 +187,17 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
+                // The slot is zeroed first, so an empty grid, a failed call or a non-OK response
+                // leaves 0 rather than a count from an earlier save.
+                UpdateCount[7] = 0;
                 DataTable dtauth = this.oDepositoryDynamic1.AuthGridC.DataSource as DataTable;
                 DataTable dtpoa = (this.oDepositoryDynamic1.POAGridC.DataSource as DataTable);
-                // An empty or unbound grid posts nothing and leaves UpdateCount[7] unchanged.
+                // An empty or unbound grid posts nothing.
                 if (dtpoa != null && dtpoa.Rows.Count > 0)
                 {
                     List<NSDLPOADetailMasterAO> nsdlPOADetailList = Util.ToListof<NSDLPOADetailMasterAO>(dtpoa);
                     if (nsdlPOADetailList == null)
                         return;
-                    // The slot is zeroed before posting, so a failed call or non-OK response
-                    // leaves 0 rather than a count from an earlier save.
-                    UpdateCount[7] = 0;
                     ApiService apiService = new ApiService();
                     HttpResponseMessage response = apiService.PostResponse("Masters/NSDLPOADetailMod/Post", nsdlPOADetailList);
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -228,9 +228,11 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
+                // Index 3 holds the related-person update count; 4 holds contacts, 5 holds
+                // nominees and 7 holds power of attorney.
+                UpdateCount[3] = 0;
                 DataTable dt = this.oDirectorDynamic1.OtherGridControl.DataSource as DataTable;
-                // Nothing is sent when the grid has no rows, and UpdateCount[3] keeps its previous
-                // value.
+                // Nothing is sent when the grid has no rows, and UpdateCount[3] stays 0.
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     List<NSDLRelatedPersonDetailAO> nsdlOtherList = Util.ToListof<NSDLRelatedPersonDetailAO>(dt);
@@ -243,9 +245,6 @@ namespace Dravonix.Desktop.Masters
                         G.ShowError(new ExceptionModel("Data Validation Failed", results));
                         return;
                     }
-                    // Index 3 holds the related-person update count; 4 holds contacts, 5 holds
-                    // nominees and 7 holds power of attorney.
-                    UpdateCount[3] = 0;
                     ApiService apiService = new ApiService();
                     HttpResponseMessage response = apiService.PostResponse("Masters/NSDLOtherHolderAccountOpeingMod/Post", nsdlOtherList);
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -306,6 +305,8 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
+                // Reset first so that only a successful response records a contact row count.
+                UpdateCount[4] = 0;
                 DataTable dt = (this.oContactDynamic1.ContactGridControl.DataSource as DataTable);
                 if (dt != null && dt.Rows.Count > 0)
                 {
@@ -319,9 +320,6 @@ namespace Dravonix.Desktop.Masters
                         G.ShowError(new ExceptionModel("Data Validation Failed", results));
                         return;
                     }
-                    // Reset before the call so that only a successful response records a contact
-                    // row count.
-                    UpdateCount[4] = 0;
                     ApiService apiService = new ApiService();
                     HttpResponseMessage response = apiService.PostResponse("Masters/NSDLContactAccountOpeingMod/Post", nsdlContactList);
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -553,6 +551,8 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
+                // Reset first so that only a successful response records a nominee row count.
+                UpdateCount[5] = 0;
                 DataTable dt = (this.oNomineeAddress1.NomGridControl.DataSource as DataTable);
                 if (dt != null && dt.Rows.Count > 0)
                 {
@@ -566,9 +566,6 @@ namespace Dravonix.Desktop.Masters
                         G.ShowError(new ExceptionModel("Data Validation Failed", results));
                         return;
                     }
-                    // Reset before the call so that only a successful response records a nominee
-                    // row count.
-                    UpdateCount[5] = 0;
                     ApiService apiService = new ApiService();
                     HttpResponseMessage response = apiService.PostResponse("Masters/NSDLNomineesAccountOpeningMod/Post", nsdlLNomineeList);
                     if (response.StatusCode == HttpStatusCode.OK)

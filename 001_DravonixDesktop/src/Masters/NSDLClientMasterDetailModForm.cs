@@ -172,13 +172,13 @@ namespace Dravonix.Desktop.Masters
         #region Address Details
         /// <summary>
         /// Posts every row in the address grid as one list and keeps the server's count in
-        /// UpdateCount[1]. An empty or missing grid table sends nothing and leaves the count as it
-        /// was.
+        /// UpdateCount[1]. An empty or missing grid table sends nothing and leaves a count of 0.
         /// </summary>
         public void SaveAddressDetail()
         {
             try
             {
+                UpdateCount[1] = 0;
                 DataTable dt = oAddressDynamic1.AddressGridControl.DataSource as DataTable;
                 if (dt != null && dt.Rows.Count > 0)
                 {
@@ -196,8 +196,6 @@ namespace Dravonix.Desktop.Masters
                         return;
                     }
 
-                    // The count is cleared only once a post is about to be made.
-                    UpdateCount[1] = 0;
                     ApiService service = new ApiService();
                     HttpResponseMessage response = service.PostResponse("Masters/NSDLAddressAccountOpeningMod/Post", address);
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -434,6 +432,7 @@ namespace Dravonix.Desktop.Masters
         {
             try
             {
+                UpdateCount[2] = 0;
                 DataTable dt = oBankDetailDynamic1.BankGridControl.DataSource as DataTable;
                 if (dt != null && dt.Rows.Count > 0)
                 {
@@ -450,7 +449,6 @@ namespace Dravonix.Desktop.Masters
                         return;
                     }
 
-                    UpdateCount[2] = 0;
                     ApiService service = new ApiService();
                     HttpResponseMessage response = service.PostResponse("Masters/NSDLBankDetailAccountOpeningMod/Post", selectedBank);
                     if (response.StatusCode == HttpStatusCode.OK)

@@ -315,9 +315,8 @@ namespace Dravonix.Desktop.DISPunching
                             return;
                         }
 
-                        // The ISIN status comes from the lookup's HelpObject, which holds the last
-                        // record chosen in the help list. It is not looked up again from e.Value,
-                        // so a typed value is judged by whatever record was last picked.
+                        // The ISIN status comes from the lookup's HelpObject, which the cell editor
+                        // sets from the ISIN typed or picked when the cell is left.
                         NSDLISINMasterHelp help = this.ISINRepository.HelpObject as NSDLISINMasterHelp;
                         if (help == null)
                         {

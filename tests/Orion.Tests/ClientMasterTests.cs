@@ -131,6 +131,27 @@ namespace Orion.Tests
             Assert.Equal("CAP", row["SegmentID"]);
         }
 
+        /// <summary>A client's stored custom value is loaded into the grid; saving it unedited leaves the firm's field definitions as they were.</summary>
+        [Theory]
+        [InlineData(typeof(ClientMasterDetailForm))]
+        [InlineData(typeof(TMClientMasterDetailForm))]
+        public void StoredCustomValuesAreNotPostedAsDefinitions(Type screen)
+        {
+            SignIn("admin", "admin123");
+            object api = Activator.CreateInstance(typeof(DB).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
+            api.GetType().GetMethod("PostResponse", new[] { typeof(string), typeof(object) }).Invoke(api, new object[] { "Masters/ClientCustomData/Post", new ClientCustomData { AccountID = "C0002", Field1 = "RAVI" } });
+            List<string> messages = Run(() =>
+            {
+                using (Form form = (Form)Activator.CreateInstance(screen, "C0002"))
+                {
+                    Open(form, "CustomAccordionControlElement");
+                    screen.GetMethod("SaveAction").Invoke(form, null);
+                }
+            });
+            Assert.Contains("1 Record Added Or Updated in Client Custom Field.", messages);
+            Assert.All(DB.GetClientCustomField(), xx => Assert.Null(xx.CustomFieldName));
+        }
+
         static string Util(object value) { return Convert.ToString(value); }
 
         [Fact]

@@ -7,6 +7,7 @@ using DevExpress.XtraBars.Navigation;
 using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Masters;
 using Dravonix.Desktop.Repository;
+using Dravonix.Models.Masters;
 using Xunit;
 using static Orion.Tests.Forms;
 
@@ -86,6 +87,30 @@ namespace Orion.Tests
             List<string> messages = PmsScreen.Run(() => SaveNewClient("PM0102", string.Empty));
             Assert.Contains(messages, xx => xx.Contains("'Pan No' must not be empty."));
             Assert.Empty(DB.GetClientHelp(string.Empty, "PM0102"));
+        }
+
+        /// <summary>A client's stored custom value is loaded into the grid; saving it unedited leaves the field's definition as it was.</summary>
+        [Fact]
+        public void StoredCustomValuesAreNotPostedAsDefinitions()
+        {
+            PmsScreen.SignIn();
+            // The firm's field and the client's value are posted as the screen's ApiService posts them.
+            object api = Activator.CreateInstance(typeof(DB).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
+            MethodInfo post = api.GetType().GetMethod("PostResponse", new[] { typeof(string), typeof(object) });
+            post.Invoke(api, new object[] { "Masters/ClientCustomDefData/Post", new List<ClientCustomDefData> { new ClientCustomDefData { FieldID = "Field1", FieldName = "Introducer Name" } } });
+            post.Invoke(api, new object[] { "Masters/ClientCustomData/Post", new ClientCustomData { AccountID = "C0001", Field1 = "RAVI" } });
+            List<string> messages = PmsScreen.Run(() =>
+            {
+                using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("C0001"))
+                {
+                    form.Show();
+                    Open(form, "CustomAccordionControlElement");
+                    form.SaveAction();
+                }
+            });
+            Assert.Contains("1 Record Added Or Updated in Client Custom Field.", messages);
+            Assert.Null(DB.GetClientCustomField().Single(xx => xx.FieldID == "Field1").CustomFieldName);
+            Assert.Equal("RAVI", DB.GetClientCustomData("C0001").Single().Field1);
         }
     }
 }

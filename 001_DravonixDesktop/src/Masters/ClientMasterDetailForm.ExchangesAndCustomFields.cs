@@ -362,13 +362,14 @@ namespace Dravonix.Desktop.Masters
                             // column name, ignoring case. Only the first data row is read.
                             if (drFeild["FieldID"].ToString().Equals(dcDatCol.ColumnName, StringComparison.OrdinalIgnoreCase))
                             {
-                                // Writing into the definition rows after AcceptChanges marks them
-                                // modified. SaveClientCustomField then sees them as changes.
                                 drFeild["CustomFieldName"] = dtGetCloDatTable.Rows[0][dcDatCol];
                             }
                         }
                     }
                 }
+                // The client's values are accepted too, so SaveClientCustomField sees only edits
+                // as changes.
+                dtClieCusFeild.AcceptChanges();
                 this.oClientCustomField1.ClienGridControl.DataSource = dtClieCusFeild;
             }
             catch (Exception ex)

@@ -47,8 +47,6 @@ namespace Dravonix.Desktop.Masters
                 // Definitions with an empty FieldName are dropped before binding, so they never
                 // show in the grid and are never sent back on save.
                 var dt = Util.ToDataTable(DB.GetClientCustomField().Where(xx => !string.IsNullOrEmpty(xx.FieldName)).ToList());
-                // Marks every loaded row Unchanged, so GetChanges in SaveClientCustomField reports
-                // only rows altered after this point.
                 dt.AcceptChanges();
 
                 // An empty but non-null table matches neither branch. Visibility is left as it
@@ -87,6 +85,9 @@ namespace Dravonix.Desktop.Masters
                         }
                     }
                 }
+                // Marks every loaded row Unchanged, the client's values included, so GetChanges in
+                // SaveClientCustomField reports only rows altered after this point.
+                dt.AcceptChanges();
                 oClientCustomField1.ClienGridControl.DataSource = dt;
             }
             catch (Exception ex)

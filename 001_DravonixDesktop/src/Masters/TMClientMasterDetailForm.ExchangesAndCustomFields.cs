@@ -368,8 +368,9 @@ namespace Dravonix.Desktop.Masters
                         }
                     }
                 }
-                // Binding happens after the values are written into ds, and ds was accepted before
-                // that, so these filled-in values count as changes on the next save.
+                // The filled-in values are accepted too, so only edits count as changes on the
+                // next save.
+                ds.AcceptChanges();
                 oClientCustomField1.ClienGridControl.DataSource = ds;
             }
             catch (Exception ex)

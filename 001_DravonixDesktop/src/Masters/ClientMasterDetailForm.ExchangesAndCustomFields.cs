@@ -332,8 +332,6 @@ namespace Dravonix.Desktop.Masters
                 // neither shown nor included in the saved custom data.
                 DataTable dtClieCusFeild = Util.ToDataTable(DB.GetClientCustomField().Where(xx => (!string.IsNullOrEmpty(xx.FieldName))).ToList());
 
-                dtClieCusFeild.AcceptChanges();
-
                 if (dtClieCusFeild != null && dtClieCusFeild.Rows.Count > 0)
                 {
                     CustomAccordionControlElement.Visible = true;
@@ -367,8 +365,8 @@ namespace Dravonix.Desktop.Masters
                         }
                     }
                 }
-                // The client's values are accepted too, so SaveClientCustomField sees only edits
-                // as changes.
+                // The definitions are accepted with the client's values filled in, so
+                // SaveClientCustomField sees only edits as changes.
                 dtClieCusFeild.AcceptChanges();
                 this.oClientCustomField1.ClienGridControl.DataSource = dtClieCusFeild;
             }

@@ -47,7 +47,6 @@ namespace Dravonix.Desktop.Masters
                 // Definitions with an empty FieldName are dropped before binding, so they never
                 // show in the grid and are never sent back on save.
                 var dt = Util.ToDataTable(DB.GetClientCustomField().Where(xx => !string.IsNullOrEmpty(xx.FieldName)).ToList());
-                dt.AcceptChanges();
 
                 // An empty but non-null table matches neither branch. Visibility is left as it
                 // was, and the empty table is still bound to the grid below.

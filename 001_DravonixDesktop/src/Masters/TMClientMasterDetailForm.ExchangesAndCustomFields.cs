@@ -331,7 +331,6 @@ namespace Dravonix.Desktop.Masters
                 // Definitions with an empty FieldName are dropped before display, so they never
                 // take a position in CustomData.
                 DataTable ds=Util.ToDataTable(DB.GetClientCustomField().Where(xx=>!string.IsNullOrEmpty(xx.FieldName)).ToList());
-                ds.AcceptChanges();
                 // An empty result is not null, so it does not hide the control. Loading continues
                 // and binds an empty grid.
                 if(ds != null && ds.Rows.Count > 0)
@@ -368,8 +367,8 @@ namespace Dravonix.Desktop.Masters
                         }
                     }
                 }
-                // The filled-in values are accepted too, so only edits count as changes on the
-                // next save.
+                // The definitions are accepted with the values filled in, so only edits count as
+                // changes on the next save.
                 ds.AcceptChanges();
                 oClientCustomField1.ClienGridControl.DataSource = ds;
             }

@@ -138,8 +138,7 @@ namespace Orion.Tests
         public void StoredCustomValuesAreNotPostedAsDefinitions(Type screen)
         {
             SignIn("admin", "admin123");
-            object api = Activator.CreateInstance(typeof(DB).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
-            api.GetType().GetMethod("PostResponse", new[] { typeof(string), typeof(object) }).Invoke(api, new object[] { "Masters/ClientCustomData/Post", new ClientCustomData { AccountID = "C0002", Field1 = "RAVI" } });
+            Session.Post("Masters/ClientCustomData/Post", new ClientCustomData { AccountID = "C0002", Field1 = "RAVI" });
             List<string> messages = Run(() =>
             {
                 using (Form form = (Form)Activator.CreateInstance(screen, "C0002"))

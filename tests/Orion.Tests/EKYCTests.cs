@@ -126,8 +126,7 @@ namespace Orion.Tests
             Session.SignIn("admin", "admin123", "TRD01");
             G.SoftwareType = "TRADING";
             // The firm's vendor is set through the program's (internal) API service.
-            object api = Activator.CreateInstance(typeof(EKYCAccountOpenForm).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
-            Action<string> vendor = name => api.GetType().GetMethod("PostResponse", new[] { typeof(string), typeof(object) }).Invoke(api, new object[] { "Masters/EKYCAppSetting/Post", new { FirmID = "TRD01", EKYCVendor = name } });
+            Action<string> vendor = name => Session.Post("Masters/EKYCAppSetting/Post", new { FirmID = "TRD01", EKYCVendor = name });
             vendor("EPAHCHAN");
             string box = null;
             Func<string, string, List<string>> fetch = (account, reference) => UiThread.Run(() =>
@@ -163,8 +162,7 @@ namespace Orion.Tests
         {
             Session.SignIn("admin", "admin123", "TRD01");
             G.SoftwareType = "TRADING";
-            object api = Activator.CreateInstance(typeof(EKYCAccountOpenForm).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
-            var response = (System.Net.Http.HttpResponseMessage)api.GetType().GetMethod("GetResponse", new[] { typeof(string) }).Invoke(api, new object[] { "Masters/EKYCFetch/Get?RefrenceNo=ABCPM4321E" });
+            var response = Session.Get("Masters/EKYCFetch/Get?RefrenceNo=ABCPM4321E");
             var record = Newtonsoft.Json.Linq.JObject.Parse(response.Content.ReadAsStringAsync().Result);
             var client = record["ClientData"][0];
             client["ContactDetails"]["MobileBelongsTo"] = "4";

@@ -95,10 +95,8 @@ namespace Orion.Tests
         {
             PmsScreen.SignIn();
             // The firm's field and the client's value are posted as the screen's ApiService posts them.
-            object api = Activator.CreateInstance(typeof(DB).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
-            MethodInfo post = api.GetType().GetMethod("PostResponse", new[] { typeof(string), typeof(object) });
-            post.Invoke(api, new object[] { "Masters/ClientCustomDefData/Post", new List<ClientCustomDefData> { new ClientCustomDefData { FieldID = "Field1", FieldName = "Introducer Name" } } });
-            post.Invoke(api, new object[] { "Masters/ClientCustomData/Post", new ClientCustomData { AccountID = "C0001", Field1 = "RAVI" } });
+            Session.Post("Masters/ClientCustomDefData/Post", new List<ClientCustomDefData> { new ClientCustomDefData { FieldID = "Field1", FieldName = "Introducer Name" } });
+            Session.Post("Masters/ClientCustomData/Post", new ClientCustomData { AccountID = "C0001", Field1 = "RAVI" });
             List<string> messages = PmsScreen.Run(() =>
             {
                 using (PMClientMasterDetailForm form = new PMClientMasterDetailForm("C0001"))

@@ -1,4 +1,5 @@
 using System;
+using System.Net.Http;
 using Dravonix.Desktop;
 using Dravonix.Desktop.Repository;
 using Dravonix.Models.Login;
@@ -22,6 +23,17 @@ namespace Orion.Tests
             G.LoginUserID = response.UserName;
             G.FirmID = firm;
             G.FinancialYear = "2026-2027";
+        }
+
+        /// <summary>Calls the stand-in through the program's (internal) ApiService, as the screens do.</summary>
+        public static HttpResponseMessage Post(string route, object body) => Call("PostResponse", new[] { typeof(string), typeof(object) }, route, body);
+
+        public static HttpResponseMessage Get(string route) => Call("GetResponse", new[] { typeof(string) }, route);
+
+        static HttpResponseMessage Call(string method, Type[] types, params object[] args)
+        {
+            object api = Activator.CreateInstance(typeof(DB).Assembly.GetType("Dravonix.Desktop.API.ApiService"));
+            return (HttpResponseMessage)api.GetType().GetMethod(method, types).Invoke(api, args);
         }
     }
 }

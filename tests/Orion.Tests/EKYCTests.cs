@@ -156,7 +156,7 @@ namespace Orion.Tests
             Assert.Equal("Getting Data From API Server" + Environment.NewLine + "Account Detail Already Exist", box);
         }
 
-        /// <summary>A mobile number that the record gives to the son ("4", after the mother's "3") is saved as his by both e-Pahchan imports.</summary>
+        /// <summary>A mobile number that the record gives to the son ("4", after the mother's "3") is saved as his by both e-Pahchan imports; the north-east nominee keeps its address.</summary>
         [Fact]
         public void EPahchanMobileOfTheSonIsSavedAsHis()
         {
@@ -169,18 +169,21 @@ namespace Orion.Tests
             client["ContactDetails"]["RequestID"] = "EP9003";
             // The north-east payload holds its nominees in fixed slots, not in a list.
             ((Newtonsoft.Json.Linq.JObject)client).Remove("NomineeDetails");
+            var northEast = record.ToObject<Dravonix.Models.EPahchan.EKYCClientData>();
+            northEast.ClientData[0].NomineeDetails = new Dravonix.Models.EPahchan.EKYCNomineeDetail { NomineeOne = new Dravonix.Models.EPahchan.EKYCNominee { name = "Kavita Mehta", relationship = "Mother", address_line = "21 Hill Road", pincode = "400001", NomType = "N" } };
 
             UiThread.Run(() =>
             {
                 using (var form = new EKYCAccountOpenForm())
                 {
                     form.PushClientToDatabaseEPAHCHAN(record.ToObject<Dravonix.Models.EPahchan.EKYCClientDataEPahchan>(), "EP9002");
-                    form.NorthEastEPAHCHAN(record.ToObject<Dravonix.Models.EPahchan.EKYCClientData>(), "EP9003");
+                    form.NorthEastEPAHCHAN(northEast, "EP9003");
                 }
             }, false);
 
             foreach (string code in new[] { "EP9002", "EP9003" })
                 Assert.Equal("SO", DB.GetClientMasterDetail(code, "A").contactDetail.Single(c => c.ContactType == "M").RelatedTo);
+            Assert.Equal("21 Hill Road", DB.GetClientMasterDetail("EP9003", "A").nomineeDetail.Single().Address1);
         }
 
         /// <summary>A Cazin nominee without a birth date after one with a date is saved without one.</summary>

@@ -28,7 +28,7 @@ namespace Orion.Tests
             string[] f = Enumerable.Repeat(string.Empty, 94).ToArray();
             f[2] = "INDIVIDUAL"; f[3] = "HO"; f[4] = code; f[6] = name;
             f[10] = "Ramesh"; f[12] = "Patil"; f[13] = "Sunita"; f[15] = "Patil";
-            f[19] = "M"; f[21] = "15 Aug 1985"; f[22] = pan;
+            f[19] = "M"; f[20] = "S"; f[21] = "15 Aug 1985"; f[22] = pan;
             f[27] = "9820011111"; f[28] = "client@example.com";
             f[29] = "12 Marine Drive"; f[30] = "Churchgate"; f[32] = "Mumbai"; f[33] = "400001";
             f[39] = "2"; f[40] = "10";
@@ -63,6 +63,7 @@ namespace Orion.Tests
 
             Assert.Matches(@"PIN Code 400001\r?\nDetail (Not )?Received\r?\nGetting IFSC", box);
             Assert.Equal("03", DB.GetClient("EK0001", "A").Occupation);
+            Assert.Equal("U", DB.GetClient("EK0001", "A").MaritalStatus);
             Assert.Null(DB.GetClient("EK0002", "A"));
             string log = File.ReadAllText(Directory.GetFiles(G.AppPath, "*EKYCLog_*", SearchOption.AllDirectories).Single());
             Assert.Matches(@"EK0001\s+Inserted", log);

@@ -172,14 +172,14 @@
                                  kycMaster.ClientStatus = "07";
                                  kycMaster.BranchID = def_br.BranchID;
                                  kycMaster.Gender = ArrayDetail[19].ToOrionString();
-                                 // Marital status is derived from field 19, the same field used
-                                 // for Gender. "M" gives M, "S" gives U, and anything else,
+                                 // Marital status is read from field 20, the one after
+                                 // Gender. "M" gives M, "S" gives U, and anything else,
                                  // including empty, gives D.
-                                 if (ArrayDetail[19].ToOrionString().Equals("M"))
+                                 if (ArrayDetail[20].ToOrionString().Equals("M"))
                                  {
                                      kycMaster.MaritalStatus = "M";
                                  }
-                                 else if (ArrayDetail[19].ToOrionString().Equals("S"))
+                                 else if (ArrayDetail[20].ToOrionString().Equals("S"))
                                  {
                                      kycMaster.MaritalStatus = "U";
                                  }

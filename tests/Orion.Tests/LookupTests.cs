@@ -158,6 +158,37 @@ namespace Orion.Tests
         }
 
         [Fact]
+        public void CodeIsLookedUpWhenPatternTestIsOff()
+        {
+            SignIn("NSDL01");
+            List<string> messages = new List<string>();
+            bool nsdl = false, trading = false;
+            string name = null;
+            Run(() =>
+            {
+                using (Form form = new Form())
+                {
+                    TextEdit nameBox = new TextEdit() { Name = "NameTextEdit" };
+                    NSDLClientEdit nsdlEdit = new NSDLClientEdit() { Name = "NSDLBranchHelpButtonEdit", HelpType = NSDLHelpTypeEnum.Branch, ControlName = "NameTextEdit", PatternTest = false };
+                    ClientEdit edit = new ClientEdit() { Name = "BranchHelpButtonEdit", HelpType = HelpTypeEnum.Branch, ControlName = "NameTextEdit", PatternTest = false };
+                    form.Controls.AddRange(new Control[] { nameBox, nsdlEdit, edit });
+                    // Lower case fails G.PatternTesting; the lookup itself matches HO.
+                    nsdlEdit.EditValue = "ho";
+                    nsdl = nsdlEdit.Check();
+                    name = nameBox.EditValue as string;
+                    edit.EditValue = "ho";
+                    trading = edit.Check();
+                }
+                return true;
+            }, messages);
+
+            Assert.True(nsdl);
+            Assert.Equal("Head Office Mumbai", name);
+            Assert.True(trading);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void ShortCDSLClientCodeIsRetriedZeroPadded()
         {
             SignIn("CDSL01");

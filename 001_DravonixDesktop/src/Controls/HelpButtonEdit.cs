@@ -196,11 +196,11 @@ namespace Dravonix.Desktop.Controls
                 return;
             }            
             // The types listed here skip the character-pattern check and go straight to their
-            // lookup. Every other type is rejected with a message and stays focused when the
-            // pattern test fails.
+            // lookup. With PatternTest on, every other type is rejected with a message and stays
+            // focused when the pattern test fails.
             if (_HelpType != HelpTypeEnum.ExpenseSlab && _HelpType != HelpTypeEnum.BrokerageSlab && _HelpType != HelpTypeEnum.BrokerageTypeSlab && _HelpType != HelpTypeEnum.ExpenseCode && _HelpType != HelpTypeEnum.ContractMaster && _HelpType != HelpTypeEnum.FamilyGroup && _HelpType != HelpTypeEnum.FinancialGroup && _HelpType != HelpTypeEnum.BankIFSC && _HelpType != HelpTypeEnum.BuyBackMaster && _HelpType != HelpTypeEnum.MSMSlab && _HelpType != HelpTypeEnum.ScSLABDetail && _HelpType != HelpTypeEnum.ScSLABMaster && _HelpType != HelpTypeEnum.RefSlabMaster && _HelpType != HelpTypeEnum.RefSlabDetail && _HelpType != HelpTypeEnum.CustomCharges && _HelpType != HelpTypeEnum.ProductID && _HelpType != HelpTypeEnum.ALShortSlab && _HelpType != HelpTypeEnum.AdvanceBrokSlab)
             {
-                if (!G.PatternTesting(this.EditValue.ToOrionString()))
+                if (_PatternTesting && !G.PatternTesting(this.EditValue.ToOrionString()))
                 {
                     OrionMessageBox.Show("Can't Have Special and Small Character's");
                     e.Cancel = true;
@@ -1731,7 +1731,7 @@ namespace Dravonix.Desktop.Controls
             }
         }
         /// <summary>
-        /// This flag is stored but is not read by the validation shown here.
+        /// When false, validation skips the character-pattern check.
         /// </summary>
         public bool PatternTest
         {

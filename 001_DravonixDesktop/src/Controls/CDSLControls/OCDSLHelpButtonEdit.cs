@@ -149,7 +149,7 @@ namespace Dravonix.Desktop.Controls.CDSLControls
                 && (_HelpType != CDSLHelpTypeEnum.CDSLRTA)
                 && (_HelpType != CDSLHelpTypeEnum.ExpenseSlab))
             {
-                if (!G.PatternTesting(Util.ToOrionString(this.EditValue)))
+                if (_PatternTesting && !G.PatternTesting(Util.ToOrionString(this.EditValue)))
                 {
                     OrionMessageBox.Show("Can't Have Special and Small Character's");
                     e.Cancel = true;

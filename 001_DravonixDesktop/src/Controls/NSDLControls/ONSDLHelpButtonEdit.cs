@@ -150,9 +150,10 @@ namespace Dravonix.Desktop.Controls.NSDLControls
             #region "TypeWise Exceptionals"
 
             // Types in this list skip the character pattern check, so their codes can pass through
-            // to the lookup unchanged. Every other type must satisfy G.PatternTesting before the
-            // database is queried. A failure cancels with a message and leaves _BuffredValue
-            // untouched, because the return comes before the buffering at the end.
+            // to the lookup unchanged. With PatternTest on, every other type must satisfy
+            // G.PatternTesting before the database is queried. A failure cancels with a message
+            // and leaves _BuffredValue untouched, because the return comes before the buffering
+            // at the end.
             if (_HelpType != NSDLHelpTypeEnum.NSDLACA &&
                 _HelpType != NSDLHelpTypeEnum.NSDLCA &&
                 _HelpType != NSDLHelpTypeEnum.ExpenseSlab &&
@@ -164,7 +165,7 @@ namespace Dravonix.Desktop.Controls.NSDLControls
                  _HelpType != NSDLHelpTypeEnum.NSDLTransaction &&
                 _HelpType != NSDLHelpTypeEnum.BankIFSC &&
 
-                 !G.PatternTesting(Util.ToOrionString(this.EditValue)))
+                 _PatternTesting && !G.PatternTesting(Util.ToOrionString(this.EditValue)))
             {
                 OrionMessageBox.Show("Can't Have Special and Small Character's");
                 e.Cancel = true;

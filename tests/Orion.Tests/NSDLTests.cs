@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Dravonix.Desktop;
+using Dravonix.Desktop.Controls;
 using Dravonix.Desktop.Controls.NSDLControls;
 using Dravonix.Desktop.Masters;
 using Dravonix.Desktop.Repository;
@@ -163,6 +164,54 @@ namespace Orion.Tests
             Assert.Contains(messages, xx => xx.Contains("0 Nominee Detail Updated") && xx.Contains(" 0 Address") && xx.Contains(" 0 Bank") && xx.Contains(" 0 Contact") && xx.Contains(" 0 Other Holder"));
             Assert.Contains("1 Record Deleted.", messages);
             Assert.False(pending);
+        }
+
+        [Fact]
+        public void ModificationFormPostsEveryNewAndEveryDeletedDocument()
+        {
+            SignIn();
+            string[] ids = { "AADHAR", "PHOTO" };
+            List<string> added = null, left = null;
+            Run(() =>
+            {
+                using (NSDLClientMasterDetailModForm form = new NSDLClientMasterDetailModForm(Client))
+                {
+                    foreach (string id in ids)
+                        AddRow(Field<OClientDocument>(form, "oClientDocument1").DocumentGridView, new Dictionary<string, object> { { "AccountID", Client }, { "DocumentID", id }, { "DocumentFileName", id + ".pdf" }, { "FilePath", id + ".pdf" } });
+                    form.SaveAction();
+                }
+                added = DB.GetNSDLAccountOpeningMain(Client, "A").documentDetail.Select(xx => xx.DocumentID).ToList();
+                // Both are then deleted in one save, and the modification is deleted again.
+                using (NSDLClientMasterDetailModForm form = new NSDLClientMasterDetailModForm(Client))
+                {
+                    foreach (System.Data.DataRow row in (Field<OClientDocument>(form, "oClientDocument1").DocumentGridControl.DataSource as System.Data.DataTable).Select("FilePath IS NOT NULL"))
+                        row["Delete"] = "Y";
+                    form.SaveAction();
+                }
+                using (NSDLClientMasterDetailModForm form = new NSDLClientMasterDetailModForm(Client))
+                    form.DeleteAction();
+                left = DB.GetNSDLAccountOpeningMain(Client, "A").documentDetail.Select(xx => xx.DocumentID).ToList();
+            });
+
+            Assert.Equal(ids, added.Intersect(ids));
+            Assert.Empty(left.Intersect(ids));
+        }
+
+        [Fact]
+        public void ModificationFormBindsTheEmptyDocumentsOfAClient()
+        {
+            SignIn();
+            System.Data.DataTable documents = null;
+            List<string> messages = Run(() =>
+            {
+                // The second client's documents are deleted first, as the screen's save does.
+                DB.NSDLClientAODocModIUD("d", DB.GetNSDLAccountOpeningMain("10000002", "A").documentDetail);
+                using (NSDLClientMasterDetailModForm form = new NSDLClientMasterDetailModForm("10000002"))
+                    documents = Field<OClientDocument>(form, "oClientDocument1").DocumentGridControl.DataSource as System.Data.DataTable;
+            });
+
+            Assert.DoesNotContain(messages, xx => xx.Contains("no row at position"));
+            Assert.Equal(0, documents.Rows.Count);
         }
 
         [Fact]

@@ -34,31 +34,24 @@ namespace Dravonix.Desktop.Masters
                 {
                     List<NSDLClientDocumentAO> MyDataList = Util.ToListof<NSDLClientDocumentAO>(DT);
 
-                    // Only the first row marked "N" that also has an AccountID is taken as the
-                    // insert. Any further new rows are not sent in this pass.
-                    NSDLClientDocumentAO InsertRecord = (from xx in MyDataList where !string.IsNullOrEmpty(xx.Delete) && xx.Delete.Equals("N") && !string.IsNullOrEmpty(xx.AccountID) select xx).FirstOrDefault();
-                    // Likewise, only the first row marked "Y" that has an AccountID is sent for
-                    // deletion.
-                    NSDLClientDocumentAO DeleteRecord = (from xx in MyDataList where !string.IsNullOrEmpty(xx.Delete) && xx.Delete.Equals("Y") && !string.IsNullOrEmpty(xx.AccountID) select xx).FirstOrDefault();
+                    // Every row marked "N" that has an AccountID, a file path and a file name is
+                    // taken for insert; a row missing any of them is dropped without a message.
+                    List<NSDLClientDocumentAO> InsertRecord = (from xx in MyDataList where !string.IsNullOrEmpty(xx.Delete) && xx.Delete.Equals("N") && !string.IsNullOrEmpty(xx.AccountID) && !Util.IsNullOrEmpty(xx.FilePath) && !Util.IsNullOrEmpty(xx.DocumentFileName) select xx).ToList();
+                    // Likewise, every such row marked "Y" is sent for deletion.
+                    List<NSDLClientDocumentAO> DeleteRecord = (from xx in MyDataList where !string.IsNullOrEmpty(xx.Delete) && xx.Delete.Equals("Y") && !string.IsNullOrEmpty(xx.AccountID) && !Util.IsNullOrEmpty(xx.FilePath) && !Util.IsNullOrEmpty(xx.DocumentFileName) select xx).ToList();
 
 
-                    // A row is sent only when both its file path and its file name are filled. A
-                    // row missing either one is dropped without a message.
-                    if (InsertRecord != null && !Util.IsNullOrEmpty(InsertRecord.FilePath) && !Util.IsNullOrEmpty(InsertRecord.DocumentFileName))
+                    // All the rows of each kind go in one call.
+                    if (InsertRecord.Count > 0)
                     {
-                        List<NSDLClientDocumentAO> CallMe = new List<NSDLClientDocumentAO>();
-                        CallMe.Add(InsertRecord);
-                        // Mode "iu" covers insert or update. The call takes a list, so the single
-                        // row is wrapped in one.
-                        Repository.DB.NSDLClientAODocModIUD("iu", CallMe);
+                        // Mode "iu" covers insert or update.
+                        Repository.DB.NSDLClientAODocModIUD("iu", InsertRecord);
                     }
 
-                    if (DeleteRecord != null && !Util.IsNullOrEmpty(DeleteRecord.FilePath) && !Util.IsNullOrEmpty(DeleteRecord.DocumentFileName))
+                    if (DeleteRecord.Count > 0)
                     {
-                        List<NSDLClientDocumentAO> CallMe = new List<NSDLClientDocumentAO>();
-                        CallMe.Add(DeleteRecord);
-                        // Mode "d" deletes. The single row is wrapped in a list the same way.
-                        Repository.DB.NSDLClientAODocModIUD("d", CallMe);
+                        // Mode "d" deletes.
+                        Repository.DB.NSDLClientAODocModIUD("d", DeleteRecord);
                     }
 
                 }

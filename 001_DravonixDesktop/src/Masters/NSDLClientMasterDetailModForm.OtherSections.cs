@@ -633,11 +633,13 @@ namespace Dravonix.Desktop.Masters
                 {
                     dt = Util.ToDataTable(clientMasterDetail.documentDetail);
                     // Only the first document row has its file content and file name cleared, and
-                    // this happens only when no modification record is loaded. The indexer throws
-                    // when documentDetail is empty, and the catch below then logs and shows the
-                    // message.
-                    dt.Rows[0]["DocData"] = null;
-                    dt.Rows[0]["DocumentFileName"] = null;
+                    // this happens only when no modification record is loaded. A client with no
+                    // documents has no row to clear; its empty table is still bound.
+                    if (dt.Rows.Count > 0)
+                    {
+                        dt.Rows[0]["DocData"] = null;
+                        dt.Rows[0]["DocumentFileName"] = null;
+                    }
                 }
                 // Loaded document rows start as Unchanged once bound.
                 dt.AcceptChanges();

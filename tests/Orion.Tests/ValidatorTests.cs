@@ -154,6 +154,19 @@ namespace Orion.Tests
         }
 
         [Fact]
+        public void NSDL_client_export_writes_ten_coparceners_in_the_two_character_field()
+        {
+            var ds = new DataSet();
+            DataTable client = ds.Tables.Add();
+            foreach (string c in new[] { "ClientCode", "FirstholderName", "Type", "SubType", "UPIID", "NoOfCoparceners" }) client.Columns.Add(c);
+            client.Rows.Add("N001", "Ravi Kumar HUF", "16", "01", "ravi@upi", "10");
+            for (int i = 1; i < 9; i++) ds.Tables.Add();
+            int line = 0, poaLine = 0;
+            var export = new Dravonix.Models.Masters.NSDLClientAO.NSDLClientModifExport(ds, ref line, ref poaLine);
+            Assert.Contains("ravi@upi".PadRight(256) + "10" + new string(' ', 9), Assert.Single(export.ClientData));
+        }
+
+        [Fact]
         public void NSDL_payout_slip_without_format_flag_needs_settlement_details()
         {
             var slip = new NSDLDISDetail { DISRegisterType = "PAYOUT", TokenNo = "T1", Prefix = "A", DISNo = "1", ISIN = "INE000A01010", Quantity = 10 };

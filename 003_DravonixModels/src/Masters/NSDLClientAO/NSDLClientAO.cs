@@ -235,10 +235,9 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                         {
                             CD.SubType = "02";
                         }
-                        // The coparcener count gets a leading zero to fill its 2-character field,
-                        // so "5" becomes "05". A count that already has two digits grows to 3
-                        // characters and shifts every later field.
-                        if (!Util.IsNullOrEmpty(CD.NoOfCoparceners))
+                        // A one-digit coparcener count gets a leading zero to fill its 2-character
+                        // field, so "5" becomes "05"; a two-digit count is kept as it is.
+                        if (!Util.IsNullOrEmpty(CD.NoOfCoparceners) && CD.NoOfCoparceners.Length < 2)
                         {
                             CD.NoOfCoparceners = "0" + CD.NoOfCoparceners;
                         }

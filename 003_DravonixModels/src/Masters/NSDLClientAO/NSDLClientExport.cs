@@ -410,9 +410,10 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                                 Details.Networth = Details.Networth * 100;
                                 ehm = string.Format("{0:000000000000000000}", Details.Networth);
                             }
-                            // NoOfCoparceners gets a leading "0", so "5" becomes "05". This is
-                            // also a lasting change to Details.
-                            Details.NoOfCoparceners = "0" + Details.NoOfCoparceners;
+                            // NoOfCoparceners shorter than two characters gets a leading "0", so
+                            // "5" becomes "05" and "12" stays as it is. This is also a lasting
+                            // change to Details.
+                            Details.NoOfCoparceners = Details.NoOfCoparceners?.Length > 1 ? Details.NoOfCoparceners : "0" + Details.NoOfCoparceners;
                             // Every client line starts with record code "02", then the seven-digit
                             // line number, so 12 becomes "0000012", then the literal "A02", and
                             // then Type and SubType with no padding.
@@ -751,11 +752,12 @@ namespace Dravonix.Models.Masters.NSDLClientAO
                                 Details.Networth = Details.Networth * 100;
                                 ehm = string.Format("{0:000000000000000000}", Details.Networth);
                             }
-                            Details.NoOfCoparceners = "0" + Details.NoOfCoparceners;
+                            Details.NoOfCoparceners = Details.NoOfCoparceners?.Length > 1 ? Details.NoOfCoparceners : "0" + Details.NoOfCoparceners;
                             amt = string.Format("02{0:0000000}A02{1}{2}{3,-16}{4,-1}{5,-1}{6,-135}{7,50}{8,-50}{9,-50}", LineNumber, Details.Type, Details.SubType, Details.ShortName, string.Empty, Details.CustodianFLag, Details.FirstholderName, string.Empty, string.Empty, string.Empty);
                             // Here the coparcener count takes the two-character {2:00} slot.
-                            // Because NoOfCoparceners is a string with a "0" already added, the
-                            // text is written as it stands, with no numeric padding.
+                            // Because NoOfCoparceners is a string, given its leading "0" above
+                            // when shorter than two characters, the text is written as it stands,
+                            // with no numeric padding.
                             amt += string.Format("{0,-10}{1,-45}{2:00}{3:yyyyMMdd}{4}{5,-45}{6,-45}{7}{8:yyyyMMdd}{9,-10}", string.Empty, Details.SecHolderName, Details.NoOfCoparceners, Details.DateOfFormation, Details.AncestralFlag == null ? string.Empty : Details.AncestralFlag, Details.KartaName, Details.KartaFatherName, Details.KartaGender, Details.KartaDOB, Details.KartaPan);
                             amt += string.Format("{0,-12}{1,-3}{2,-45}{3,-16}{4,-127}{5,-1}{6,-10}{7,-20}{8,-10}{9,-20}",
                                                   Details.KartaAadhar,

@@ -141,6 +141,15 @@ namespace Orion.Tests
             var export = new Dravonix.Models.Masters.UCICVLNDML.UCICVLNDMLIndAndNonInd(ds, new UCCExportParameters { CKYCType = "New", MemberID = "M1" }, ref fatca);
             Assert.Empty(export.UCCError);
             Assert.Contains("<APP_NAME>Acme Traders Ltd</APP_NAME>", Assert.Single(export.UCCNonIndData));
+
+            // An individual's record is built first; then the non-individual's missing FATCA flag throws.
+            foreach (string c in new[] { "EntiryType", "IDProof", "FatherName", "Gender", "MaritalStatus", "ResidentialStatus", "Nationality", "GrossAnnualIncomeRange", "PEP", "Occupation", "KYCMode" }) client.Columns.Add(c);
+            client.Columns.Add("DOB", typeof(DateTime));
+            client.Rows[0]["FatcaFlag"] = DBNull.Value;
+            client.Rows.Add("I", "I001", "Asha Rao", null, "ABCPR1234F", "N", null, null, null, "I", "01", "Ravi Rao", "F", "01", "01", "01", "01", "NA", "01", "5", new DateTime(1980, 1, 1));
+            export = new Dravonix.Models.Masters.UCICVLNDML.UCICVLNDMLIndAndNonInd(ds, new UCCExportParameters { CKYCType = "New", MemberID = "M1" }, ref fatca);
+            Assert.DoesNotContain(export.UCCSuccess, s => s.EndsWith("Success"));
+            Assert.Empty(export.UCCData);
         }
 
         [Fact]

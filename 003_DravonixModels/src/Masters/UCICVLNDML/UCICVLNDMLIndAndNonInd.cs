@@ -1209,8 +1209,13 @@ namespace Dravonix.Models.Masters.UCICVLNDML
             catch (Exception ex)
             {
                 // Any exception during validation or record building ends up here. Lines already
-                // added to UCCError and the output lists before the exception stay in place.
+                // added to UCCError stay in place; the summary line and the records already added
+                // to the output lists are dropped.
                 Logger.Log(ex);
+                UCCSuccess.Clear();
+                UCCData.Clear();
+                UCCNonIndData.Clear();
+                UCCNonIndRelatedPersonDetailData.Clear();
                 UCCError.Add("Error While Writing Detail\n");
                 if (IndDetail != null && IndDetail.Count > 0)
                 {
